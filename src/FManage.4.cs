@@ -1,0 +1,760 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+using DevExpress.Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraSplashScreen;
+
+using PluginInterface;
+
+namespace Sto_Counting
+{
+	public partial class FManage : FormPlugin
+    {
+        #region vajigeanai
+
+        private void SaveDocumentDate(object sender, EventArgs e)
+        {
+            if (isLoading) { return; }
+            if (!isFirstLoad) { return; } 
+            
+            DateTime temp = DateTime.Now;
+            try
+            {
+                temp = Convert.ToDateTime(this.deDate.EditValue);
+            }
+            catch
+            {
+                return;
+            }
+
+
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_comm_CommandText, this.Conn);
+            DateTime now = DateTime.Now;
+            DateTime datetime = now;
+            if (this.cbIsFullDay.SelectedIndex == 0)
+                datetime = ReviseDateTime(temp, now, true);
+            else
+                datetime = ReviseDateTime(temp, now, false);
+            comm.Parameters.Add("@datetime", SqlDbType.DateTime).Value = (object)datetime;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+
+            try
+            {
+                comm.ExecuteNonQuery();
+            }
+            catch (SqlException s111)
+            {
+                if (s111.Number >= 0)
+                {
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException + s111.Message);
+                }
+                else
+                {
+                    try
+                    {
+                        this.Conn.Close();
+                    }
+                    catch { }
+
+                    if (FormPlugin.CheckForInternetConnection())
+                    {
+                        try
+                        {
+                            this.Conn.Open();
+                            FormPlugin.DBRes.conn = this.Conn;
+                        }
+                        catch (SqlException s112)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s112.Message);
+                        }
+
+                        if (this.Conn.State == ConnectionState.Open)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException2);
+                        }
+                        else
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s111.Message);
+                        }
+                    }
+                    else
+                    {
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
+                    }
+                }
+                return;
+            }
+            this.IsDBChanged = true;
+            this.isFirstLoad = false;
+            this.deDate.EditValue = datetime;
+            this.isFirstLoad = true;
+        }
+
+        private void SaveQtyHuvirahFlag(object sender, EventArgs e)
+        {
+            if (isLoading) { return; }
+
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_CheckChanged_comm_CommandText, this.Conn);
+            comm.Parameters.Add("@is_Huvirah", SqlDbType.Bit).Value = (object)chIsQtyHuvirah.Checked;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+
+            try
+            {
+                comm.ExecuteNonQuery();
+            }
+            catch (SqlException s111)
+            {
+                if (s111.Number >= 0)
+                {
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException + s111.Message);
+                }
+                else
+                {
+                    try
+                    {
+                        this.Conn.Close();
+                    }
+                    catch { }
+
+                    if (FormPlugin.CheckForInternetConnection())
+                    {
+                        try
+                        {
+                            this.Conn.Open();
+                            FormPlugin.DBRes.conn = this.Conn;
+                        }
+                        catch (SqlException s112)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException1 + s112.Message);
+                        }
+
+                        if (this.Conn.State == ConnectionState.Open)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException2);
+                        }
+                        else
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException1 + s111.Message);
+                        }
+                    }
+                    else
+                    {
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException4);
+                    }
+                }
+                return;
+            }
+            this.IsDBChanged = true;
+        }
+
+        private void ChooseAndCopyProduct(object sender, EventArgs e)
+        {
+            SqlCommand comm;
+            ChooseProductBy form = new ChooseProductBy();
+            form.Conn = this.Conn;
+            form.full_id = this.full_id;
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                comm = new SqlCommand(string.Empty, this.Conn);
+                SqlTransaction SqlTran = this.Conn.BeginTransaction();
+                comm.Transaction = SqlTran;
+                comm.CommandText = SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText;
+                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+
+                try
+                {
+                    comm.ExecuteNonQuery();
+                }
+                catch (SqlException s111)
+                {
+                    try
+                    {
+                        SqlTran.Rollback();
+                    }
+                    catch { }
+                    comm.Parameters.Clear();
+                    comm.Dispose();
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException + s111.Message);
+                    return;
+                }
+
+                comm.Parameters.Clear();
+                comm.CommandText = SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText1;
+                foreach (DataRow chosenRow in form.ds.Tables[0].Select(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_Select))
+                {
+                    comm.Parameters.Clear();
+                    comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+                    comm.Parameters.Add(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlParameter, SqlDbType.Int).Value = chosenRow["sto_pe_iid"];
+
+                    try
+                    {
+                        comm.ExecuteNonQuery();
+                    }
+                    catch (SqlException s112)
+                    {
+                        try
+                        {
+                            SqlTran.Rollback();
+                        }
+                        catch { }
+                        comm.Parameters.Clear();
+                        comm.Dispose();
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 + s112.Message);
+                        return;
+                    }
+                }
+
+                comm.Parameters.Clear();
+                comm.CommandText = SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText2;
+                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+
+                try
+                {
+                    comm.ExecuteNonQuery();
+                }
+                catch (SqlException s113)
+                {
+                    try
+                    {
+                        SqlTran.Rollback();
+                    }
+                    catch { }
+                    comm.Parameters.Clear();
+                    comm.Dispose();
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + s113.Message);
+                    return;
+                }
+
+                comm.Parameters.Clear();
+                SqlTran.Commit();
+                comm.Dispose();
+                ReloadData();
+                LoadLines();
+            }
+            form.Dispose();
+        }
+
+        private void SaveShowUldAppFlag(object sender, EventArgs e)
+        {
+            if (isLoading) { return; }
+
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_SaveShowUldAppFlag_comm_CommandText, this.Conn);
+            comm.Parameters.Add(SQLRes.Sto_Counting__FManage_SaveShowUldAppFlag_SqlParameter, SqlDbType.Bit).Value = (object)chIsShowUldApp.Checked;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+
+            try
+            {
+                comm.ExecuteNonQuery();
+            }
+            catch (SqlException s111)
+            {
+                if (s111.Number >= 0)
+                {
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException + s111.Message);
+                }
+                else
+                {
+                    try
+                    {
+                        this.Conn.Close();
+                    }
+                    catch { }
+
+                    if (FormPlugin.CheckForInternetConnection())
+                    {
+                        try
+                        {
+                            this.Conn.Open();
+                            FormPlugin.DBRes.conn = this.Conn;
+                        }
+                        catch (SqlException s112)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s112.Message);
+                        }
+
+                        if (this.Conn.State == ConnectionState.Open)
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException2);
+                        }
+                        else
+                        {
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s111.Message);
+                        }
+                    }
+                    else
+                    {
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
+                    }
+                }
+                return;
+            }
+            this.IsDBChanged = true;
+        }
+
+        private void DeleteDocument(object sender, EventArgs e)
+        {
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_DeleteDocument_comm_CommandText, this.Conn);
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+
+            try
+            {
+                comm.ExecuteNonQuery();
+            }
+            catch (SqlException s111)
+            {
+                FormPlugin.SetOrShowErrMsg(s111.Message);
+                return;
+            }
+            comm.Dispose();
+            ReloadData();
+            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_DeleteDocument_Msg);
+        }
+
+        private void ConfirmAndApply(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            if (this.CountData.Tables[countTableName].Select(SQLRes.Sto_Counting__FManage_ConfirmAndApply_Select).Length != 0 && MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow1, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(InsertSeriesRows), new PluginInterface.FLoadingForm.TheActionIfSucceed(ReloadRecords), SQLRes.Sto_Counting__FManage_ConfirmAndApply_ShowLoading);
+        }
+
+        private void OnRefreshClick(object sender, EventArgs e)
+        {
+            ReloadData();
+        }
+
+        private void OpenProductUldHistory(object sender, EventArgs e)
+        {
+            string group_num = string.Empty;
+            if (this.mainTabControl.SelectedTabPage == linesTabPage)
+            {
+                try
+                {
+                    group_num = (string)this.bandedGridView.GetFocusedDataRow()["PRODUCT_ID"].ToString();
+                }
+                catch
+                {
+                    return;
+                }
+            }
+            if (this.mainTabControl.SelectedTabPage == secondTabPage)
+            {
+                try
+                {
+                    group_num = (string)this.gvLines.GetFocusedDataRow()["PRODUCT_ID"].ToString();
+                }
+                catch
+                {
+                    return;
+                }
+            }
+            PluginForms.FProductUldThruHistory form = new PluginForms.FProductUldThruHistory{group_num = group_num, Conn = this.Conn};
+            form.lueWarehouse.EditValue = (object)this.bteWarehouse._choosed_id;
+            form.is_can_see_cost = this.is_can_see_cost;
+            form.deDateStart.EditValue = (object)this.deDate.DateTime.AddDays(-1.0);
+            form.deDateEnd.EditValue = (object)DateTime.Now;
+            form.ShowDialog();
+            form.Dispose();
+        }
+
+        private void OnUldHistoryClick(object sender, EventArgs e)
+        {
+            this.OpenProductUldHistory((object)null, (EventArgs)null);
+        }
+
+        private void OpenHistory(object sender, EventArgs e)
+        {
+            FHistory form = new FHistory{Conn = this.Conn, full_id = this.full_id};
+            form.ShowDialog();
+            form.Dispose();
+        }
+        #endregion
+        #region pe&pe_hasah
+        public void LoadLines()
+        {
+            var oldFocusedRowHandle = gvLines.FocusedRowHandle;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter1, SqlDbType.Int)).Value = (object)this.bteWarehouse._choosed_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_Fill, tLines);
+            this.secondGrid.DataSource = (object)this.CountData.Tables[tLines];
+
+            if (gvLines.RowCount > 0)
+            {
+                if (oldFocusedRowHandle < gvLines.RowCount)
+                    gvLines.FocusedRowHandle = oldFocusedRowHandle;
+                else
+                    gvLines.FocusedRowHandle = gvLines.RowCount - 1;
+            }
+        }
+
+        private void OpenReadBarcode(object sender, EventArgs e)
+        {
+            FReadBarcode form = new FReadBarcode{Conn = this.Conn, isEditable = this.isEditable, parent_form = this};
+            form.ShowDialog();
+            form.Dispose();
+        }
+
+        private void EditLineBarcode(object sender, EventArgs e)
+        {
+            int temp_sto_pe_iid = -1;
+            try
+            {
+                temp_sto_pe_iid = Convert.ToInt32(this.gvLines.GetFocusedDataRow()["sto_pe_iid"]);
+            }
+            catch
+            {
+                return;
+            }
+
+            FReadBarcode form = new FReadBarcode{Conn = this.Conn, i_ID = temp_sto_pe_iid, isEditable = this.isEditable & !this.is_confirmed, parent_form = this};
+            DialogResult dr = form.ShowDialog();
+            if (dr == DialogResult.OK)
+            {
+                this.IsDBChanged = true;
+                this.LoadLines();
+            }
+            form.Dispose();
+        }
+        
+        private void DeleteLine(object sender, EventArgs e)
+        {
+            int temp_sto_pe_iid = -1;
+            try
+            {
+                temp_sto_pe_iid = Convert.ToInt32(this.gvLines.GetFocusedDataRow()["sto_pe_iid"]);
+            }
+            catch
+            {
+                return;
+            }
+
+            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_MessageBoxShow, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_comm_CommandText + temp_sto_pe_iid.ToString(), this.Conn);
+
+            try
+            {
+                comm.ExecuteNonQuery();
+            }
+            catch (SqlException s111)
+            {
+                comm.Parameters.Clear();
+                comm.Dispose();
+                FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_SqlException + s111.Message);
+                return;
+            }
+
+            this.IsDBChanged = true;
+            this.LoadLines();
+        }
+        
+        private void OnGridMouseClick(object sender, MouseEventArgs e)
+        {
+            if (!_static._MouseCheck(e, this.gvLines))
+                return;
+            this.EditLineBarcode((object)null, (EventArgs)null);
+        }
+
+        private void OnReloadClick(object sender, EventArgs e)
+        {
+            this.LoadLines();
+        }
+
+        private void ExportToExcel2(object sender, EventArgs e)
+        {
+            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel2, (object)secondGrid);
+        }
+
+        private void OpenCardWeightForm(object sender, EventArgs e)
+        {
+            FReadDMCardWeight form = new FReadDMCardWeight{Conn = this.Conn, full_id = this.full_id, isEditable = this.isEditable};
+            DialogResult dr = form.ShowDialog();
+            if (form.IsDBChanged)
+                this.LoadLines();
+            form.Dispose();
+        }
+
+        private void OpenLineHistory(object sender, EventArgs e)
+        {
+            if (this.gvLines.FocusedRowHandle < 0)
+                return;
+
+            DataRow temp_row = this.gvLines.GetFocusedDataRow();
+
+            FLineHistory form = new FLineHistory();
+            form.Conn = this.Conn;
+            form.full_id = this.full_id;
+            form.group_num = temp_row["PRODUCT_ID"].ToString();
+            form.is_use_series = this.is_use_series;
+            if (!FormPlugin.NULL.Contains(temp_row["series_number"]))
+                form.series_number = temp_row["series_number"].ToString();
+            if (!FormPlugin.NULL.Contains(temp_row["price_avsan"]))
+                form.price_avsan = Convert.ToDecimal(temp_row["price_avsan"]);
+            form.is_use_series = this.is_use_series;
+
+            DialogResult dr = form.ShowDialog();
+            form.Dispose();
+        }
+        #endregion
+
+        #region sleter_ktova
+        private void LoadFormData()
+        {
+            if (FormPlugin.DefaultSettings.is_OF_DB)
+            {
+                String strSeter = SQLRes.Sto_Counting__FManage_LoadSeter3_String;
+                FormPlugin.DBRes.Fill(this.CountData, strSeter, headerTableName);
+                this.ItemEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadSeter3_moduleName;
+                this.ItemEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
+                this.ItemEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadSeter3_sViewValue;
+                this.ItemEdit._topmost += new _btnEdit.topmost(HideTopMost);
+                this.LocationEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadSeter3_moduleName;
+                this.LocationEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
+                this.LocationEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadSeter3_sViewValue;
+                this.LocationEdit._topmost += new _btnEdit.topmost(HideTopMost);
+
+                this.sourceLabel.Visible = true;
+                this.ItemEdit.Visible = true;
+                this.targetLabel.Visible = true;
+                this.LocationEdit.Visible = true;
+                this.contextPanel.Visible = true;
+
+
+                FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes_Fill, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes);
+                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]))
+                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]);
+
+                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes1, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes);
+                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]))
+                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]);
+            }
+
+            #region ztua_mamesh
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes1_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes1_Fill, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0)
+            {
+                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes2]))
+                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes2]);
+                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes3]))
+                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes3]);
+
+                this.QuantityEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes4], (object)0);
+                if (DefaultSettings.is_no_hasah_strict)
+                    this.AmountEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes6], (object)0);
+            }
+
+            if (DefaultSettings.is_no_hasah_strict)
+            {
+                this.amountLabel7.Visible = true;
+                this.AmountEdit.Visible = true;
+                this.amountLabel4.Visible = true;
+            }
+            #endregion
+
+            LoadDefaultSummary();
+
+
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes7, ItemTableName);
+            this.thirdLookUpRepository.DataSource = this.CountData.Tables[ItemTableName];
+
+
+            RecalculateTotals();
+        }
+
+
+        #region SeterSaver
+        private void LoadDefaultSummary()
+        {
+            LoadSummaryByDate(DBNull.Value);
+        }
+
+        private void LoadSummaryByDate(object val)
+        {
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_dtDate_source_Edit_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes5, SqlDbType.DateTime)).Value = val;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            if (this.CountData.Tables[detailTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[detailTableName].Rows[0]["sto_pe_iid"]))
+            {
+                DataRow dr = this.CountData.Tables[detailTableName].Rows[0];
+                this.amountEdit16.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes9], (object)0);
+                this.amountEdit15.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_sentDep], (object)0);
+                this.amountEdit12.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaam], (object)0);
+                this.amountEdit14.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaamP], (object)0);
+                this.amountEdit11.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerBruto], (object)0);
+                this.amountEdit9.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNeto], (object)0);
+                this.amountEdit8.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsimin], (object)0);
+                this.amountEdit13.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsiminP], (object)0);
+                this.amountEdit10.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNacha], (object)0);
+                this.amountEdit7.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTovala], (object)0);
+                this.amountEdit1.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTara], (object)0);
+                this.amountEdit3.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMishkal], (object)0);
+                this.fromDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsirMishkal], (object)0);
+            }
+        }
+
+        private void RecalculateTotals()
+        {
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_2_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_2_Fill, CountTableName);
+
+            Decimal sumOfReducedCost = 0;
+
+            foreach (DataRow eachRow in this.CountData.Tables[CountTableName].Rows)
+            {
+                if (FormPlugin.NULL.Contains(eachRow["PRODUCT_PRICE_REDUCED"]))
+                    continue;
+                else
+                    sumOfReducedCost += Convert.ToDecimal(eachRow["PRODUCT_PRICE_REDUCED"]);
+            }
+
+            DataRow newRow = this.CountData.Tables[CountTableName].NewRow();
+            newRow["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
+            this.CountData.Tables[CountTableName].Rows.Add(newRow);
+
+            if (this.CountData.Tables[CountTableName].Rows.Count == 1 && FormPlugin.NULL.Contains(this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"]) && !FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
+            {
+                this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
+            }
+            this.thirdGrid.DataSource = this.CountData.Tables[CountTableName];
+        }
+
+        private bool ExecuteWithRetry(SqlTransaction SqlTran)
+        {
+            SqlCommand comm = new SqlCommand(UiStrings.GetResourceManager().GetString(SQLRes.Sto_Counting__FManage_SaveSeter3_comm_CommandText, System.Globalization.CultureInfo.GetCultureInfo(SQLRes.Sto_Counting__FManage_SaveSeter3_CultureInfo)), this.Conn);
+            comm.Transaction = SqlTran;
+            comm.CommandTimeout = 600;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar).Value = (object)this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)PluginInterface.FormPlugin.UserID;
+
+            for (int try_int = 0; try_int < 2; try_int++)
+            {
+                try
+                {
+                    comm.ExecuteNonQuery();
+                }
+                catch (Exception s111)
+                {
+                    Common_OutPut commErr = SqlCommandErrorHandler(s111, this.Conn, SqlTran, SQLRes.Sto_Counting__FManage_SaveSeter3_Exception + s111.Message);
+                    if (commErr.is_continue && try_int == 0) { continue; }
+                    FormPlugin.SetOrShowErrMsg(commErr.msg);
+                    comm.Parameters.Clear();
+                    comm.Dispose();
+                    return false;
+                }
+                break;
+            }
+
+            comm.Parameters.Clear();
+            comm.Dispose();
+            return true;
+        }
+
+        private void DeleteWithLoading(object sender, EventArgs e)
+        {
+            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(CheckPending), new PluginInterface.FLoadingForm.TheActionIfSucceed(ResetAndCheck), SQLRes.Sto_Counting__FManage_btn_seterSaver_Click_ShowLoading);
+        }
+
+        private void OnRevenueFieldsChanged(object sender, EventArgs e)
+        {
+            amountEdit6.Value = amountEdit1.Value + amountEdit3.Value;
+            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+        }
+
+        private void OnRevenueFieldsEdited(object sender, EventArgs e)
+        {
+            amountEdit6.Value = amountEdit1.Value + amountEdit3.Value;
+            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+        }
+
+        private void OnDueChanged(object sender, EventArgs e)
+        {
+            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            if (!this.isLoading)
+                RecalculateTotals();
+        }
+
+        private void OnDiscountChanged(object sender, EventArgs e)
+        {
+            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            if (!this.isLoading)
+                RecalculateTotals();
+        }
+
+        private void OnOgValueChanged(object sender, EventArgs e)
+        {
+            if (FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
+                return;
+            if (this.CountData.Tables.IndexOf(CountTableName) < 0)
+                return;
+
+            if (this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnOgValueChanged_Select).Length <= 1 && this.CountData.Tables[CountTableName].Rows.Count > 0)
+            {
+                this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
+            }
+        }
+
+        private void OnGridValueChanging(object sender, ChangingEventArgs e)
+        {
+            decimal sumOfReducedCost = 0;
+
+            for (int i = 0; i < ItemsGridView.RowCount; i++)
+            {
+                if (i == ItemsGridView.FocusedRowHandle)
+                    continue;
+
+                DataRow eachRow = this.ItemsGridView.GetDataRow(i);
+
+                if (FormPlugin.NULL.Contains(eachRow["SET_ASMACHTA"]) || FormPlugin.NULL.Contains(eachRow["PRODUCT_PRICE_REDUCED"]))
+                    continue;
+                else
+                    sumOfReducedCost += Convert.ToDecimal(eachRow["PRODUCT_PRICE_REDUCED"]);
+            }
+
+            try
+            {
+                sumOfReducedCost += Convert.ToDecimal(e.NewValue);
+            }
+            catch
+            { }
+
+            var CheckForchange = this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_LoadSeter3_sentDepAll_CellValueChanged_CheckForchange);
+            if (CheckForchange.Length != 0)
+            {
+                CheckForchange[0]["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
+                return;
+            }
+
+            DataRow newRow = this.CountData.Tables[CountTableName].NewRow();
+            newRow["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
+            this.CountData.Tables[CountTableName].Rows.Add(newRow);
+
+            thirdGrid.Update();
+        }
+        #endregion
+        #endregion
+    }
+
+}
