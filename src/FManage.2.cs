@@ -209,7 +209,7 @@ AND c.[is_stowise]<>0
                 bool IfSucceed = false;
 
                 #region 处理
-                ShowLoading(new FLoadingForm.TheProcess(SaveCountTotals), new FLoadingForm.TheActionIfSucceed(delegate { IfSucceed = true; }));
+                ShowLoading(new FLoadingForm.TheProcess(SaveBasic), new FLoadingForm.TheActionIfSucceed(delegate { IfSucceed = true; }));
                 if (!IfSucceed) return;
                 #endregion
 
@@ -221,7 +221,7 @@ AND c.[is_stowise]<>0
                 }
                 #endregion
 
-                ShowLoading(new FLoadingForm.TheProcess(SaveCountDetails), new FLoadingForm.TheActionIfSucceed(ShowConfirmPage), "$CSH_Title_Ast_Setup");
+                ShowLoading(new FLoadingForm.TheProcess(SaveWithDetails), new FLoadingForm.TheActionIfSucceed(ShowConfirmPage), "$CSH_Title_Ast_Setup");
 
                 if (IsDBChanged && is_confirmed) ReloadData();
             }

@@ -201,6 +201,12 @@ namespace Sto_Counting
             trans.Commit();
         }
 
+        private void ActionIfSucceedForSave()
+        {
+            IsDBChanged = true;
+            ReloadData();
+        }
+
         private void LoadRecords()
         {
             DBRes.AddParam(new SqlParameter(StringTable.bz(1010905679), SqlDbType.NVarChar)).Value = full_id;

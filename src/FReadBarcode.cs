@@ -114,7 +114,7 @@ namespace Sto_Counting
 
             // The series grid is shown only when the parent counts by series. Without it Save
             // inserts one placeholder row holding the whole quantity.
-            if (!parent_form.is_toollogo_by_series)
+            if (!parent_form.is_use_series)
                 pnlSeries.Visible = false;
 
 
@@ -197,7 +197,7 @@ namespace Sto_Counting
                 // series, the lot's series number and price are also passed, with the parent date
                 // sent as @expire_date. Either way, a failed fill stops Load before isLoading is
                 // cleared.
-                if (!parent_form.is_toollogo_by_series)
+                if (!parent_form.is_use_series)
                 {
                     DBRes.AddParam(new SqlParameter("@group_num", SqlDbType.NVarChar, 200)).Value = row["group_num"].ToString();
                     DBRes.AddParam(new SqlParameter("@date", SqlDbType.DateTime)).Value = parent_form.deDate.EditValue;
@@ -222,7 +222,7 @@ namespace Sto_Counting
                 if (ds.Tables[_table_name].Rows.Count > 0 && !NULL.Contains(ds.Tables[_table_name].Rows[0]["qty"]))
                     used_qty = Convert.ToDecimal(ds.Tables[_table_name].Rows[0]["qty"]);
 
-                if (!parent_form.is_toollogo_by_series)
+                if (!parent_form.is_use_series)
                     beName.ds.Tables[0].Rows[0]["qty"] = used_qty;
                 else
                     new_row["qty"] = used_qty;
@@ -272,7 +272,7 @@ namespace Sto_Counting
                 ctrl_name != "teBarcode" &&
                 ctrl_name != "btnCancel" &&
                 ctrl_name != "pnlButtons" &&
-                parent_form.is_toollogo_by_series)
+                parent_form.is_use_series)
             {
                 SeriesSearch();
             }
@@ -317,7 +317,7 @@ namespace Sto_Counting
             }
 
             // When counting by series, at least one lot must be chosen before saving.
-            if (parent_form.is_toollogo_by_series && ds.Tables[_tUsedBarcode].Rows.Count == 0)
+            if (parent_form.is_use_series && ds.Tables[_tUsedBarcode].Rows.Count == 0)
             {
                 message += "Ognoo songono uu.\n\r";
             }
@@ -404,7 +404,7 @@ namespace Sto_Counting
                     // Reloads the parent's lines and focuses the new line by its "id" column
                     // before i_ID is reset.
                     parent_form.LoadLines();
-                    SetFocusNewRow_OnGrid(parent_form.gvLines as GridView, parent_form.ds.Tables[parent_form.tLines], i_ID, "id");
+                    SetFocusNewRow_OnGrid(parent_form.gvLines as GridView, parent_form.CountData.Tables[parent_form.tLines], i_ID, "id");
                     parent_form.IsDBChanged = true;
                 }
                 
@@ -958,7 +958,7 @@ namespace Sto_Counting
 
             if (e.KeyCode == Keys.Return)
             {
-                if (!parent_form.is_toollogo_by_series || i_ID > -1)
+                if (!parent_form.is_use_series || i_ID > -1)
                 {
                     Save(null, null);
                     return;

@@ -1,0 +1,13 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+
+namespace Sto_Counting
+{
+    public class repToollogoBySerie_taviuraar : XtraReport
+    {
+        public bool IsShowUldegdel = true;
+        public DataTable dt = new DataTable();
+        public XRLabel lbWarehouse = new XRLabel();
+        public XRLabel lbDate = new XRLabel();
+    }
+}

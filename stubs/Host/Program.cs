@@ -1,0 +1,64 @@
+// The short example that does the host's part: reads its settings, opens the connection, sets the
+// host's shared state and opens the plug-in screen named on its command line, as ShowModule does.
+//   Host.exe [Module] [full_id] [field=value ...]   (default Sto_Counting.FManage, new count)
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PluginInterface;
+
+namespace Host
+{
+    public static class Program
+    {
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.Run(Open(args));
+        }
+
+        // Makes the module's form ready to show, with its fields set from the arguments.
+        public static FormPlugin Open(string[] args)
+        {
+            var s = ConfigurationManager.AppSettings;
+            SqlConnection conn = new SqlConnection(s["ConnectionString"]);
+            try { conn.Open(); }
+            catch (SqlException e) { FormPlugin.SetOrShowErrMsg(e.Message); }
+            FormPlugin.DBRes.conn = conn;
+            FormPlugin.UserID = int.Parse(s["UserID"]);
+            FormPlugin.DefaultSettings.is_OF_DB = bool.Parse(s["is_OF_DB"]);
+            FormPlugin.DefaultSettings.IsConnectedDM = bool.Parse(s["IsConnectedDM"]);
+            FormPlugin.DefaultSettings.is_no_hasah_strict = bool.Parse(s["is_no_hasah_strict"]);
+            FormPlugin.DefaultSettings.active_warehouse_id = int.Parse(s["active_warehouse_id"]);
+            FormPlugin.DefaultSettings.DM_DBName = s["DM_DBName"];
+
+            Assembly plugin = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sto_Counting.dll"));
+            string name = args.Length > 0 ? args[0] : "Sto_Counting.FManage";
+            FormPlugin form = (FormPlugin)Activator.CreateInstance(plugin.GetType(name, true));
+            form.Conn = conn;
+            form.isEditable = bool.Parse(s["isEditable"]);
+            form.isBatlah = bool.Parse(s["isBatlah"]);
+            form.is_can_see_cost = bool.Parse(s["is_can_see_cost"]);
+            form.paramList = args.Skip(1).Where(a => !a.Contains("=")).ToArray<object>();
+            if (form.paramList.Length > 0) SetField(form, "full_id", (string)form.paramList[0]);
+            foreach (string a in args.Skip(1).Where(a => a.Contains("=")))
+                SetField(form, a.Substring(0, a.IndexOf('=')), a.Substring(a.IndexOf('=') + 1));
+            return form;
+        }
+
+        // Sets a public field of the module, as a host hands a module its values.
+        static void SetField(FormPlugin form, string field, string value)
+        {
+            FieldInfo f = form.GetType().GetField(field);
+            if (f == null) return;
+            Type t = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
+            string[] parts = value.Split(',');
+            Array items = Array.CreateInstance(t, parts.Length);
+            for (int i = 0; i < parts.Length; i++) items.SetValue(Convert.ChangeType(parts[i], t), i);
+            f.SetValue(form, f.FieldType.IsArray ? items : items.GetValue(0));
+        }
+    }
+}
