@@ -24,7 +24,7 @@ namespace Host
         public static FormPlugin Open(string[] args)
         {
             var s = ConfigurationManager.AppSettings;
-            SqlConnection conn = new SqlConnection(s["ConnectionString"]);
+            SqlConnection conn = new SqlConnection(Environment.GetEnvironmentVariable("STO_CONN") ?? s["ConnectionString"]);
             try { conn.Open(); }
             catch (SqlException e) { FormPlugin.SetOrShowErrMsg(e.Message); }
             FormPlugin.DBRes.conn = conn;
