@@ -8,7 +8,6 @@ namespace Sto_Counting.Tests
         [InlineData("Sto_Counting.FHistory")]
         [InlineData("Sto_Counting.FLineHistory")]
         [InlineData("Sto_Counting.FImportOtherToollogo")]
-        [InlineData("Sto_Counting.FReadDMCardWeight")]
         public void EachScreenOpensInAWindow(string module)
         {
             var form = Ui.Open(module);

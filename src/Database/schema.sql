@@ -1,0 +1,6 @@
+-- The database the jobs need, served by the SQL Server stand-in (stubs/SqlServer) from SQLite.
+-- Objects are separated by lines "GO". Tables and views are in SQLite's dialect (datetimes as text
+-- 'yyyy-MM-dd HH:mm:ss.fff'); procedures are "CREATE PROCEDURE name @p type, ... AS <statements>",
+-- functions "CREATE FUNCTION name(@p type, ...) RETURNS TABLE AS RETURN <select>" or
+-- "RETURNS type AS RETURN (<select>)"; the stand-in runs them itself. Dotted names (SPR.X) are
+-- declared quoted ([SPR.X]) and the stand-in quotes them where the plug-in's SQL names them.
