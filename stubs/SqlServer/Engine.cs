@@ -1,5 +1,6 @@
 // Stand-in for SQL Server's query side: rewrites the T-SQL the plug-in sends into SQLite, splits
 // batches into statements, runs the schema's procedures and functions, and types the results.
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -7,11 +8,12 @@ using Microsoft.Data.Sqlite;
 
 namespace SqlServer;
 
-public record Routine(string Name, List<string> Params, string Body, bool IsFunction);
+// Kind: 'p' procedure, 't' table function, 's' scalar function; parameter names without '@'.
+public record Routine(string Name, List<string> Params, string Body, char Kind);
 
 public class Schema
 {
-    public Dictionary<string, Routine> Routines = new(StringComparer.OrdinalIgnoreCase);
+    public ConcurrentDictionary<string, Routine> Routines = new(StringComparer.OrdinalIgnoreCase);
     public List<string> DottedNames = new();
 
     // Objects are separated by lines "GO"; procedures and functions are kept here, the rest runs in SQLite.
@@ -23,14 +25,7 @@ public class Schema
         foreach (string chunk in Regex.Split(File.ReadAllText(path), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
         {
             string text = chunk.Trim();
-            Match m = Regex.Match(text, @"^CREATE\s+(PROCEDURE|PROC|FUNCTION)\s+([\w.\[\]""]+)\s*\(?(.*?)\)?\s*(?:RETURNS\s+\w+(?:\s*\([\d,\s]*\))?\s+)?AS\s+(?:RETURN\s+)?(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
-            if (m.Success)
-            {
-                string name = m.Groups[2].Value.Trim('[', ']', '"');
-                var ps = Regex.Matches(m.Groups[3].Value, @"@\w+").Select(x => x.Value).ToList();
-                Routines[name] = new Routine(name, ps, m.Groups[4].Value.Trim(), m.Groups[1].Value.ToUpper() == "FUNCTION");
-                continue;
-            }
+            if (Register(text)) continue;
             foreach (Match d in Regex.Matches(text, @"CREATE\s+(?:TABLE|VIEW)\s+(?:IF\s+NOT\s+EXISTS\s+)?[\[""](\w+\.\w+)[\]""]", RegexOptions.IgnoreCase))
                 DottedNames.Add(d.Groups[1].Value);
             if (create && text.Length > 0)
@@ -41,6 +36,22 @@ public class Schema
             }
         }
     }
+
+    // "CREATE PROCEDURE name @p type, ... AS <statements>" or "CREATE FUNCTION name(@p type, ...)
+    // RETURNS TABLE|type AS RETURN <select>"; false for any other text.
+    public bool Register(string text)
+    {
+        text = Regex.Replace(text, @"^(\s*--[^\n]*)*\s*", ""); // comment lines above it
+        Match m = Regex.Match(text, @"^CREATE\s+(PROCEDURE|PROC|FUNCTION)\s+([\w.\[\]""]+)\s*\(?(.*?)\)?\s*(?:RETURNS\s+(\w+)(?:\s*\([\d,\s]*\))?\s+)?\bAS\s+(?:RETURN\b\s*)?(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+        if (!m.Success) return false;
+        string name = Name(m.Groups[2].Value);
+        var ps = Regex.Matches(m.Groups[3].Value, @"@(\w+)").Select(x => x.Groups[1].Value).ToList();
+        char kind = !m.Groups[1].Value.StartsWith("F", StringComparison.OrdinalIgnoreCase) ? 'p' : m.Groups[4].Value.Equals("TABLE", StringComparison.OrdinalIgnoreCase) ? 't' : 's';
+        Routines[name] = new Routine(name, ps, m.Groups[5].Value.Trim().TrimEnd(';'), kind);
+        return true;
+    }
+
+    public static string Name(string s) => Regex.Replace(s.Replace("[", "").Replace("]", "").Replace("\"", ""), @"^dbo\.", "", RegexOptions.IgnoreCase);
 }
 
 public class Engine : IDisposable
@@ -48,7 +59,7 @@ public class Engine : IDisposable
     readonly SqliteConnection db;
     readonly Schema schema;
     SqliteTransaction transaction;
-    int batchDepth;
+    int depth; // open transaction levels, as @@TRANCOUNT: COMMIT ends the transaction at the outermost
 
     public Engine(string dbPath, Schema schema)
     {
@@ -58,23 +69,61 @@ public class Engine : IDisposable
     }
 
     public void Dispose() { transaction?.Rollback(); db.Dispose(); }
-    public void Begin() { transaction ??= db.BeginTransaction(); }
-    public void Commit() { transaction?.Commit(); transaction = null; }
-    public void Rollback() { transaction?.Rollback(); transaction = null; }
+    public void Begin() { if (depth++ == 0) transaction = db.BeginTransaction(); }
+    public void Commit() { if (depth > 0 && --depth == 0) { transaction.Commit(); transaction = null; } }
+    public void Rollback() { depth = 0; transaction?.Rollback(); transaction = null; }
 
-    // Each statement's result (null for none) and affected-row count (-1 for none).
+    // Each statement's result (null for none) and affected-row count (-1 for none). Parameter names
+    // in args are without '@'.
     public IEnumerable<(Result, int)> Run(string sql, Dictionary<string, object> args)
     {
-        string trimmed = sql.Trim().TrimEnd(';');
-        Match exec = Regex.Match(trimmed, @"^(?:EXEC(?:UTE)?\s+)?([\w.\[\]]+)$", RegexOptions.IgnoreCase);
-        if (exec.Success && schema.Routines.TryGetValue(exec.Groups[1].Value.Trim('[', ']').Replace("dbo.", ""), out Routine proc))
-        {
-            var bound = proc.Params.ToDictionary(p => p, p => args.TryGetValue(p, out object v) ? v : null, StringComparer.OrdinalIgnoreCase);
-            return RunStatements(proc.Body, bound).ToList();
-        }
-        if (exec.Success && !Regex.IsMatch(trimmed, @"^(SELECT|COMMIT|ROLLBACK|BEGIN)", RegexOptions.IgnoreCase))
-            throw new SqlError("Could not find stored procedure '" + trimmed + "'.");
+        string trimmed = sql.Trim().TrimEnd(';').Trim();
+        if (schema.Register(trimmed)) return new List<(Result, int)>();
+        Match exec = Regex.Match(trimmed, @"^(EXEC(?:UTE)?\s+)?([\w.\[\]""]+)(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        if (exec.Success && schema.Routines.TryGetValue(Schema.Name(exec.Groups[2].Value), out Routine routine))
+            return RunStatements(Call(routine, exec.Groups[3].Value), args).ToList();
+        if (exec.Success && (exec.Groups[1].Success || exec.Groups[3].Length == 0) && !Regex.IsMatch(trimmed, @"^(SELECT|COMMIT|ROLLBACK|BEGIN)", RegexOptions.IgnoreCase))
+            throw new SqlError("Could not find stored procedure '" + exec.Groups[2].Value + "'.");
         return RunStatements(sql, args).ToList();
+    }
+
+    // The SQL of a call with its arguments (named "@p = x" or by position) in place; parameters
+    // not given stay as @p, bound from the request's parameters or NULL.
+    static string Call(Routine r, string argText)
+    {
+        var given = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        List<string> args = Args(argText, 0, out _);
+        for (int i = 0; i < args.Count; i++)
+        {
+            Match named = Regex.Match(args[i], @"^@(\w+)\s*=\s*(.*)$", RegexOptions.Singleline);
+            if (named.Success) given[named.Groups[1].Value] = named.Groups[2].Value;
+            else if (i < r.Params.Count) given[r.Params[i]] = args[i];
+        }
+        if (r.Kind == 'p') return Substitute(r.Body, given);
+        string call = r.Name + "(" + string.Join(", ", r.Params.Select(p => given.TryGetValue(p, out string a) ? a : "@" + p)) + ")";
+        return (r.Kind == 't' ? "SELECT * FROM " : "SELECT ") + call;
+    }
+
+    // The body with each given @parameter replaced by "(argument)"; string literals are left alone.
+    static string Substitute(string body, Dictionary<string, string> given) =>
+        Regex.Replace(body, @"'(?:[^']|'')*'|@(\w+)", m => m.Groups[1].Success && given.TryGetValue(m.Groups[1].Value, out string a) ? "(" + a + ")" : m.Value);
+
+    // The arguments from s[start..] up to the first unmatched ')' (end is its index), split at top-level commas.
+    static List<string> Args(string s, int start, out int end)
+    {
+        var args = new List<string>();
+        int depth = 0, from = start;
+        for (end = start; end < s.Length; end++)
+        {
+            char c = s[end];
+            if (c == '\'') { if ((end = s.IndexOf('\'', end + 1)) < 0) end = s.Length; continue; }
+            if (c == '(') depth++;
+            else if (c == ')' && depth-- == 0) break;
+            else if (c == ',' && depth == 0) { args.Add(s[from..end].Trim()); from = end + 1; }
+        }
+        string last = s[from..Math.Min(end, s.Length)].Trim();
+        if (last.Length > 0 || args.Count > 0) args.Add(last);
+        return args;
     }
 
     IEnumerable<(Result, int)> RunStatements(string sql, Dictionary<string, object> args)
@@ -82,17 +131,9 @@ public class Engine : IDisposable
         foreach (string statement in Split(Rewrite(sql)))
         {
             string upper = statement.ToUpperInvariant();
-            if (Regex.IsMatch(upper, @"^BEGIN\s+TRAN"))
-            {
-                if (batchDepth++ == 0 && transaction == null) { transaction = db.BeginTransaction(); batchDepth = 1; }
-                continue;
-            }
-            if (Regex.IsMatch(upper, @"^COMMIT"))
-            {
-                if (--batchDepth <= 0) { batchDepth = 0; Commit(); }
-                continue;
-            }
-            if (Regex.IsMatch(upper, @"^ROLLBACK")) { batchDepth = 0; Rollback(); continue; }
+            if (Regex.IsMatch(upper, @"^BEGIN\s+TRAN")) { Begin(); continue; }
+            if (upper.StartsWith("COMMIT")) { Commit(); continue; }
+            if (upper.StartsWith("ROLLBACK")) { Rollback(); continue; }
             yield return RunOne(statement, args);
         }
     }
@@ -105,7 +146,7 @@ public class Engine : IDisposable
         foreach (Match m in Regex.Matches(statement, @"@\w+"))
         {
             if (cmd.Parameters.Contains(m.Value)) continue;
-            object v = args.TryGetValue(m.Value, out object a) ? a : null;
+            object v = args.TryGetValue(m.Value[1..], out object a) ? a : null;
             cmd.Parameters.AddWithValue(m.Value, v switch
             {
                 null => DBNull.Value,
@@ -201,6 +242,7 @@ public class Engine : IDisposable
     // T-SQL forms the plug-in uses, in SQLite's dialect; string literals are left as they are.
     string Rewrite(string sql)
     {
+        sql = Functions(sql);
         string[] parts = Regex.Split(sql, @"('(?:[^']|'')*')");
         for (int i = 0; i < parts.Length; i += 2)
         {
@@ -217,30 +259,21 @@ public class Engine : IDisposable
                 s = Regex.Replace(s, @"(?<![\w.\[""])" + Regex.Escape(name) + @"(?![\w\]""])", "[" + name + "]", RegexOptions.IgnoreCase);
             parts[i] = s;
         }
-        return Functions(string.Concat(parts));
+        return string.Concat(parts);
     }
 
     // A schema function called in the SQL is replaced by its body with the arguments in place.
     string Functions(string sql)
     {
-        foreach (Routine f in schema.Routines.Values.Where(r => r.IsFunction))
+        foreach (Routine f in schema.Routines.Values.Where(r => r.Kind != 'p'))
         {
             Match m;
-            while ((m = Regex.Match(sql, @"(?<![\w.])\[?" + Regex.Escape(f.Name) + @"\]?\s*\(", RegexOptions.IgnoreCase)).Success)
+            while ((m = Regex.Match(sql, @"(?<![\w.])(\[?dbo\]?\.)?\[?" + Regex.Escape(f.Name) + @"\]?\s*\(", RegexOptions.IgnoreCase)).Success)
             {
-                int depth = 1, p = m.Index + m.Length, start = p;
-                var args = new List<string>();
-                for (; depth > 0; p++)
-                {
-                    char c = sql[p];
-                    if (c == '\'') { p = sql.IndexOf('\'', p + 1); continue; }
-                    if (c == '(') depth++;
-                    if (c == ')' && --depth == 0 || c == ',' && depth == 1) { args.Add(sql[start..p]); start = p + 1; }
-                }
-                string body = f.Body;
-                for (int i = 0; i < f.Params.Count; i++)
-                    body = Regex.Replace(body, Regex.Escape(f.Params[i]) + @"\b", "(" + (i < args.Count ? args[i] : "NULL") + ")", RegexOptions.IgnoreCase);
-                sql = sql[..m.Index] + "(" + body.Trim().TrimEnd(';') + ")" + sql[p..];
+                List<string> args = Args(sql, m.Index + m.Length, out int end);
+                var given = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                for (int i = 0; i < f.Params.Count; i++) given[f.Params[i]] = i < args.Count ? args[i] : "NULL";
+                sql = sql[..m.Index] + "(" + Substitute(f.Body, given) + ")" + sql[Math.Min(end + 1, sql.Length)..];
             }
         }
         return sql;

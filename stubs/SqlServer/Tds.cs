@@ -39,15 +39,25 @@ public class TdsSession
                 var (type, data) = ReadMessage();
                 if (data == null) return;
                 output.SetLength(0);
-                switch (type)
+                try
                 {
-                    case 0x12: PreLogin(); Send(0x04); break;
-                    case 0x10: Login(data); Send(0x04); break;
-                    case 0x01: Batch(data); Send(0x04); break;
-                    case 0x03: Rpc(data); Send(0x04); break;
-                    case 0x0E: Transaction(data); Send(0x04); break;
-                    case 0x06: Done(0xFD, 0x20, 0); Send(0x04); break;
+                    switch (type)
+                    {
+                        case 0x12: PreLogin(); break;
+                        case 0x10: Login(data); break;
+                        case 0x01: Batch(data); break;
+                        case 0x03: Rpc(data); break;
+                        case 0x0E: Transaction(data); break;
+                        case 0x06: Done(0xFD, 0x20, 0); break;
+                    }
                 }
+                catch (Exception e) // a request the stand-in can't read or a failed commit: an error, not a dropped connection
+                {
+                    output.SetLength(0);
+                    Error(e.Message);
+                    Done(0xFD, 0x02, 0);
+                }
+                Send(0x04);
             }
         }
         catch (IOException) { }
@@ -161,7 +171,7 @@ public class TdsSession
     {
         int p = SkipAllHeaders(data);
         string sql = Encoding.Unicode.GetString(data, p, data.Length - p);
-        Execute(sql, new Dictionary<string, object>(), false);
+        Execute(sql, new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase), false);
     }
 
     void Transaction(byte[] data)
@@ -199,11 +209,11 @@ public class TdsSession
         var values = new List<(string, object)>();
         while (r.Pos < r.Data.Length)
         {
-            string pname = r.Chars(r.U8());
+            string pname = r.Chars(r.U8()).TrimStart('@');
             r.U8(); // status
             values.Add((pname, r.Value()));
         }
-        if (name == "#10") // sp_executesql: statement, declarations, then the parameters
+        if (name is "#10" or "sp_executesql") // sp_executesql: statement, declarations, then the parameters
         {
             var args = values.Skip(2).ToDictionary(v => v.Item1, v => v.Item2, StringComparer.OrdinalIgnoreCase);
             Execute((string)values[0].Item2, args, true);
@@ -225,12 +235,9 @@ public class TdsSession
                 Done(doneToken, 0x01 | (count >= 0 ? 0x10 : 0), Math.Max(count, 0), result != null ? 0xC1 : 0xC5);
             }
         }
-        catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is SqlError)
+        catch (Exception e)
         {
-            B(0xAA);
-            string server = "stand-in";
-            U16(4 + 1 + 1 + 2 + e.Message.Length * 2 + 1 + server.Length * 2 + 1 + 4);
-            I32(50000); B(1); B(16); USVarChar(e.Message); BVarChar(server); BVarChar(""); I32(1);
+            Error(e.Message);
             failed = true;
         }
         if (isRpc)
@@ -239,6 +246,15 @@ public class TdsSession
             Done(0xFE, failed ? 0x02 : 0, 0);
         }
         else Done(0xFD, failed ? 0x02 : 0, 0);
+    }
+
+    // ERROR token: number 50000, state 1, class 16.
+    void Error(string message)
+    {
+        const string server = "stand-in";
+        B(0xAA);
+        U16(4 + 1 + 1 + 2 + message.Length * 2 + 1 + server.Length * 2 + 1 + 4);
+        I32(50000); B(1); B(16); USVarChar(message); BVarChar(server); BVarChar(""); I32(1);
     }
 
     void WriteResult(Result result)
@@ -257,7 +273,7 @@ public class TdsSession
                 case 'b': B(0x68); B(1); break;
                 default: B(0xE7); U16(0xFFFF); output.Write(Collation); break;
             }
-            BVarChar(c.Name);
+            BVarChar(c.Name.Length > 128 ? c.Name[..128] : c.Name);
         }
         foreach (object[] row in result.Rows)
         {
