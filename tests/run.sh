@@ -13,7 +13,7 @@ if [ -f stubs/SqlServer/SqlServer.csproj ]; then
   for i in $(seq 50); do grep -q listening tests/out/sqlserver.log 2>/dev/null && break; sleep 0.2; done
 fi
 runner=$(find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48 -name xunit.console.exe | head -1)
-MONO_IOMAP=all STO_EXPORT_DIR=tests/out xvfb-run -a mono "$runner" tests/bin/Debug/net48/Sto_Counting.Tests.dll -xml tests/out/results.xml
+MONO_IOMAP=all STO_EXPORT_DIR="$PWD/tests/out" xvfb-run -a mono "$runner" tests/bin/Debug/net48/Sto_Counting.Tests.dll -xml tests/out/results.xml
 rc=$?
 [ -n "$server" ] && kill "$server"
 python3 - <<'PY'
