@@ -57,6 +57,7 @@ namespace Sto_Counting
 			Cmd.Transaction = sqlTranaction;
 			#region SQL
 			Cmd.CommandText = "sp_Counting_Import_Other_Toollogo";
+			Cmd.CommandType = CommandType.StoredProcedure;
 			Cmd.Parameters.Add("@Post", SqlDbType.NVarChar, 50).Value = sPost;
 			Cmd.Parameters.Add("@sFullID", SqlDbType.NVarChar, 50).Value = HostFullID;
 			Cmd.Parameters.Add("@MasterPost", SqlDbType.NVarChar, 200).Value = sPostDesc;

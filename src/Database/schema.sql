@@ -1,0 +1,88 @@
+-- Screens other than FManage: FReadBarcode, FReadDMCardWeight, FLineHistory, FHistory, FInitialFields, FImportOtherToollogo
+CREATE TABLE IF NOT EXISTS Doc_Stock (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, date TEXT, is_full_day INTEGER, is_qty_huvirah INTEGER, creator_id INTEGER, is_manage_by_category INTEGER, current_state TEXT, is_afuyot_1 INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS Sto_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, group_num TEXT, code TEXT, act_code TEXT, name TEXT, unit TEXT, price NUMERIC, barcode TEXT)
+GO
+CREATE TABLE IF NOT EXISTS Sto_ItemBalance (warehouse_id INTEGER, group_num TEXT, qty NUMERIC, wh_position_id INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS Sto_ItemSeries (warehouse_id INTEGER, group_num TEXT, series_no TEXT, give_price NUMERIC, expire_date TEXT, qty NUMERIC)
+GO
+CREATE TABLE IF NOT EXISTS Sto_ItemMovement (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, group_num TEXT, series_no TEXT, doc_code TEXT, doc_date TEXT, qty NUMERIC, price NUMERIC, price_in NUMERIC)
+GO
+CREATE TABLE IF NOT EXISTS Sto_WhPosition (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, wh_title TEXT)
+GO
+CREATE TABLE IF NOT EXISTS BrirorexCountLines (CountLineID INTEGER PRIMARY KEY AUTOINCREMENT, CountID INTEGER, GroupNum TEXT, Barcode TEXT, Qty NUMERIC, ScanDate TEXT, Price NUMERIC, GivePrice NUMERIC, SeriesNo TEXT, ExpDate TEXT, UserID INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS BrirorexUsedBarcodeQty (id INTEGER PRIMARY KEY AUTOINCREMENT, wh_position_id INTEGER, warehouse_id INTEGER, group_num TEXT, ComputerName TEXT, CreatedDate TEXT)
+GO
+CREATE VIEW IF NOT EXISTS q_WhPositions AS SELECT id, warehouse_id, wh_title FROM Sto_WhPosition
+GO
+CREATE VIEW IF NOT EXISTS q_RealNames AS
+SELECT i.id AS name_id, d.id AS full_id, b.qty AS Qty, i.name, i.act_code, i.code, i.group_num, i.unit, i.price, b.wh_position_id,
+ (SELECT sum(l.Qty) FROM BrirorexCountLines l WHERE l.CountID = d.id AND l.GroupNum = i.group_num) AS PerSum
+FROM Doc_Stock d JOIN Sto_ItemBalance b ON b.warehouse_id = d.warehouse_id JOIN Sto_Item i ON i.group_num = b.group_num
+GO
+CREATE PROCEDURE PerRealQty @full_id nvarchar(50) AS
+SELECT name_id AS id, name_id, i.barcode FROM q_RealNames r JOIN Sto_Item i ON i.id = r.name_id WHERE r.full_id = @full_id AND i.barcode IS NOT NULL
+GO
+CREATE PROCEDURE checking_input_from_CountLines @full_id nvarchar(50), @group_num nvarchar(200) AS
+SELECT CountLineID FROM BrirorexCountLines WHERE CountID = @full_id AND GroupNum = @group_num
+GO
+CREATE PROCEDURE GetWhPositionUsedQty @group_num nvarchar(200), @date datetime, @warehouse_id int AS
+SELECT sum(qty) AS qty FROM Sto_ItemBalance WHERE group_num = @group_num AND warehouse_id = @warehouse_id
+GO
+CREATE PROCEDURE GetBarcodeUsedQty @group_num nvarchar(200), @warehouse_id int, @expire_date datetime, @series_no nvarchar(200), @give_price decimal AS
+SELECT sum(qty) AS qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND series_no = @series_no AND give_price = @give_price
+GO
+CREATE PROCEDURE qryGetSeries @group_num nvarchar(200), @warehouse_id int, @date_end datetime AS
+SELECT series_no, give_price, expire_date, qty, 0 AS dtl_qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND qty > 0 ORDER BY expire_date
+GO
+CREATE PROCEDURE spH_2016_LineHistory @FULL_ID nvarchar(50), @GROUP_NUM nvarchar(200), @USE_SERIES int, @SERIES_NUMBER nvarchar(200), @PRICE_AVSAN decimal AS
+SELECT m.price_in AS PRICE_IN, sum(m.qty) OVER (ORDER BY m.doc_date, m.id) AS BBT, sum(m.qty * m.price_in) OVER (ORDER BY m.doc_date, m.id) AS RBT_SC,
+ m.doc_code AS STORECODE, m.doc_date AS DATE_SS, m.qty AS QTY, m.qty * m.price_in AS QTY_IN_PRICE, m.price AS PRICE
+FROM Sto_ItemMovement m JOIN Doc_Stock d ON d.id = @FULL_ID
+WHERE m.warehouse_id = d.warehouse_id AND m.group_num = @GROUP_NUM AND m.doc_date <= d.date
+ AND (@USE_SERIES = 0 OR (m.series_no = @SERIES_NUMBER AND m.price_in = @PRICE_AVSAN))
+ORDER BY m.doc_date, m.id
+GO
+CREATE TABLE IF NOT EXISTS DM_BoxContent (id INTEGER PRIMARY KEY AUTOINCREMENT, box_barcode TEXT, AGD_ID2 TEXT, full_mass NUMERIC)
+GO
+CREATE TABLE IF NOT EXISTS Sto_DMCardWeight (id INTEGER PRIMARY KEY AUTOINCREMENT, master_AGD_ID TEXT, AGD_ID2 TEXT, box_barcode TEXT, mass NUMERIC, ratio NUMERIC, responsible INTEGER, created_date TEXT)
+GO
+CREATE TABLE IF NOT EXISTS Sto_CalibrationHst (id INTEGER PRIMARY KEY AUTOINCREMENT, full_id TEXT, sto_accountDate TEXT, sto_order INTEGER, numNumber TEXT, isRightAquaring INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS Sto_CalibrationMonth (full_id TEXT, sto_accountDate TEXT, sto_order INTEGER, sto_month INTEGER, numCount NUMERIC, isArchive INTEGER)
+GO
+CREATE PROCEDURE SPR.Sto_GetMesureCalibrationHst @full_id nvarchar(50) AS
+SELECT sto_accountDate, sto_order, numNumber FROM Sto_CalibrationHst WHERE full_id = @full_id ORDER BY sto_accountDate, sto_order
+GO
+CREATE PROCEDURE SPR.Sto_GetMeasureCalibrationHst @full_id nvarchar(50) AS
+SELECT numNumber, isRightAquaring, sto_accountDate FROM Sto_CalibrationHst WHERE full_id = @full_id ORDER BY sto_accountDate, sto_order
+GO
+CREATE FUNCTION SPR.Sto_fnGetHistoryMonthes(@full_id nvarchar(50), @sto_accountDate datetime, @sto_order int, @isArchive bit) RETURNS TABLE AS RETURN
+SELECT sto_month, numCount FROM Sto_CalibrationMonth WHERE full_id = @full_id AND sto_accountDate = @sto_accountDate AND sto_order = @sto_order AND isArchive = @isArchive
+GO
+CREATE TABLE IF NOT EXISTS sto_warehouse (id INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, name TEXT, is_hide INTEGER DEFAULT 0)
+GO
+CREATE TABLE IF NOT EXISTS sto_settings_user_warehouse (user_id INTEGER, warehouse_id INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS sto_department (id INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT)
+GO
+CREATE TABLE IF NOT EXISTS sto_department_list (id INTEGER PRIMARY KEY AUTOINCREMENT, department_id INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS sto_settings_department_warehouse (warehouse_id INTEGER, department_id INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS sto_settings_default_warehouse (warehouse_id INTEGER)
+GO
+CREATE PROCEDURE ware.fn_get_counting_qty @in_date datetime, @in_warehouse_id int AS
+SELECT id FROM Doc_Stock WHERE warehouse_id = @in_warehouse_id AND date(date) = date(@in_date)
+GO
+CREATE PROCEDURE sp_Counting_Load_StorageLock_Lookup @sFullID nvarchar(200), @iWarehouseMaster int AS
+SELECT CAST(d.id AS TEXT) AS Post, d.id || ' ' || d.date AS Post_Desc,
+ CASE WHEN EXISTS (SELECT 1 FROM BrirorexCountLines l WHERE l.CountID = d.id) THEN 'T' ELSE 'F' END AS LockLabel
+FROM Doc_Stock d WHERE d.warehouse_id = @iWarehouseMaster AND d.id <> @sFullID ORDER BY d.id DESC
+GO
+CREATE PROCEDURE sp_Counting_Import_Other_Toollogo @Post nvarchar(50), @sFullID nvarchar(50), @MasterPost nvarchar(200) AS
+INSERT INTO BrirorexCountLines (CountID, GroupNum, Barcode, Qty, ScanDate, Price, GivePrice, SeriesNo, ExpDate, UserID)
+SELECT @sFullID, GroupNum, Barcode, Qty, ScanDate, Price, GivePrice, SeriesNo, ExpDate, UserID FROM BrirorexCountLines WHERE CountID = @Post
+GO
