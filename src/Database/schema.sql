@@ -1,7 +1,9 @@
 -- Screens other than FManage: FReadBarcode, FReadDMCardWeight, FLineHistory, FHistory, FInitialFields, FImportOtherToollogo
 CREATE TABLE IF NOT EXISTS Doc_Stock (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, date TEXT, is_full_day INTEGER, is_qty_huvirah INTEGER, creator_id INTEGER, is_manage_by_category INTEGER, current_state TEXT, is_afuyot_1 INTEGER)
 GO
-CREATE TABLE IF NOT EXISTS Sto_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, group_num TEXT, code TEXT, act_code TEXT, name TEXT, unit TEXT, price NUMERIC, barcode TEXT)
+CREATE TABLE IF NOT EXISTS Production (id INTEGER PRIMARY KEY AUTOINCREMENT, _code TEXT, is_active INTEGER, is_afuyot INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS Sto_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, category_id INTEGER, group_num TEXT, code TEXT, act_code TEXT, name TEXT, unit TEXT, price NUMERIC, barcode TEXT)
 GO
 CREATE TABLE IF NOT EXISTS Sto_ItemBalance (warehouse_id INTEGER, group_num TEXT, qty NUMERIC, wh_position_id INTEGER)
 GO
@@ -25,8 +27,11 @@ GO
 CREATE PROCEDURE PerRealQty @full_id nvarchar(50) AS
 SELECT name_id AS id, name_id, i.barcode FROM q_RealNames r JOIN Sto_Item i ON i.id = r.name_id WHERE r.full_id = @full_id AND i.barcode IS NOT NULL
 GO
+CREATE TABLE IF NOT EXISTS Doc_Stock_Category_Confine (id INTEGER PRIMARY KEY AUTOINCREMENT, doc_stock_id INTEGER, category_id INTEGER)
+GO
 CREATE PROCEDURE checking_input_from_CountLines @full_id nvarchar(50), @group_num nvarchar(200) AS
-SELECT CountLineID FROM BrirorexCountLines WHERE CountID = @full_id AND GroupNum = @group_num
+SELECT DISTINCT c.doc_stock_id FROM Doc_Stock_Category_Confine c WHERE c.doc_stock_id = @full_id
+ AND NOT EXISTS (SELECT 1 FROM Doc_Stock_Category_Confine k JOIN Sto_Item i ON i.category_id = k.category_id WHERE k.doc_stock_id = @full_id AND i.group_num = @group_num)
 GO
 CREATE PROCEDURE GetWhPositionUsedQty @group_num nvarchar(200), @date datetime, @warehouse_id int AS
 SELECT sum(qty) AS qty FROM Sto_ItemBalance WHERE group_num = @group_num AND warehouse_id = @warehouse_id
@@ -49,15 +54,17 @@ CREATE TABLE IF NOT EXISTS DM_BoxContent (id INTEGER PRIMARY KEY AUTOINCREMENT, 
 GO
 CREATE TABLE IF NOT EXISTS Sto_DMCardWeight (id INTEGER PRIMARY KEY AUTOINCREMENT, master_AGD_ID TEXT, AGD_ID2 TEXT, box_barcode TEXT, mass NUMERIC, ratio NUMERIC, responsible INTEGER, created_date TEXT)
 GO
-CREATE TABLE IF NOT EXISTS Sto_CalibrationHst (id INTEGER PRIMARY KEY AUTOINCREMENT, full_id TEXT, sto_accountDate TEXT, sto_order INTEGER, numNumber TEXT, isRightAquaring INTEGER)
+CREATE TABLE IF NOT EXISTS Sto_CalibrationHst (id INTEGER PRIMARY KEY AUTOINCREMENT, full_id TEXT, sto_accountDate TEXT, sto_order INTEGER)
+GO
+CREATE TABLE IF NOT EXISTS Sto_MeasureHst (id INTEGER PRIMARY KEY AUTOINCREMENT, full_id TEXT, sto_accountDate TEXT, numNumber TEXT, isRightAquaring INTEGER)
 GO
 CREATE TABLE IF NOT EXISTS Sto_CalibrationMonth (full_id TEXT, sto_accountDate TEXT, sto_order INTEGER, sto_month INTEGER, numCount NUMERIC, isArchive INTEGER)
 GO
 CREATE PROCEDURE SPR.Sto_GetMesureCalibrationHst @full_id nvarchar(50) AS
-SELECT sto_accountDate, sto_order, numNumber FROM Sto_CalibrationHst WHERE full_id = @full_id ORDER BY sto_accountDate, sto_order
+SELECT sto_accountDate, sto_order FROM Sto_CalibrationHst WHERE full_id = @full_id ORDER BY sto_accountDate, sto_order
 GO
 CREATE PROCEDURE SPR.Sto_GetMeasureCalibrationHst @full_id nvarchar(50) AS
-SELECT numNumber, isRightAquaring, sto_accountDate FROM Sto_CalibrationHst WHERE full_id = @full_id ORDER BY sto_accountDate, sto_order
+SELECT numNumber, isRightAquaring, sto_accountDate FROM Sto_MeasureHst WHERE full_id = @full_id ORDER BY sto_accountDate, id
 GO
 CREATE FUNCTION SPR.Sto_fnGetHistoryMonthes(@full_id nvarchar(50), @sto_accountDate datetime, @sto_order int, @isArchive bit) RETURNS TABLE AS RETURN
 SELECT sto_month, numCount FROM Sto_CalibrationMonth WHERE full_id = @full_id AND sto_accountDate = @sto_accountDate AND sto_order = @sto_order AND isArchive = @isArchive
