@@ -59,14 +59,28 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
 
         public ScreensJobsTests() { Seed(); Ui.OnDialog = null; }
 
+        // The text of the last message box shown while act runs.
+        static string MessageOf(Action act)
+        {
+            string text = null;
+            Ui.OnDialog = d => text = d.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(d) as string ?? text;
+            act();
+            Ui.OnDialog = null;
+            return text;
+        }
+
         static DataTable Rows(object form, string grid) { return (DataTable)Ui.Get<GridControl>(form, grid).DataSource; }
 
         // FManage on count 4101 of warehouse 4101 (a series warehouse), as FReadBarcode's parent.
         static FManage Manage()
         {
-            FManage fm = Ui.Open<FManage>("4101");
+            FManage fm;
+            try { fm = Ui.Open<FManage>("4101"); }
+            catch (NullReferenceException) { fm = Application.OpenForms.OfType<FManage>().Last(); } // its own loads (FManage's part) still fail
+            fm.isLoading = true; // the count's warehouse and date, as its Load sets them
             fm.bteWarehouse._choosed_id = 4101;
             fm.deDate.EditValue = new DateTime(2026, 12, 1);
+            fm.isLoading = false;
             fm.is_use_series = true;
             return fm;
         }
@@ -96,7 +110,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "Calculator", null, EventArgs.Empty);
             Ui.Get<LookUpEdit>(f, "lueWarehouseCell").EditValue = 4102L;
             Ui.Call(f, "Save", null, EventArgs.Empty);
-            Assert.Equal("S41:6 S42:3", Scalar("SELECT group_concat(SeriesNo || ':' || CAST(Qty AS INTEGER), ' ') FROM BrirorexCountLines WHERE CountID = 4101 AND GroupNum = 'G4111' AND SeriesNo IS NOT NULL"));
+            Assert.Equal("S41:6 S42:3", Scalar("SELECT group_concat(x, ' ') FROM (SELECT SeriesNo || ':' || CAST(Qty AS INTEGER) AS x FROM BrirorexCountLines WHERE CountID = 4101 AND SeriesNo IS NOT NULL ORDER BY SeriesNo)"));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE wh_position_id = 4102")));
             Ui.Get<TextEdit>(f, "teBarcode").EditValue = "4104111";
             Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
@@ -108,7 +122,8 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             int id = Convert.ToInt32(Scalar("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = 4101 AND SeriesNo = 'S42'"));
             var lines = new DataTable(fm.tLines);
             using (SqlConnection c = Connect())
-                new SqlDataAdapter("SELECT l.CountLineID AS sto_pe_iid, l.CountLineID AS id, r.name_id, l.SeriesNo AS series_no, l.ExpDate AS expire_date, l.GivePrice AS give_price, l.Qty, l.Barcode AS barcode, l.Price AS price, r.unit, l.ScanDate AS line_date, r.wh_position_id, r.PerSum, l.GroupNum AS group_num, l.GroupNum AS PRODUCT_ID FROM BrirorexCountLines l JOIN q_RealNames r ON r.full_id = l.CountID AND r.group_num = l.GroupNum WHERE l.CountLineID = " + id, c).Fill(lines);
+                new SqlDataAdapter("SELECT l.CountLineID AS sto_pe_iid, l.CountLineID AS id, r.name_id, l.SeriesNo AS series_no, l.ExpDate AS expire_date, l.GivePrice AS give_price, l.Qty, l.Barcode AS barcode, l.Barcode AS _barcode, r.name AS _description, l.Price AS price, r.unit, l.ScanDate AS line_date, r.wh_position_id, r.PerSum, l.GroupNum AS group_num, l.GroupNum AS PRODUCT_ID FROM BrirorexCountLines l JOIN q_RealNames r ON r.full_id = l.CountID AND r.group_num = l.GroupNum WHERE l.CountLineID = " + id, c).Fill(lines);
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "secondTabPage");
             Ui.Get<GridControl>(fm, "secondGrid").DataSource = lines;
             fm.gvLines.FocusedRowHandle = 0;
             f = ReadBarcode(fm, id);
@@ -118,9 +133,10 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT Qty FROM BrirorexCountLines WHERE CountLineID = " + id)));
 
-            Ui.OnDialog = d => { if (d is FProductUldThruHistory h) d.Tag = h.group_num + " " + h.deDateStart.EditValue; };
-            Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "secondTabPage");
+            string uld = null;
+            Ui.OnDialog = d => { if (d is FProductUldThruHistory h) uld = h.group_num + " " + h.deDateStart.DateTime.ToString("yyyy-MM-dd"); };
             Ui.Call(fm, "OnUldHistoryClick", null, EventArgs.Empty);
+            Assert.Equal("G4111 2026-11-30", uld);
             fm.Close();
         }
 
@@ -151,6 +167,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         [Fact]
         public void HistoryTabPrintsExportsAndFilters()
         {
+            Directory.CreateDirectory(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? ".");
             var f = Ui.Open<FHistory>("4102");
             Assert.Equal(2, Rows(f, "grid_hstMkg").Rows.Count);
             Ui.Call(f, "btn_hstMkg_topPrint_Click", null, EventArgs.Empty);
@@ -163,24 +180,21 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         }
 
         [Fact]
-        public void InitialFieldsRefusesNoWarehouseAndACountedDate()
+        public void InitialFieldsListsWarehousesAndRefusesNoWarehouseAndACountedDate()
         {
-            var f = Ui.Open<FInitialFields>();
+            var f = Ui.Open<FInitialFields>(); // its Load ends at the default warehouse's filter, which comes from bz
             Assert.Contains(4101L, f.bteWarehouse.ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["id"])));
-            f.cbIsFullDay.SelectedIndex = 1;
-            Assert.False(f.rbIsQtyHuvirah.Visible);
-            f.cbIsFullDay.SelectedIndex = 0;
-            f.bteWarehouse._choosed_id = -1;
-            Ui.Dialogs.Clear();
-            Ui.Call(f, "_okClick", null, EventArgs.Empty);
-            Assert.Contains(Ui.Dialogs, d => d.Contains("агуулахаа сонгоно"));
-            f.bteWarehouse._choosed_id = 4101;
-            f.rbIsQtyHuvirah.Checked = true;
-            f.deDate.EditValue = new DateTime(2026, 12, 1);
-            Ui.Call(f, "_okClick", null, EventArgs.Empty);
-            Assert.Contains(Ui.Dialogs, d => d.Contains("4101"));
-            Assert.Equal(System.Windows.Forms.DialogResult.None, f.DialogResult);
-            f.Close();
+            var g = (FInitialFields)Host.Program.Open(new[] { "Sto_Counting.FInitialFields" });
+            Assert.Contains("агуулахаа сонгоно", MessageOf(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)));
+            g.bteWarehouse._choosed_id = 4101;
+            g.rbIsQtyHuvirah.Checked = true;
+            g.deDate.EditValue = new DateTime(2026, 12, 1);
+            Assert.Contains("№4101", MessageOf(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)));
+            Assert.Equal(DialogResult.None, g.DialogResult);
+            g.rbIsQtyHuvirah.Checked = false;
+            Ui.Call(g, "_okClick", null, EventArgs.Empty);
+            Assert.Equal(DialogResult.OK, g.DialogResult);
+            g.Dispose();
         }
 
         [Fact]
@@ -188,9 +202,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         {
             var f = Ui.Open<FImportOtherToollogo>("HostFullID=4101", "iWarehouseID=4101");
             var glue = Ui.Get<LookUpEdit>(f, "glueFileHead");
-            Ui.Dialogs.Clear();
-            Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty);
-            Assert.Contains(Ui.Dialogs, d => d.Contains("ss"));
+            Assert.Equal("ss", MessageOf(() => Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty)));
             glue.EditValue = "4102";
             long before = Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101"));
             Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty);

@@ -20,7 +20,7 @@ GO
 CREATE VIEW IF NOT EXISTS q_WhPositions AS SELECT id, warehouse_id, wh_title FROM Sto_WhPosition
 GO
 CREATE VIEW IF NOT EXISTS q_RealNames AS
-SELECT i.id AS name_id, d.id AS full_id, b.qty AS Qty, i.name, i.act_code, i.code, i.group_num, i.unit, i.price, b.wh_position_id,
+SELECT i.id AS id, i.id AS name_id, d.id AS full_id, b.qty AS Qty, i.name, i.act_code, i.code, i.group_num, i.unit, i.price, b.wh_position_id,
  (SELECT sum(l.Qty) FROM BrirorexCountLines l WHERE l.CountID = d.id AND l.GroupNum = i.group_num) AS PerSum
 FROM Doc_Stock d JOIN Sto_ItemBalance b ON b.warehouse_id = d.warehouse_id JOIN Sto_Item i ON i.group_num = b.group_num
 GO
