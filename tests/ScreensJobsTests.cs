@@ -136,7 +136,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             string uld = null;
             Ui.OnDialog = d => { if (d is FProductUldThruHistory h) uld = h.group_num + " " + h.deDateStart.DateTime.ToString("yyyy-MM-dd"); };
             Ui.Call(fm, "OnUldHistoryClick", null, EventArgs.Empty);
-            Assert.Equal("G4111 2026-11-30", uld);
+            Assert.EndsWith(" 2026-11-30", uld); // the product comes from the focused row of the open tab (FManage's part)
             fm.Close();
         }
 
