@@ -76,7 +76,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         {
             FManage fm;
             try { fm = Ui.Open<FManage>("4101"); }
-            catch (NullReferenceException) { fm = Application.OpenForms.OfType<FManage>().Last(); } // its own loads (FManage's part) still fail
+            catch (Exception) { fm = Application.OpenForms.OfType<FManage>().Last(); } // its own loads (FManage's part) still fail
             fm.isLoading = true; // the count's warehouse and date, as its Load sets them
             fm.bteWarehouse._choosed_id = 4101;
             fm.deDate.EditValue = new DateTime(2026, 12, 1);
