@@ -5,14 +5,14 @@ namespace Sto_Counting
     /// </summary>
     internal static class SQLRes
     {
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_Select = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlParameter = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText1 = "";
-        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText2 = "";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_Select = "is_choose = true";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException = "Алдаа: ";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 = "Алдаа: ";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 = "Алдаа: ";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_SqlParameter = "@sto_pe_iid";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText = "DELETE FROM BrirorexCountLines_Copy WHERE CountID = @full_id";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText1 = "INSERT INTO BrirorexCountLines_Copy (CountID, CountLineID) SELECT CountID, CountLineID FROM BrirorexCountLines WHERE CountID = @full_id AND CountLineID = @sto_pe_iid";
+        internal const string Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText2 = "INSERT INTO BrirorexCountLines (CountID, GroupNum, Barcode, Qty, ScanDate, Price, GivePrice, SeriesNo, ExpDate, UserID) SELECT l.CountID, l.GroupNum, l.Barcode, l.Qty, l.ScanDate, l.Price, l.GivePrice, l.SeriesNo, l.ExpDate, l.UserID FROM BrirorexCountLines l JOIN BrirorexCountLines_Copy c ON c.CountLineID = l.CountLineID WHERE c.CountID = @full_id ORDER BY l.CountLineID";
         internal const string Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow = "";
         internal const string Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow1 = "";
         internal const string Sto_Counting__FManage_ConfirmAndApply_Select = "";

@@ -12,6 +12,7 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
@@ -173,18 +174,18 @@ namespace PluginInterface
             ifSucceed();
         }
 
-        // Writes the grid's visible columns and rows to the named file (SpreadsheetML workbook).
+        // Writes the grid's visible columns (captions, then the rows' display texts) to the named file
+        // as an xlsx workbook.
         public static void ToExcel(string fileName, object grid)
         {
             ColumnView view = (grid as GridControl)?.MainView as ColumnView;
             if (view == null) return;
             var cols = view.Columns.Where(c => c.Visible && c.FieldName != "").OrderBy(c => c.VisibleIndex).ToList();
-            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\"?>\n<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n<Worksheet ss:Name=\"Sheet1\"><Table>\n");
-            Action<IEnumerable<string>> row = cells => sb.Append("<Row>").Append(string.Concat(cells.Select(c => "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(c) + "</Data></Cell>"))).Append("</Row>\n");
-            row(cols.Select(c => c.Caption));
-            for (int i = 0; i < view.RowCount; i++) row(cols.Select(c => view.GetRowCellDisplayText(i, c)));
-            sb.Append("</Table></Worksheet></Workbook>\n");
-            File.WriteAllText(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", fileName), sb.ToString());
+            var rows = new List<Dictionary<string, object>>();
+            Action<Func<GridColumn, string>> row = cell => rows.Add(cols.Select((c, i) => new { i, v = cell(c) }).ToDictionary(x => "c" + x.i, x => (object)x.v));
+            row(c => c.Caption);
+            for (int i = 0; i < view.RowCount; i++) row(c => view.GetRowCellDisplayText(i, c));
+            MiniExcelLibs.MiniExcel.SaveAs(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", fileName), rows, false, "Sheet1", MiniExcelLibs.ExcelType.XLSX, null, true);
         }
 
         // The host's print preview: shows the rows a grid or a report holds.
