@@ -46,7 +46,7 @@ namespace Sto_Counting
         {
             if (!File.Exists(beFile.Text))
             {
-                MessageBox.Show("Файл олдсонгүй.");
+                SetOrShowErrMsg("Файл олдсонгүй.");
                 return;
             }
 
@@ -57,7 +57,7 @@ namespace Sto_Counting
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Файлыг уншиж чадсангүй: " + ex.Message);
+                SetOrShowErrMsg("Файлыг уншиж чадсангүй: " + ex.Message);
                 return;
             }
 
@@ -98,7 +98,7 @@ WHERE Storage_StockCount_Detail_id = @full_id AND product_id IN (SELECT @key WHE
             if (matched == 0)
             {
                 transaction.Rollback();
-                MessageBox.Show("Файлд тооллоготой таарах мөр олдсонгүй.");
+                SetOrShowErrMsg("Файлд тооллоготой таарах мөр олдсонгүй.");
                 return;
             }
 

@@ -1,3 +1,10 @@
+-- The database the jobs need, served by the SQL Server stand-in (stubs/SqlServer) from SQLite.
+-- Objects are separated by lines "GO". Tables and views are in SQLite's dialect (datetimes as text
+-- 'yyyy-MM-dd HH:mm:ss.fff'); procedures are "CREATE PROCEDURE name @p type, ... AS <statements>",
+-- functions "CREATE FUNCTION name(@p type, ...) RETURNS TABLE AS RETURN <select>" or
+-- "RETURNS type AS RETURN (<select>)"; the stand-in runs them itself. Dotted names (SPR.X) are
+-- declared quoted ([SPR.X]) and the stand-in quotes them where the plug-in's SQL names them.
+
 -- FManage: print count sheet, Excel export/import, choose & copy products
 CREATE TABLE Storage_StockCount_Detail (id INTEGER PRIMARY KEY AUTOINCREMENT, Storage_StockCount_Detail_id NVARCHAR(50), product_id NVARCHAR(200), Warehouse_Data_Count DECIMAL(18,4), user_id INT)
 GO

@@ -185,7 +185,11 @@ namespace PluginInterface
             Action<Func<GridColumn, string>> row = cell => rows.Add(cols.Select((c, i) => new { i, v = cell(c) }).ToDictionary(x => "c" + x.i, x => (object)x.v));
             row(c => c.Caption);
             for (int i = 0; i < view.RowCount; i++) row(c => view.GetRowCellDisplayText(i, c));
-            MiniExcelLibs.MiniExcel.SaveAs(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", fileName), rows, false, "Sheet1", MiniExcelLibs.ExcelType.XLSX, null, true);
+            // The host asks where to save under this name; here it goes into STO_EXPORT_DIR, made a valid file name.
+            string dir = Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "";
+            if (dir != "") Directory.CreateDirectory(dir);
+            foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '/', '\\' })) fileName = fileName.Replace(c, '-');
+            MiniExcelLibs.MiniExcel.SaveAs(Path.Combine(dir, fileName), rows, false, "Sheet1", MiniExcelLibs.ExcelType.XLSX, null, true);
         }
 
         // The host's print preview: shows the rows a grid or a report holds.

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using MiniExcelLibs;
+using PluginInterface;
+using Xunit;
+
+namespace Sto_Counting.Tests
+{
+    // FManage's print, Excel export/import and choose & copy jobs, started as the host starts FManage.
+    public class FManagePrintExcelTests : IDisposable
+    {
+        FManage form = Ui.Open<FManage>();
+
+        public void Dispose() { Ui.OnDialog = null; form.Close(); }
+
+        // Puts rows into the count grid's table as its SQL would return them, and shows them.
+        DataTable Grid(params object[][] rows)
+        {
+            DataTable t = form.CountData.Tables["Head_Sto_Count"] ?? form.CountData.Tables.Add("Head_Sto_Count");
+            foreach (string c in new[] { "product_id", "product_category_id", "product_category_description", "IsActive", "Setting_Warehouse_Books_id", "Setting_Warehouse_Books_code", "prgProduct" })
+                if (!t.Columns.Contains(c)) t.Columns.Add(c, c.EndsWith("_id") && c != "product_id" || c == "IsActive" ? typeof(int) : typeof(string));
+            t.Rows.Clear();
+            foreach (object[] r in rows) t.Rows.Add(r[0], r[1], "cat" + r[1], r[2], r[3], "shelf" + r[3], r[0]);
+            Ui.Get<GridControl>(form, "gridControl").DataSource = t;
+            return t;
+        }
+
+        int Exec(string sql, params object[] values)
+        {
+            using (SqlCommand c = new SqlCommand(sql, form.Conn))
+            {
+                for (int i = 0; i < values.Length; i++) c.Parameters.AddWithValue("@p" + i, values[i]);
+                return Convert.ToInt32(c.ExecuteScalar() ?? 0);
+            }
+        }
+
+        [Fact]
+        public void PrintByCategoryPreviewsActiveRowsOfTheChosenCategories()
+        {
+            Grid(new object[] { "P1", 1, 1, 5 }, new object[] { "P2", 1, 0, 5 }, new object[] { "P3", 2, 1, 6 });
+            Ui.OnDialog = f =>
+            {
+                if (f is ChooseCateg c)
+                {
+                    c.dataSet.Tables[0].Select("id = 2")[0]["product_category_id_change"] = "0";
+                    c.chIsHideInactive.Checked = true;
+                }
+                if (f is ChooseHuudasBy || f is ChooseCateg) f.DialogResult = DialogResult.OK;
+            };
+            Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
+            Assert.Equal(new[] { "P1" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
+        }
+
+        [Fact]
+        public void PrintByShelfWithSeriesPreviewsTheChosenShelves()
+        {
+            form.is_use_series = true;
+            Grid(new object[] { "P1", 1, 0, 5 }, new object[] { "P2", 1, 1, 6 }, new object[] { "P3", 2, 1, 7 });
+            Ui.OnDialog = f =>
+            {
+                if (f is ChooseHuudasBy) f.Controls.OfType<RadioButton>().First(r => !r.Checked).Checked = true;
+                if (f is ChooseTaviur t) t.ds.Tables[0].Select("id = 7")[0]["product_category_id_change"] = "0";
+                if (f is ChooseHuudasBy || f is ChooseTaviur) f.DialogResult = DialogResult.OK;
+            };
+            Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
+            Assert.Equal(new[] { "P1", "P2" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
+        }
+
+        [Fact]
+        public void ExportWritesTheGridRowsToAWorkbook()
+        {
+            Grid(new object[] { "P1", 1, 1, 5 }, new object[] { "P2", 1, 1, 5 });
+            string file = Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", ("Тооллогын бүртгэлийн жагсаалт [" + string.Format("{0:yyyy/MM/dd}", form.deDate.DateTime) + "].xlsx").Replace('/', '-'));
+            if (File.Exists(file)) File.Delete(file);
+            Ui.Call(form, "ExportToExcel", null, EventArgs.Empty);
+            List<IDictionary<string, object>> rows = MiniExcel.Query(file, false).Cast<IDictionary<string, object>>().ToList();
+            Assert.Equal(3, rows.Count);
+            Assert.Contains("P2", rows[2].Values);
+        }
+
+        // Runs ImportFromExcel on a workbook of (key, qty) rows, matched by product code.
+        void Import(params object[][] cells)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "sto_import.xlsx");
+            MiniExcel.SaveAs(file, new[] { new object[] { "code", "qty" } }.Concat(cells).Select(r => new Dictionary<string, object> { { "a", r[0] }, { "b", r[1] } }), false, "Sheet1", ExcelType.XLSX, null, true);
+            bool read = false;
+            Ui.OnDialog = f =>
+            {
+                if (f is ChooseImportBy) f.DialogResult = DialogResult.OK;
+                if (f is FReadExcel r && !read) { read = true; r.beFile.Text = file; Ui.Call(r, "ReadFile", null, EventArgs.Empty); }
+            };
+            // FReadExcel's messages come while Ui's timer is busy reading; this one answers them.
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(m => m.Modal && m.GetType().Name == "MessageBoxForm").ToList().ForEach(m => m.DialogResult = DialogResult.OK);
+                t.Start();
+                Ui.Call(form, "ImportFromExcel", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void ImportWritesTheCountedQuantitiesOfMatchingRows()
+        {
+            Exec("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, 'X1', 0), (@p0, 'X2', 0)", form.full_id);
+            Import(new object[] { "X2", 7 }, new object[] { "nope", 3 });
+            Assert.Equal(7, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = 'X2'", form.full_id));
+            Assert.Equal(0, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = 'X1'", form.full_id));
+        }
+
+        [Fact]
+        public void ImportOfAFileWithNoMatchingRowSaysSo()
+        {
+            Import(new object[] { "nope", 3 });
+            Assert.Contains("Файлд тооллоготой таарах мөр олдсонгүй.", FormPlugin.Messages);
+        }
+
+        [Fact]
+        public void ChooseAndCopyProductCopiesTheTickedLines()
+        {
+            Exec("INSERT INTO BrirorexCountLines (CountID, GroupNum, Barcode, Qty) VALUES (@p0, 'g', 'B1', 1), (@p0, 'g', 'B2', 2)", form.full_id);
+            Ui.OnDialog = f =>
+            {
+                if (!(f is ChooseProductBy c)) return;
+                c.ds.Tables[0].Select("Barcode = 'B2'")[0]["is_choose"] = true;
+                f.DialogResult = DialogResult.OK;
+            };
+            Ui.Call(form, "ChooseAndCopyProduct", null, EventArgs.Empty);
+            Assert.Equal(2, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = 'B2' AND Qty = 2", form.full_id));
+            Assert.Equal(1, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = 'B1'", form.full_id));
+        }
+    }
+}
