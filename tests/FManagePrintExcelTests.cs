@@ -16,6 +16,7 @@ namespace Sto_Counting.Tests
     public class FManagePrintExcelTests : IDisposable
     {
         FManage form = Ui.Open<FManage>();
+        string key = Guid.NewGuid().ToString("N").Substring(0, 6);
 
         public void Dispose() { Ui.OnDialog = null; form.Close(); }
 
@@ -26,7 +27,17 @@ namespace Sto_Counting.Tests
             foreach (string c in new[] { "product_id", "product_category_id", "product_category_description", "IsActive", "Setting_Warehouse_Books_id", "Setting_Warehouse_Books_code", "prgProduct" })
                 if (!t.Columns.Contains(c)) t.Columns.Add(c, c.EndsWith("_id") && c != "product_id" || c == "IsActive" ? typeof(int) : typeof(string));
             t.Rows.Clear();
-            foreach (object[] r in rows) t.Rows.Add(r[0], r[1], "cat" + r[1], r[2], r[3], "shelf" + r[3], r[0]);
+            foreach (object[] r in rows)
+            {
+                DataRow row = t.NewRow();
+                row["product_id"] = row["prgProduct"] = r[0];
+                row["product_category_id"] = r[1];
+                row["product_category_description"] = "cat" + r[1];
+                row["IsActive"] = r[2];
+                row["Setting_Warehouse_Books_id"] = r[3];
+                row["Setting_Warehouse_Books_code"] = "shelf" + r[3];
+                t.Rows.Add(row);
+            }
             Ui.Get<GridControl>(form, "gridControl").DataSource = t;
             return t;
         }
@@ -107,10 +118,10 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ImportWritesTheCountedQuantitiesOfMatchingRows()
         {
-            Exec("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, 'X1', 0), (@p0, 'X2', 0)", form.full_id);
-            Import(new object[] { "X2", 7 }, new object[] { "nope", 3 });
-            Assert.Equal(7, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = 'X2'", form.full_id));
-            Assert.Equal(0, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = 'X1'", form.full_id));
+            Exec("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1 + '1', 0), (@p0, @p1 + '2', 0)", form.full_id, key);
+            Import(new object[] { key + "2", 7 }, new object[] { "nope", 3 });
+            Assert.Equal(7, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = @p1", form.full_id, key + "2"));
+            Assert.Equal(0, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = @p1", form.full_id, key + "1"));
         }
 
         [Fact]
@@ -123,16 +134,16 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ChooseAndCopyProductCopiesTheTickedLines()
         {
-            Exec("INSERT INTO BrirorexCountLines (CountID, GroupNum, Barcode, Qty) VALUES (@p0, 'g', 'B1', 1), (@p0, 'g', 'B2', 2)", form.full_id);
+            Exec("INSERT INTO BrirorexCountLines (CountID, GroupNum, Barcode, Qty) VALUES (@p0, 'g', @p1 + '1', 1), (@p0, 'g', @p1 + '2', 2)", form.full_id, key);
             Ui.OnDialog = f =>
             {
                 if (!(f is ChooseProductBy c)) return;
-                c.ds.Tables[0].Select("Barcode = 'B2'")[0]["is_choose"] = true;
+                c.ds.Tables[0].Select("Barcode = '" + key + "2'")[0]["is_choose"] = true;
                 f.DialogResult = DialogResult.OK;
             };
             Ui.Call(form, "ChooseAndCopyProduct", null, EventArgs.Empty);
-            Assert.Equal(2, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = 'B2' AND Qty = 2", form.full_id));
-            Assert.Equal(1, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = 'B1'", form.full_id));
+            Assert.Equal(2, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = @p1 AND Qty = 2", form.full_id, key + "2"));
+            Assert.Equal(1, Exec("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0 AND Barcode = @p1", form.full_id, key + "1"));
         }
     }
 }
