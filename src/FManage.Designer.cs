@@ -439,7 +439,7 @@ namespace Sto_Counting
             this.bandedGridView.GridControl = this.gridControl;
             this.bandedGridView.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", this.remarkColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", this.totalColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count", this.totalColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", this.dateColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", this.weightColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", this.amountColumn, "{0}"),
@@ -652,10 +652,10 @@ namespace Sto_Counting
             this.totalColumn.ColumnEdit = this.quantityRepository;
             this.totalColumn.DisplayFormat.FormatString = "{0:n3}";
             this.totalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.totalColumn.FieldName = "praAmount";
+            this.totalColumn.FieldName = "Warehouse_Data_Count";
             this.totalColumn.Name = "gcAct2";
             this.totalColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", "{0:n3}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count", "{0:n3}")});
             this.totalColumn.Visible = true;
             // 
             // quantityRepository
