@@ -30,7 +30,7 @@ namespace Sto_Counting.Tests
         static int wh, cat;
 
         // A warehouse with two products in stock: P1 (10 at 2.00) and P2 (5 at 3.00).
-        static FManage Open(params string[] args)
+        static void Seed()
         {
             if (wh == 0)
             {
@@ -42,23 +42,35 @@ namespace Sto_Counting.Tests
                     Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2020-01-01 00:00:00.000', @p2, @p3)", wh, key + p[0], p[1], p[2]);
                 }
             }
+        }
+
+        static FManage Open(params string[] args)
+        {
             FormPlugin.Messages.Clear();
             Ui.Dialogs.Clear();
             Ui.OnDialog = null;
             return Ui.Open<FManage>(args);
         }
 
-        static FManage OpenWithWarehouse()
+        // A new count of the warehouse, as the host opens it after the start dialog.
+        static FManage OpenNew(params string[] args)
         {
-            FManage f = Open();
-            f.bteWarehouse._choosed_id = wh;
-            Ui.Call(f, "OnRefreshClick", null, EventArgs.Empty);
-            return f;
+            Seed();
+            return Open(new[] { "deDate=2026-03-04", "bteWarehouse=" + wh }.Concat(args).ToArray());
         }
 
         static Exception Try(Action a)
         {
             try { a(); return null; } catch (Exception e) { return e.InnerException ?? e; }
+        }
+
+        // The texts of the message boxes answered while the action runs.
+        static string[] Boxes(Action a)
+        {
+            var texts = new System.Collections.Generic.List<string>();
+            Ui.OnDialog = d => texts.Add(Convert.ToString(d.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(d)));
+            try { a(); } finally { Ui.OnDialog = null; }
+            return texts.ToArray();
         }
 
         static BandedGridView Grid(FManage f) { return Ui.Get<BandedGridView>(f, "bandedGridView"); }
@@ -71,12 +83,11 @@ namespace Sto_Counting.Tests
         [Fact]
         public void NewCountInsertsTheDocumentAndItsCategories()
         {
-            Open();
-            FManage f = Open("initial_categ_ids=" + cat);
+            FManage f = OpenNew("initial_categ_ids=" + cat);
             Assert.NotEqual("", f.full_id);
             Assert.Equal(0L, Convert.ToInt64(Db("SELECT is_manage_by_category FROM Doc_Stock WHERE id = @p0", f.full_id)));
             Assert.Equal((long)cat, Convert.ToInt64(Db("SELECT category_id FROM Doc_Stock_Category_Confine WHERE doc_stock_id = @p0", f.full_id)));
-            Assert.NotNull(f.CountData.Tables["Head_Sto_Count"]);
+            Assert.Equal(2, Grid(f).RowCount);
             Assert.NotNull(f.CountData.Tables[f.tLines]);
             f.Close();
         }
@@ -84,16 +95,16 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ExistingCountEndsInTheHeaderReadsErrorMessage()
         {
-            string id = Convert.ToString(Db("INSERT INTO Doc_Stock (warehouse_id, date) VALUES (@p0, '2026-01-01 00:00:00.000'); SELECT @@IDENTITY", wh == 0 ? -1 : wh));
-            Exception e = Try(() => Open(id).Close());
-            Assert.NotEmpty(FormPlugin.Messages);
-            Assert.IsType<NullReferenceException>(e);
+            Seed();
+            string id = Convert.ToString(Db("INSERT INTO Doc_Stock (warehouse_id, date) VALUES (@p0, '2026-01-01 00:00:00.000'); SELECT @@IDENTITY", wh));
+            Open(id).Close();
+            Assert.Contains(FormPlugin.Messages, m => m.Contains("'" + id + "'"));
         }
 
         [Fact]
         public void CountGridLinesAndDistributionLoad()
         {
-            FManage f = OpenWithWarehouse();
+            FManage f = OpenNew();
             BandedGridView g = Grid(f);
             Assert.Equal(2, g.RowCount);
             Assert.Equal(10m, Convert.ToDecimal(g.GetDataRow(Row(g, "1"))["currentWarehouseCount"]));
@@ -113,16 +124,15 @@ namespace Sto_Counting.Tests
         [Fact]
         public void HeaderFieldsSaveThemselvesAndTheCounterpartLookupAsksTheHost()
         {
-            FManage f = Open();
+            FManage f = OpenNew();
             f.cbIsFullDay.SelectedIndex = 0;
             f.deDate.EditValue = new DateTime(2026, 3, 4, 15, 30, 0);
             f.chIsQtyHuvirah.Checked = true;
-            f.chIsShowUldApp.Checked = true;
-            Assert.Equal("2026-03-04", Db("SELECT substr(date, 1, 10) FROM Doc_Stock WHERE id = @p0", f.full_id));
-            Assert.Equal("1 1 1", Db("SELECT is_full_day || ' ' || is_qty_huvirah || ' ' || is_show_uld_app FROM Doc_Stock WHERE id = @p0", f.full_id));
+            f.chIsShowUldApp.Checked = false;
+            Assert.Equal(new DateTime(2026, 3, 4), Convert.ToDateTime(Db("SELECT date FROM Doc_Stock WHERE id = @p0", f.full_id)).Date);
+            Assert.Equal("1 1 0", Db("SELECT is_full_day || ' ' || is_qty_huvirah || ' ' || is_show_uld_app FROM Doc_Stock WHERE id = @p0", f.full_id));
             var lookUp = Ui.Get<LookUpEdit>(f, "lookUpCounterpart");
-            Ui.Call(f, "OnLookUpButtonPressed", lookUp, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis)));
-            Assert.Contains(Ui.Dialogs, d => d.Contains("Хаягаа солиогүй байна"));
+            Assert.Equal(new[] { "Хаягаа солиогүй байна" }, Boxes(() => Ui.Call(f, "OnLookUpButtonPressed", lookUp, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis)))));
             lookUp.EditValue = 5;
             Ui.Call(f, "OnLookUpButtonPressed", lookUp, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Delete)));
             Assert.Null(lookUp.EditValue);
@@ -132,7 +142,7 @@ namespace Sto_Counting.Tests
         [Fact]
         public void CountGridEditsStoreTheCountAndThePrice()
         {
-            FManage f = OpenWithWarehouse();
+            FManage f = OpenNew();
             BandedGridView g = Grid(f);
             g.FocusedRowHandle = Row(g, "1");
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 8m);
@@ -148,10 +158,15 @@ namespace Sto_Counting.Tests
             g.FocusedColumn = g.Columns.ColumnByFieldName("Warehouse_Data_Count");
             g.ShowEditor();
             Assert.False(g.IsEditing);
+            g.FocusedRowHandle = Row(g, "1");
+            g.ShowEditor();
+            Assert.True(g.IsEditing);
+            g.HideEditor();
 
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             f.gvLines.SelectAll();
             Ui.Call(f, "CopySelectedCells", f.gvLines, new KeyEventArgs(Keys.Control | Keys.C));
+            Assert.Equal(3, f.gvLines.RowCount);
             Assert.Equal(3, Clipboard.GetText().Split('\n').Length);
             f.Close();
         }
@@ -159,16 +174,15 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ConfirmingNeedsACounterpart()
         {
-            FManage f = Open();
-            Ui.Call(f, "OnSaveClick", null, EventArgs.Empty);
-            Assert.Contains(Ui.Dialogs, d => d.Contains("清点对象为空"));
+            FManage f = OpenNew();
+            Assert.Equal(new[] { "清点对象为空" }, Boxes(() => Ui.Call(f, "OnSaveClick", null, EventArgs.Empty)));
             f.Close();
         }
 
         [Fact]
         public void ConfirmReopenApproveApplyAndDelete()
         {
-            FManage f = OpenWithWarehouse();
+            FManage f = OpenNew();
             Ui.Get<LookUpEdit>(f, "lookUpCounterpart").EditValue = 1;
             // Confirm: the totals' SQL comes from bz and ends in the code's message.
             Ui.Call(f, "OnSaveClick", null, EventArgs.Empty);
@@ -199,6 +213,8 @@ namespace Sto_Counting.Tests
             Ui.Call(f, "ConfirmAndApply", null, EventArgs.Empty);
             Assert.Contains(FormPlugin.Messages, m => m.Contains("Column ''"));
             f.Close();
+            f.Conn.Close(); // its transaction was left open
+
         }
     }
 }

@@ -28,7 +28,8 @@ namespace Sto_Counting.Tests
         {
             StartAnswering();
             FormPlugin form = Host.Program.Open(new[] { module }.Concat(args).ToArray());
-            form.Show();
+            // Shown runs inside Show here; an error in it is what the host's thread-exception dialog shows.
+            try { form.Show(); } catch (Exception e) { Dialogs.Add("ThreadExceptionDialog: " + e.Message); }
             Application.DoEvents();
             return form;
         }

@@ -40,5 +40,5 @@ DELETE FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @full
 SELECT id, product_id, code, name FROM DM_Item WHERE product_id = @product_id
 GO
 CREATE PROCEDURE Setting_Warehouse_itself @full_id nvarchar(50), @warehouse_id int, @date datetime, @endof bit AS
-SELECT COUNT(*) > 0 FROM Doc_Stock WHERE warehouse_id = @warehouse_id AND substr(date, 1, 10) = substr(@date, 1, 10) AND is_full_day = @endof AND id <> @full_id
+SELECT COUNT(*) > 0 FROM Doc_Stock WHERE warehouse_id = @warehouse_id AND substr(date, 1, 10) = substr(@date, 1, 10) AND is_full_day = @endof AND id <> @full_id AND current_state IS NOT NULL
 GO

@@ -373,11 +373,14 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnGridClick(object sender, EventArgs e) { Click?.Invoke(this, e); }
         void OnGridMouseDown(object sender, MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         void OnGridMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(this, e); }
-        void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) { ShownEditor?.Invoke(this, EventArgs.Empty); }
+        object editStart;
+        void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) { editStart = Grid.CurrentCell?.Value; ShownEditor?.Invoke(this, EventArgs.Empty); }
 
         void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            // An editor closed without a change posts nothing.
+            if (Grid.CurrentCell != null && Grid.CurrentCell.RowIndex == e.RowIndex && Grid.CurrentCell.ColumnIndex == e.ColumnIndex && Equals(Grid[e.ColumnIndex, e.RowIndex].Value, editStart)) return;
             GridColumn c = (GridColumn)Grid.Columns[e.ColumnIndex].Tag;
             RaiseCellValueChanged(e.RowIndex, c);
         }

@@ -17,7 +17,10 @@ namespace Host
         [STAThread]
         public static void Main(string[] args)
         {
-            Application.Run(Open(args));
+            FormPlugin form = Open(args);
+            // Shown runs inside Show here; an error in it goes to the thread-exception dialog, as from the message loop.
+            try { form.Show(); } catch (Exception e) { Application.OnThreadException(e); }
+            Application.Run(form);
         }
 
         // Makes the module's form ready to show, with its fields set from the arguments.
@@ -42,6 +45,7 @@ namespace Host
             form.isEditable = bool.Parse(s["isEditable"]);
             form.isBatlah = bool.Parse(s["isBatlah"]);
             form.is_can_see_cost = bool.Parse(s["is_can_see_cost"]);
+            form.isLoading = true;
             form.paramList = args.Skip(1).Where(a => !a.Contains("=")).ToArray<object>();
             if (form.paramList.Length > 0) SetField(form, "full_id", (string)form.paramList[0]);
             foreach (string a in args.Skip(1).Where(a => a.Contains("=")))
@@ -54,6 +58,13 @@ namespace Host
         {
             FieldInfo f = form.GetType().GetField(field);
             if (f == null) return;
+            // An editor (date, lookup, check) takes the value as its EditValue.
+            PropertyInfo edit = f.FieldType.GetProperty("EditValue");
+            if (edit != null)
+            {
+                edit.SetValue(f.GetValue(form), int.TryParse(value, out int i) ? i : bool.TryParse(value, out bool b) ? b : DateTime.TryParse(value, out DateTime d) ? (object)d : value);
+                return;
+            }
             Type t = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
             string[] parts = value.Split(',');
             Array items = Array.CreateInstance(t, parts.Length);
