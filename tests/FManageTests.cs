@@ -148,6 +148,7 @@ namespace Sto_Counting.Tests
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 8m);
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 9m);
             Assert.Equal(1m, Convert.ToDecimal(g.GetFocusedDataRow()["Warehouse_Data_Count_Diffirence"]));
+            Assert.Equal("9 2", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
             g.SetRowCellValue(g.FocusedRowHandle, "product_Price", 2.5m);
             Assert.Equal("9 2.5", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
 

@@ -23,7 +23,7 @@ CREATE TABLE IF NOT EXISTS Storage_StockCount_Detail (id INTEGER PRIMARY KEY AUT
 GO
 CREATE TABLE IF NOT EXISTS Doc_Stock_Distribution (id INTEGER PRIMARY KEY AUTOINCREMENT, doc_stock_id INTEGER, folder_id INTEGER, amount DECIMAL(18,4))
 GO
-CREATE VIEW IF NOT EXISTS qryProducts_GetAveragePrice AS SELECT product_id, SUM(qty * price) / NULLIF(SUM(qty), 0) AS Settle_Average_Price FROM Storage_Residue_Detail GROUP BY product_id
+CREATE VIEW IF NOT EXISTS qryProducts_GetAveragePrice AS SELECT product_id, SUM(qty * price) * 1.0 / NULLIF(SUM(qty), 0) AS Settle_Average_Price FROM Storage_Residue_Detail GROUP BY product_id
 GO
 CREATE VIEW IF NOT EXISTS qryStorage_StockCount_Header AS SELECT id, is_full_day AS IsFullHour FROM Doc_Stock
 GO
