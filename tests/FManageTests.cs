@@ -209,6 +209,11 @@ namespace Sto_Counting.Tests
             Assert.Contains(FormPlugin.Messages, m => m.StartsWith("无法保存清点信息"));
             Assert.True(f.IsDBChanged);
 
+            // Excluded products: the list's SQL key comes from bz.
+            FormPlugin.Messages.Clear();
+            Ui.Call(f, "OnLoadClick", null, EventArgs.Empty);
+            Assert.Contains(FormPlugin.Messages, m => m.Contains("CommandText"));
+
             // Apply series rows: the rows' column names come from bz.
             Ui.OnDialog = d => d.DialogResult = DialogResult.Yes;
             Ui.Call(f, "ConfirmAndApply", null, EventArgs.Empty);
