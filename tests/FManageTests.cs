@@ -34,7 +34,7 @@ namespace Sto_Counting.Tests
         {
             if (wh == 0)
             {
-                wh = Convert.ToInt32(Db("INSERT INTO Production (_code, is_active, is_afuyot) VALUES (@p0, 1, 0); SELECT @@IDENTITY", key));
+                wh = Convert.ToInt32(Db("INSERT INTO sto_warehouse (code, is_active, is_afuyot) VALUES (@p0, 1, 0); SELECT @@IDENTITY", key));
                 cat = Convert.ToInt32(Db("INSERT INTO DM_Item_Category (explanation, is_stowise) VALUES (@p0, 1); SELECT @@IDENTITY", "cat" + key));
                 foreach (var p in new[] { new object[] { "1", 10, 2 }, new object[] { "2", 5, 3 } })
                 {

@@ -34,13 +34,12 @@ namespace Sto_Counting.Tests
         {
             if (seeded) return;
             seeded = true;
-            foreach (string sql in @"INSERT INTO sto_warehouse (id, code, name, is_hide) VALUES (4101, 'W41', 'Store 41', 0)
-INSERT INTO Production (id, _code, is_active, is_afuyot) VALUES (4101, 'W41', 1, 1)
+            foreach (string sql in @"INSERT INTO sto_warehouse (id, code, name, is_hide, is_active, is_afuyot) VALUES (4101, 'W41', 'Store 41', 0, 1, 1)
 INSERT INTO sto_settings_user_warehouse (user_id, warehouse_id) VALUES (1, 4101)
 INSERT INTO Doc_Stock (id, warehouse_id, date, is_full_day, current_state) VALUES (4101, 4101, '2026-12-01 00:00:00.000', 1, '')
 INSERT INTO Doc_Stock (id, warehouse_id, date, is_full_day, current_state) VALUES (4102, 4101, '2026-11-01 00:00:00.000', 1, '')
-INSERT INTO Sto_Item (id, group_num, code, act_code, name, unit, price, barcode) VALUES (4111, 'G4111', 'C4111', 'A4111', 'Apple', 'kg', 2.5, '4104111')
-INSERT INTO Sto_ItemBalance (warehouse_id, group_num, qty, wh_position_id) VALUES (4101, 'G4111', 10, 4101)
+INSERT INTO DM_Item (id, product_id, code, act_code, name, unit, price, barcode) VALUES (4111, 'G4111', 'C4111', 'A4111', 'Apple', 'kg', 2.5, '4104111')
+INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, qty, wh_position_id) VALUES (4101, 'G4111', 10, 4101)
 INSERT INTO Sto_ItemSeries (warehouse_id, group_num, series_no, give_price, expire_date, qty) VALUES (4101, 'G4111', 'S41', 2.5, '2027-01-01 00:00:00.000', 6)
 INSERT INTO Sto_ItemSeries (warehouse_id, group_num, series_no, give_price, expire_date, qty) VALUES (4101, 'G4111', 'S42', 2.5, '2027-02-01 00:00:00.000', 4)
 INSERT INTO Sto_WhPosition (id, warehouse_id, wh_title) VALUES (4101, 4101, 'A-1')

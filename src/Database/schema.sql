@@ -6,7 +6,10 @@
 -- declared quoted ([SPR.X]) and the stand-in quotes them where the plug-in's SQL names them.
 GO
 -- FManage core: open, load, edit, confirm and reopen a count
-CREATE TABLE IF NOT EXISTS Production (id INTEGER PRIMARY KEY AUTOINCREMENT, _code TEXT, "ԱՆԲԱՐԻ ԽԻՄԲ. ՀԱՄԱՐ" TEXT, is_active INTEGER, is_afuyot INTEGER)
+CREATE TABLE IF NOT EXISTS sto_warehouse (id INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, name TEXT, is_hide INTEGER DEFAULT 0, is_active INTEGER DEFAULT 1, is_afuyot INTEGER DEFAULT 0)
+GO
+-- The warehouse lookup of FManage (module "Production"), shown by its name column.
+CREATE VIEW IF NOT EXISTS Production AS SELECT id, code AS _code, name AS "ԱՆԲԱՐԻ ԽԻՄԲ. ՀԱՄԱՐ", is_active, is_afuyot FROM sto_warehouse
 GO
 CREATE TABLE IF NOT EXISTS Doc_Stock (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, date TEXT, is_full_day INTEGER, is_qty_huvirah INTEGER, creator_id INTEGER, is_manage_by_category INTEGER, current_state TEXT, is_afuyot_1 INTEGER, is_show_uld_app INTEGER, approver_id INTEGER)
 GO
@@ -18,11 +21,11 @@ CREATE TABLE IF NOT EXISTS DM_Unit (id INTEGER PRIMARY KEY AUTOINCREMENT, code T
 GO
 CREATE TABLE IF NOT EXISTS DM_Item_Category (id INTEGER PRIMARY KEY AUTOINCREMENT, supplier_item_no TEXT, supplier_item_name TEXT, explanation TEXT, bz_unit_id INTEGER, is_stowise INTEGER)
 GO
-CREATE TABLE IF NOT EXISTS DM_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, product_id NVARCHAR(200), code TEXT, barcode TEXT, name TEXT, category_id INTEGER, unit_id INTEGER, books_id INTEGER, is_active INTEGER)
+CREATE TABLE IF NOT EXISTS DM_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, product_id NVARCHAR(200), code TEXT, act_code TEXT, barcode TEXT, name TEXT, category_id INTEGER, unit_id INTEGER, unit TEXT, price NUMERIC, books_id INTEGER, is_active INTEGER)
 GO
 CREATE TABLE IF NOT EXISTS Setting_Warehouse_Books (id INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT)
 GO
-CREATE TABLE IF NOT EXISTS Storage_Residue_Detail (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, product_id NVARCHAR(200), date TEXT, qty DECIMAL(18,4), price DECIMAL(18,4))
+CREATE TABLE IF NOT EXISTS Storage_Residue_Detail (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, product_id NVARCHAR(200), date TEXT, qty DECIMAL(18,4), price DECIMAL(18,4), wh_position_id INTEGER)
 GO
 CREATE TABLE IF NOT EXISTS Storage_StockCount_Header (id INTEGER PRIMARY KEY, date TEXT, user_id INTEGER, employee_id INTEGER, department_id INTEGER, agent_id INTEGER, stock_counting DECIMAL(18,4), stock_num DECIMAL(18,4), amount_total DECIMAL(18,4), amount_dep DECIMAL(18,4), vat DECIMAL(18,4), vat_percent DECIMAL(18,4), gross DECIMAL(18,4), net DECIMAL(18,4), fee DECIMAL(18,4), fee_percent DECIMAL(18,4), discount DECIMAL(18,4), transport DECIMAL(18,4), tare DECIMAL(18,4), weight DECIMAL(18,4), weight_date TEXT)
 GO
@@ -59,10 +62,6 @@ CREATE TABLE IF NOT EXISTS Setting_Company (id INTEGER PRIMARY KEY AUTOINCREMENT
 GO
 -- Screens other than FManage: FReadBarcode, FReadDMCardWeight, FLineHistory, FHistory, FInitialFields, FImportOtherToollogo
 GO
-CREATE TABLE IF NOT EXISTS Sto_Item (id INTEGER PRIMARY KEY AUTOINCREMENT, category_id INTEGER, group_num TEXT, code TEXT, act_code TEXT, name TEXT, unit TEXT, price NUMERIC, barcode TEXT)
-GO
-CREATE TABLE IF NOT EXISTS Sto_ItemBalance (warehouse_id INTEGER, group_num TEXT, qty NUMERIC, wh_position_id INTEGER)
-GO
 CREATE TABLE IF NOT EXISTS Sto_ItemSeries (warehouse_id INTEGER, group_num TEXT, series_no TEXT, give_price NUMERIC, expire_date TEXT, qty NUMERIC)
 GO
 CREATE TABLE IF NOT EXISTS Sto_ItemMovement (id INTEGER PRIMARY KEY AUTOINCREMENT, warehouse_id INTEGER, group_num TEXT, series_no TEXT, doc_code TEXT, doc_date TEXT, qty NUMERIC, price NUMERIC, price_in NUMERIC)
@@ -74,19 +73,19 @@ GO
 CREATE VIEW IF NOT EXISTS q_WhPositions AS SELECT id, warehouse_id, wh_title FROM Sto_WhPosition
 GO
 CREATE VIEW IF NOT EXISTS q_RealNames AS
-SELECT i.id AS id, i.id AS name_id, d.id AS full_id, b.qty AS Qty, i.name, i.act_code, i.code, i.group_num, i.unit, i.price, b.wh_position_id,
- (SELECT sum(l.Qty) FROM BrirorexCountLines l WHERE l.CountID = d.id AND l.GroupNum = i.group_num) AS PerSum
-FROM Doc_Stock d JOIN Sto_ItemBalance b ON b.warehouse_id = d.warehouse_id JOIN Sto_Item i ON i.group_num = b.group_num
+SELECT i.id AS id, i.id AS name_id, d.id AS full_id, b.qty AS Qty, i.name, i.act_code, i.code, i.product_id AS group_num, i.unit, i.price, b.wh_position_id,
+ (SELECT sum(l.Qty) FROM BrirorexCountLines l WHERE l.CountID = d.id AND l.GroupNum = i.product_id) AS PerSum
+FROM Doc_Stock d JOIN Storage_Residue_Detail b ON b.warehouse_id = d.warehouse_id JOIN DM_Item i ON i.product_id = b.product_id
 GO
 CREATE PROCEDURE PerRealQty @full_id nvarchar(50) AS
-SELECT name_id AS id, name_id, i.barcode FROM q_RealNames r JOIN Sto_Item i ON i.id = r.name_id WHERE r.full_id = @full_id AND i.barcode IS NOT NULL
+SELECT name_id AS id, name_id, i.barcode FROM q_RealNames r JOIN DM_Item i ON i.id = r.name_id WHERE r.full_id = @full_id AND i.barcode IS NOT NULL
 GO
 CREATE PROCEDURE checking_input_from_CountLines @full_id nvarchar(50), @group_num nvarchar(200) AS
 SELECT DISTINCT c.doc_stock_id FROM Doc_Stock_Category_Confine c WHERE c.doc_stock_id = @full_id
- AND NOT EXISTS (SELECT 1 FROM Doc_Stock_Category_Confine k JOIN Sto_Item i ON i.category_id = k.category_id WHERE k.doc_stock_id = @full_id AND i.group_num = @group_num)
+ AND NOT EXISTS (SELECT 1 FROM Doc_Stock_Category_Confine k JOIN DM_Item i ON i.category_id = k.category_id WHERE k.doc_stock_id = @full_id AND i.product_id = @group_num)
 GO
 CREATE PROCEDURE GetWhPositionUsedQty @group_num nvarchar(200), @date datetime, @warehouse_id int AS
-SELECT sum(qty) AS qty FROM Sto_ItemBalance WHERE group_num = @group_num AND warehouse_id = @warehouse_id
+SELECT sum(qty) AS qty FROM Storage_Residue_Detail WHERE product_id = @group_num AND warehouse_id = @warehouse_id
 GO
 CREATE PROCEDURE GetBarcodeUsedQty @group_num nvarchar(200), @warehouse_id int, @expire_date datetime, @series_no nvarchar(200), @give_price decimal AS
 SELECT sum(qty) AS qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND series_no = @series_no AND give_price = @give_price
@@ -120,8 +119,6 @@ SELECT numNumber, isRightAquaring, sto_accountDate FROM Sto_MeasureHst WHERE ful
 GO
 CREATE FUNCTION SPR.Sto_fnGetHistoryMonthes(@full_id nvarchar(50), @sto_accountDate datetime, @sto_order int, @isArchive bit) RETURNS TABLE AS RETURN
 SELECT sto_month, numCount FROM Sto_CalibrationMonth WHERE full_id = @full_id AND sto_accountDate = @sto_accountDate AND sto_order = @sto_order AND isArchive = @isArchive
-GO
-CREATE TABLE IF NOT EXISTS sto_warehouse (id INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, name TEXT, is_hide INTEGER DEFAULT 0)
 GO
 CREATE TABLE IF NOT EXISTS sto_settings_user_warehouse (user_id INTEGER, warehouse_id INTEGER)
 GO
