@@ -110,6 +110,7 @@ namespace Sto_Counting.Tests
             Assert.Equal(10m, Convert.ToDecimal(g.GetDataRow(Row(g, "1"))["currentWarehouseCount"]));
             Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count, product_Price) VALUES (@p0, @p1, 4, 2)", f.full_id, key + "2");
             Db("INSERT INTO Storage_StockCount_Header (id, stock_counting) VALUES (@p0, 7)", f.full_id);
+            Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 4)", f.full_id, key + "2");
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             Assert.Equal(1, f.gvLines.RowCount);
             Ui.Call(f, "OnRefreshClick", null, EventArgs.Empty);
@@ -164,11 +165,19 @@ namespace Sto_Counting.Tests
             Assert.True(g.IsEditing);
             g.HideEditor();
 
+            Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 1), (@p0, @p1, 2), (@p0, @p1, 3)", f.full_id, key + "2");
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             f.gvLines.SelectAll();
             Ui.Call(f, "CopySelectedCells", f.gvLines, new KeyEventArgs(Keys.Control | Keys.C));
             Assert.Equal(3, f.gvLines.RowCount);
             Assert.Equal(3, Clipboard.GetText().Split('\n').Length);
+
+            // Deleting the focused line, answered Yes, removes it and reloads the tab.
+            Ui.OnDialog = d => d.DialogResult = DialogResult.Yes;
+            Ui.Call(f, "DeleteLine", null, EventArgs.Empty);
+            Ui.OnDialog = null;
+            Assert.Equal(2, f.gvLines.RowCount);
+            Assert.Equal(2L, Convert.ToInt64(Db("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0", f.full_id)));
             f.Close();
         }
 

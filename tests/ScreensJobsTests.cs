@@ -70,18 +70,10 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
 
         static DataTable Rows(object form, string grid) { return (DataTable)Ui.Get<GridControl>(form, grid).DataSource; }
 
-        // FManage on count 4101 of warehouse 4101 (a series warehouse), as FReadBarcode's parent.
+        // A new count of warehouse 4101 (a series warehouse) opened by the host, as FReadBarcode's parent.
         static FManage Manage()
         {
-            FManage fm;
-            try { fm = Ui.Open<FManage>("4101"); }
-            catch (Exception) { fm = Application.OpenForms.OfType<FManage>().Last(); } // its own loads (FManage's part) still fail
-            fm.isLoading = true; // the count's warehouse and date, as its Load sets them
-            fm.bteWarehouse._choosed_id = 4101;
-            fm.deDate.EditValue = new DateTime(2026, 12, 1);
-            fm.isLoading = false;
-            fm.is_use_series = true;
-            return fm;
+            return Ui.Open<FManage>("deDate=2026-12-01", "bteWarehouse=4101");
         }
 
         static FReadBarcode ReadBarcode(FManage fm, int id)
@@ -109,7 +101,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "Calculator", null, EventArgs.Empty);
             Ui.Get<LookUpEdit>(f, "lueWarehouseCell").EditValue = 4102L;
             Ui.Call(f, "Save", null, EventArgs.Empty);
-            Assert.Equal("S41:6 S42:3", Scalar("SELECT group_concat(x, ' ') FROM (SELECT SeriesNo || ':' || CAST(Qty AS INTEGER) AS x FROM BrirorexCountLines WHERE CountID = 4101 AND SeriesNo IS NOT NULL ORDER BY SeriesNo)"));
+            Assert.Equal("S41:6 S42:3", Scalar("SELECT group_concat(x, ' ') FROM (SELECT SeriesNo || ':' || CAST(Qty AS INTEGER) AS x FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo IS NOT NULL ORDER BY SeriesNo)"));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE wh_position_id = 4102")));
             Ui.Get<TextEdit>(f, "teBarcode").EditValue = "4104111";
             Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
@@ -118,13 +110,10 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Assert.Contains("10000000", FormPlugin.Messages.Last());
             f.Close();
 
-            int id = Convert.ToInt32(Scalar("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = 4101 AND SeriesNo = 'S42'"));
-            var lines = new DataTable(fm.tLines);
-            using (SqlConnection c = Connect())
-                new SqlDataAdapter("SELECT l.CountLineID AS sto_pe_iid, l.CountLineID AS id, r.name_id, l.SeriesNo AS series_no, l.ExpDate AS expire_date, l.GivePrice AS give_price, l.Qty, l.Barcode AS barcode, l.Barcode AS _barcode, r.name AS _description, l.Price AS price, r.unit, l.ScanDate AS line_date, r.wh_position_id, r.PerSum, l.GroupNum AS group_num, l.GroupNum AS PRODUCT_ID FROM BrirorexCountLines l JOIN q_RealNames r ON r.full_id = l.CountID AND r.group_num = l.GroupNum WHERE l.CountLineID = " + id, c).Fill(lines);
+            int id = Convert.ToInt32(Scalar("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo = 'S42'"));
+            Assert.Equal(2, fm.gvLines.RowCount); // the lines tab reloaded on save
             Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "secondTabPage");
-            Ui.Get<GridControl>(fm, "secondGrid").DataSource = lines;
-            fm.gvLines.FocusedRowHandle = 0;
+            fm.SetFocusNewRow_OnGrid(fm.gvLines, fm.CountData.Tables[fm.tLines], id, "sto_pe_iid");
             f = ReadBarcode(fm, id);
             Assert.Equal(4m, Convert.ToDecimal(Ui.Get<DataSet>(f, "ds").Tables["UsedBarcode"].Rows[0]["qty"]));
             Ui.Get<CalcEdit>(f, "teQty").EditValue = 4m;
@@ -135,7 +124,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             string uld = null;
             Ui.OnDialog = d => { if (d is FProductUldThruHistory h) uld = h.group_num + " " + h.deDateStart.DateTime.ToString("yyyy-MM-dd"); };
             Ui.Call(fm, "OnUldHistoryClick", null, EventArgs.Empty);
-            Assert.EndsWith(" 2026-11-30", uld); // the product comes from the focused row of the open tab (FManage's part)
+            Assert.Equal("G4111 2026-11-30", uld);
             fm.Close();
         }
 
