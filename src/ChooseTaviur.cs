@@ -1,44 +1,21 @@
-using System;
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace Sto_Counting
 {
     /// <summary>
-    /// Chooses the shelves of the count sheet (product_category_id_change = "1" prints it),
-    /// whether inactive products are hidden and whether the balance is shown.
+    /// Chooses the shelves of the count sheet.
     /// </summary>
-    public class ChooseTaviur : XtraForm
+    public class ChooseTaviur : ChooseRows
     {
         public DataSet ds = new DataSet();
-        public CheckEdit chIsHideInactive = new CheckEdit { Dock = DockStyle.Top };
-        public ComboBoxEdit cbShowUldegdel = new ComboBoxEdit { Dock = DockStyle.Top };
-        private GridControl gridControl = new GridControl { Dock = DockStyle.Fill };
-        private GridView gridView = new GridView();
 
-        public ChooseTaviur()
+        public ChooseTaviur() : base("Тавиур сонгох", "Setting_Warehouse_Books_code", "Тавиур")
         {
-            Text = "Тавиур сонгох";
-            chIsHideInactive.Properties.Caption = "Идэвхгүй барааг нуух";
-            cbShowUldegdel.Properties.Items.AddRange(new object[] { "Үлдэгдэл харуулах", "Үлдэгдэл харуулахгүй" });
-            cbShowUldegdel.SelectedIndex = 0;
-            gridView.Columns.AddVisible("Setting_Warehouse_Books_code", "Тавиур").OptionsColumn.AllowEdit = false;
-            gridView.Columns.AddVisible("product_category_id_change", "Сонгох (1/0)");
-            gridControl.MainView = gridView;
-            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Button cancel = new Button { Text = "Болих", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
-            Controls.AddRange(new Control[] { gridControl, cbShowUldegdel, chIsHideInactive, ok, cancel });
-            AcceptButton = ok;
-            CancelButton = cancel;
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override DataSet Rows
         {
-            base.OnLoad(e);
-            gridControl.DataSource = ds.Tables[0];
+            get { return ds; }
         }
     }
 }
