@@ -15,7 +15,7 @@ namespace Sto_Counting.Tests
     // FManage's print, Excel export/import and choose & copy jobs, started as the host starts FManage.
     public class FManagePrintExcelTests : IDisposable
     {
-        FManage form = Ui.Open<FManage>();
+        FManage form = Ui.Open<FManage>("deDate=2026-12-01");
         string key = Guid.NewGuid().ToString("N").Substring(0, 6);
 
         public void Dispose() { Ui.OnDialog = null; form.Close(); }
