@@ -1,6 +1,6 @@
 // The short example that does the host's part: reads its settings, opens the connection, sets the
 // host's shared state and opens the plug-in screen named on its command line, as ShowModule does.
-//   Host.exe [Module] [full_id] [field=value ...]   (default Sto_Counting.FManage, new count)
+//   Host.exe [Module] [full_id] [field=value ...]   (default Sto_Counting.FManage, new count from the start dialog)
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using PluginInterface;
 
 namespace Host
@@ -17,11 +18,32 @@ namespace Host
         [STAThread]
         public static void Main(string[] args)
         {
+            // The host's error dialog: an error in a screen's Load, Shown or handler is shown, the screen stays open.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => FormPlugin.SetOrShowErrMsg(e.Exception.Message);
+            FormPlugin start = null;
+            // A new count with no start values begins with the start dialog; Cancel ends.
+            if (args.Length == 0 || args[0] == "Sto_Counting.FManage" && !args.Skip(1).Any(a => !a.Contains("=") || a.StartsWith("deDate=") || a.StartsWith("bteWarehouse=")))
+            {
+                start = Open(new[] { "Sto_Counting.FInitialFields" });
+                if (start.ShowDialog() != DialogResult.OK) return;
+            }
             FormPlugin form = Open(args);
+            if (start != null)
+            {
+                ((BaseEdit)Field(form, "bteWarehouse")).EditValue = ((_btnEdit)Field(start, "bteWarehouse"))._choosed_id;
+                ((BaseEdit)Field(form, "deDate")).EditValue = ((BaseEdit)Field(start, "deDate")).EditValue;
+                ((ComboBoxEdit)Field(form, "cbIsFullDay")).SelectedIndex = ((ComboBoxEdit)Field(start, "cbIsFullDay")).SelectedIndex;
+                ((CheckEdit)Field(form, "chIsQtyHuvirah")).Checked = ((RadioButton)Field(start, "rbIsQtyHuvirah")).Checked;
+            }
+            // A dialog module (it has a Cancel button) is shown modally, as the host shows it.
+            if (form.CancelButton != null) { form.ShowDialog(); return; }
             // Shown runs inside Show here; an error in it goes to the thread-exception dialog, as from the message loop.
             try { form.Show(); } catch (Exception e) { Application.OnThreadException(e); }
             Application.Run(form);
         }
+
+        static object Field(FormPlugin form, string name) { return form.GetType().GetField(name).GetValue(form); }
 
         // Makes the module's form ready to show, with its fields set from the arguments.
         public static FormPlugin Open(string[] args)
