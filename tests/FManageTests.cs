@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PluginInterface;
 using Xunit;
 
@@ -133,8 +134,13 @@ namespace Sto_Counting.Tests
             Assert.Equal(new DateTime(2026, 3, 4), Convert.ToDateTime(Db("SELECT date FROM Doc_Stock WHERE id = @p0", f.full_id)).Date);
             Assert.Equal("1 1 0", Db("SELECT is_full_day || ' ' || is_qty_huvirah || ' ' || is_show_uld_app FROM Doc_Stock WHERE id = @p0", f.full_id));
             var lookUp = Ui.Get<LookUpEdit>(f, "lookUpCounterpart");
-            Assert.Equal(new[] { "Хаягаа солиогүй байна" }, Boxes(() => Ui.Call(f, "OnLookUpButtonPressed", lookUp, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis)))));
-            lookUp.EditValue = 5;
+            var ellipsis = new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis));
+            Assert.Equal("Хаягаа солиогүй байна", Boxes(() => Ui.Call(f, "OnLookUpButtonPressed", lookUp, ellipsis)).Last()); // the chooser cancelled
+            int folder = Convert.ToInt32(Db("INSERT INTO DM_Folder (receiver, name) VALUES ('R', @p0); SELECT @@IDENTITY", key));
+            Ui.OnDialog = d => { if (d is Sal_Stock.FMDB m) { m.SetFocusNewRow_OnGrid(Ui.Get<GridView>(m, "view"), null, folder, "id"); m.DialogResult = DialogResult.OK; } };
+            Ui.Call(f, "OnLookUpButtonPressed", lookUp, ellipsis);
+            Ui.OnDialog = null;
+            Assert.Equal(folder, lookUp.EditValue);
             Ui.Call(f, "OnLookUpButtonPressed", lookUp, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Delete)));
             Assert.Null(lookUp.EditValue);
             f.Close();

@@ -161,7 +161,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "btn_hstMkg_topPrint_Click", null, EventArgs.Empty);
             Assert.Equal(2, FormPlugin.LastPreview.Rows.Count);
             Ui.Call(f, "btn_hstMkg_topExcel_Click", null, EventArgs.Empty);
-            Assert.True(File.Exists(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", "История.xls")));
+            Assert.True(File.Exists(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", "История.xlsx")));
             Ui.Get<RadioButton>(f, "rb_diff").Checked = true;
             Assert.Equal("hstFlag <> 1", Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv_mes_accs").ActiveFilterString);
             f.Close();

@@ -91,7 +91,7 @@ CREATE PROCEDURE GetBarcodeUsedQty @group_num nvarchar(200), @warehouse_id int, 
 SELECT sum(qty) AS qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND series_no = @series_no AND give_price = @give_price
 GO
 CREATE PROCEDURE qryGetSeries @group_num nvarchar(200), @warehouse_id int, @date_end datetime AS
-SELECT series_no, give_price, expire_date, qty, 0 AS dtl_qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND qty > 0 ORDER BY expire_date
+SELECT series_no, give_price, expire_date, qty, 0.0 AS dtl_qty FROM Sto_ItemSeries WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND qty > 0 ORDER BY expire_date
 GO
 CREATE PROCEDURE spH_2016_LineHistory @FULL_ID nvarchar(50), @GROUP_NUM nvarchar(200), @USE_SERIES int, @SERIES_NUMBER nvarchar(200), @PRICE_AVSAN decimal AS
 SELECT m.price_in AS PRICE_IN, sum(m.qty) OVER (ORDER BY m.doc_date, m.id) AS BBT, sum(m.qty * m.price_in) OVER (ORDER BY m.doc_date, m.id) AS RBT_SC,

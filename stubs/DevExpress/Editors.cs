@@ -139,7 +139,14 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
-        public object DataSource { get; set; }
+        object dataSource;
+        internal event Action DataSourceChanged;
+        // A new list shows the editor's value again.
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; DataSourceChanged?.Invoke(); }
+        }
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public bool ShowHeader { get; set; } = true;
@@ -217,8 +224,8 @@ namespace DevExpress.XtraEditors
     {
         protected RepositoryItem item;
         protected Control inner;
-        object editValue;
-        bool showing;
+        object editValue, typed;
+        bool showing, typing;
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -262,6 +269,8 @@ namespace DevExpress.XtraEditors
 
         void ShowValue()
         {
+            // While the user types, the text stays as typed.
+            if (typing && Equals(editValue, typed)) return;
             showing = true;
             try { Display(editValue); }
             finally { showing = false; }
@@ -271,7 +280,14 @@ namespace DevExpress.XtraEditors
         protected virtual void Display(object value) { inner.Text = Convert.ToString(value); }
 
         // Called by the inner control when the user changes it.
-        protected void UserChanged(object value) { if (!showing) EditValue = value; }
+        protected void UserChanged(object value)
+        {
+            if (showing) return;
+            typing = true;
+            typed = value;
+            try { EditValue = value; }
+            finally { typing = false; }
+        }
 
         public override string Text
         {
@@ -280,6 +296,7 @@ namespace DevExpress.XtraEditors
         }
 
         public new bool Focus() { return inner.Focus(); }
+        public new void Select() { inner.Select(); }
     }
 
     public class TextEdit : BaseEdit
@@ -412,6 +429,7 @@ namespace DevExpress.XtraEditors
         {
             ComboBox cb = (ComboBox)inner;
             cb.DropDown += (s, e) => Fill(cb);
+            Properties.DataSourceChanged += () => Fill(cb);
             cb.SelectionChangeCommitted += (s, e) =>
             {
                 DataTable t = Properties.Table;
@@ -428,15 +446,10 @@ namespace DevExpress.XtraEditors
             if (t == null) return;
             foreach (DataRow r in t.Rows)
                 cb.Items.Add(t.Columns.Contains(Properties.DisplayMember) ? Convert.ToString(r[Properties.DisplayMember]) : Convert.ToString(r[0]));
+            cb.SelectedIndex = ItemIndex;
         }
 
-        protected override void Display(object value)
-        {
-            ComboBox cb = (ComboBox)inner;
-            Fill(cb);
-            DataRow r = Properties.FindRow(value);
-            cb.SelectedIndex = r == null ? -1 : r.Table.Rows.IndexOf(r);
-        }
+        protected override void Display(object value) { Fill((ComboBox)inner); }
 
         public object GetColumnValue(string fieldName)
         {

@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 
 namespace PluginInterface
 {
@@ -26,7 +27,12 @@ namespace PluginInterface
         {
             Properties.ValueMember = "id";
             EditValueChanged += (s, e) => _valuechanged?.Invoke(Properties.FindRow(EditValue)?.ItemArray);
-            ButtonClick += (s, e) => { _topmost?.Invoke(); ShowPopup(); };
+            ButtonClick += (s, e) =>
+            {
+                if (e.Button.Kind == ButtonPredefines.Delete) { EditValue = null; return; }
+                _topmost?.Invoke();
+                ShowPopup();
+            };
         }
 
         // A full SELECT, or the filter of the module's own rows; setting it loads ds.

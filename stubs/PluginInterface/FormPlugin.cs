@@ -189,6 +189,8 @@ namespace PluginInterface
             string dir = Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "";
             if (dir != "") Directory.CreateDirectory(dir);
             foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '/', '\\' })) fileName = fileName.Replace(c, '-');
+            // The file has the extension of its content.
+            if (Path.GetExtension(fileName).ToLowerInvariant() == ".xls") fileName += "x";
             MiniExcelLibs.MiniExcel.SaveAs(Path.Combine(dir, fileName), rows, false, "Sheet1", MiniExcelLibs.ExcelType.XLSX, null, true);
         }
 

@@ -17,11 +17,36 @@ namespace PluginForms
         public LookUpEdit lueWarehouse = new LookUpEdit { Dock = DockStyle.Top };
         public DateEdit deDateStart = new DateEdit { Dock = DockStyle.Top };
         public DateEdit deDateEnd = new DateEdit { Dock = DockStyle.Top };
+        readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
+        readonly DataSet ds = new DataSet();
 
         public FProductUldThruHistory()
         {
             Text = "FProductUldThruHistory";
-            Controls.AddRange(new Control[] { deDateEnd, deDateStart, lueWarehouse });
+            GridView view = new GridView();
+            foreach (string c in new[] { "doc_date", "doc_code", "series_no", "qty" }) view.Columns.AddVisible(c);
+            grid.MainView = view;
+            Controls.AddRange(new Control[] { grid, deDateEnd, deDateStart, lueWarehouse });
+            Load += (s, e) => LoadMovements();
+        }
+
+        // The warehouses, and the product's movements in the chosen warehouse between the two dates.
+        void LoadMovements()
+        {
+            if (DBRes.Fill(ds, "SELECT id, name FROM sto_warehouse ORDER BY id", "Warehouses", CommandType.Text))
+            {
+                lueWarehouse.Properties.ValueMember = "id";
+                lueWarehouse.Properties.DisplayMember = "name";
+                lueWarehouse.Properties.DataSource = ds.Tables["Warehouses"];
+            }
+            if (is_can_see_cost) ((GridView)grid.MainView).Columns.AddVisible("price");
+            DBRes.AddParam(new SqlParameter("@group_num", SqlDbType.NVarChar, 200)).Value = group_num;
+            DBRes.AddParam(new SqlParameter("@warehouse_id", SqlDbType.Int)).Value = lueWarehouse.EditValue ?? DBNull.Value;
+            DBRes.AddParam(new SqlParameter("@date_start", SqlDbType.DateTime)).Value = deDateStart.DateTime;
+            DBRes.AddParam(new SqlParameter("@date_end", SqlDbType.DateTime)).Value = deDateEnd.DateTime;
+            if (DBRes.Fill(ds, @"SELECT doc_date, doc_code, series_no, qty, price FROM Sto_ItemMovement
+WHERE group_num = @group_num AND warehouse_id = @warehouse_id AND doc_date >= @date_start AND doc_date <= @date_end ORDER BY doc_date, id", "Movements", CommandType.Text))
+                grid.DataSource = ds.Tables["Movements"];
         }
     }
 
@@ -51,6 +76,21 @@ namespace PluginForms
             Controls.AddRange(new Control[] { grid, tbQtyZarlaga, lbQtyZarlaga, ok });
             AcceptButton = ok;
             Load += (s, e) => LoadSeries();
+            FormClosing += (s, e) => { if (DialogResult == DialogResult.OK) SpreadQty(); };
+        }
+
+        // The quantity to spend goes to the ticked lots in their order, each up to its available qty.
+        void SpreadQty()
+        {
+            if (!ds.Tables.Contains(tSeries)) return;
+            decimal rest = tbQtyZarlaga.Value;
+            foreach (DataRow r in ds.Tables[tSeries].Rows)
+            {
+                if (!(r["checked"] is bool b && b)) continue;
+                decimal taken = Math.Min(rest, NULL.Contains(r["qty"]) ? 0m : Convert.ToDecimal(r["qty"]));
+                r["dtl_qty"] = taken;
+                rest -= taken;
+            }
         }
 
         // The product's lots in stock of the warehouse up to date_end.
