@@ -342,7 +342,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
 
                 foreach (DataRow row in CountData.Tables[countTableName].Rows)
                 {
-                    if (categoryTable.Select("id = " + (row["product_category_id"].ToString() == string.Empty ? "NULL" : row["product_category_id"].ToString())).Length == 0)
+                    if (categoryTable.Select("id" + (row["product_category_id"].ToString() == string.Empty ? " IS NULL" : " = " + row["product_category_id"].ToString())).Length == 0)
                     {
                         DataRow newRow = categoryTable.NewRow();
 
@@ -461,7 +461,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
 
                 foreach (DataRow row in CountData.Tables[countTableName].Rows)
                 {
-                    if (shelfTable.Select("id = " + (row["Setting_Warehouse_Books_id"].ToString() == string.Empty ? "NULL" : row["Setting_Warehouse_Books_id"].ToString())).Length == 0)
+                    if (shelfTable.Select("id" + (row["Setting_Warehouse_Books_id"].ToString() == string.Empty ? " IS NULL" : " = " + row["Setting_Warehouse_Books_id"].ToString())).Length == 0)
                     {
                         DataRow newRow = shelfTable.NewRow();
 

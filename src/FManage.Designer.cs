@@ -444,7 +444,7 @@ namespace Sto_Counting
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", this.weightColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", this.amountColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praDefective", this.priceColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prgCost", this.batchColumn, "{0}")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Price", this.batchColumn, "{0}")});
             this.bandedGridView.Name = "gvCounting";
             this.bandedGridView.OptionsPrint.AutoWidth = false;
             this.bandedGridView.OptionsView.ColumnAutoWidth = false;
@@ -680,11 +680,11 @@ namespace Sto_Counting
             this.lotColumn.Caption = "הפרש";
             this.lotColumn.DisplayFormat.FormatString = "n2";
             this.lotColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.lotColumn.FieldName = "gccountingdif";
+            this.lotColumn.FieldName = "Warehouse_Data_Count_Diffirence";
             this.lotColumn.Name = "gcDif2";
             this.lotColumn.OptionsColumn.AllowEdit = false;
             this.lotColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "gccountingdif", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count_Diffirence", "{0:n2}")});
             this.lotColumn.Visible = true;
             this.lotColumn.Width = 100;
             // 
@@ -726,11 +726,11 @@ namespace Sto_Counting
             this.batchColumn.Caption = "סה\"כ עלות";
             this.batchColumn.DisplayFormat.FormatString = "n2";
             this.batchColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.batchColumn.FieldName = "prgCost";
+            this.batchColumn.FieldName = "Warehouse_Data_Price";
             this.batchColumn.Name = "gcCost2";
             this.batchColumn.OptionsColumn.AllowEdit = false;
             this.batchColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prgCost", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Price", "{0:n2}")});
             this.batchColumn.Visible = true;
             this.batchColumn.Width = 100;
             // 

@@ -61,8 +61,13 @@ namespace Sto_Counting
                 return;
             }
 
+            // A product already counted gets the new count; one not counted yet gets its count row at its average price.
             SqlCommand comm = new SqlCommand(@"UPDATE Storage_StockCount_Detail SET Warehouse_Data_Count = @qty, user_id = @user_id
-WHERE Storage_StockCount_Detail_id = @full_id AND product_id IN (SELECT @key WHERE @import_by = 0 UNION SELECT product_id FROM DM_Item WHERE @import_by = 1 AND barcode = @key)", Conn);
+WHERE Storage_StockCount_Detail_id = @full_id AND product_id IN (SELECT product_id FROM DM_Item WHERE (@import_by = 0 AND code = @key) OR (@import_by = 1 AND barcode = @key));
+INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count, product_Price, user_id)
+SELECT @full_id, i.product_id, @qty, p.Settle_Average_Price, @user_id FROM DM_Item i LEFT JOIN qryProducts_GetAveragePrice p ON p.product_id = i.product_id
+WHERE ((@import_by = 0 AND i.code = @key) OR (@import_by = 1 AND i.barcode = @key))
+ AND NOT EXISTS (SELECT 1 FROM Storage_StockCount_Detail d WHERE d.Storage_StockCount_Detail_id = @full_id AND d.product_id = i.product_id)", Conn);
             SqlTransaction transaction = Conn.BeginTransaction();
             comm.Transaction = transaction;
             int matched = 0;

@@ -54,18 +54,21 @@ namespace Sto_Counting.Tests
         [Fact]
         public void PrintByCategoryPreviewsActiveRowsOfTheChosenCategories()
         {
-            Grid(new object[] { "P1", 1, 1, 5 }, new object[] { "P2", 1, 0, 5 }, new object[] { "P3", 2, 1, 6 });
+            Grid(new object[] { "P1", 1, 1, 5 }, new object[] { "P2", 1, 0, 5 }, new object[] { "P3", 2, 1, 6 }, new object[] { "P4", DBNull.Value, 1, 5 }, new object[] { "P5", DBNull.Value, 1, 5 });
+            int uncategorized = 0;
             Ui.OnDialog = f =>
             {
                 if (f is ChooseCateg c)
                 {
+                    uncategorized = c.dataSet.Tables[0].Select("id IS NULL").Length;
                     c.dataSet.Tables[0].Select("id = 2")[0]["product_category_id_change"] = "0";
                     c.chIsHideInactive.Checked = true;
                 }
                 if (f is ChooseHuudasBy || f is ChooseCateg) f.DialogResult = DialogResult.OK;
             };
             Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
-            Assert.Equal(new[] { "P1" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
+            Assert.Equal(1, uncategorized);
+            Assert.Equal(new[] { "P1", "P4", "P5" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
         }
 
         [Fact]
@@ -118,10 +121,14 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ImportWritesTheCountedQuantitiesOfMatchingRows()
         {
-            Exec("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1 + '1', 0), (@p0, @p1 + '2', 0)", form.full_id, key);
-            Import(new object[] { key + "2", 7 }, new object[] { "nope", 3 });
-            Assert.Equal(7, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = @p1", form.full_id, key + "2"));
-            Assert.Equal(0, Exec("SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = @p1", form.full_id, key + "1"));
+            // Products are matched by the code users see; G1 is counted already, G2 not yet.
+            Exec("INSERT INTO DM_Item (product_id, code) VALUES (@p0 + 'G1', @p0 + 'C1'), (@p0 + 'G2', @p0 + 'C2'), (@p0 + 'G3', @p0 + 'C3')", key);
+            Exec("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1 + 'G1', 0), (@p0, @p1 + 'G3', 0)", form.full_id, key);
+            Import(new object[] { key + "C1", 7 }, new object[] { key + "C2", 4 }, new object[] { key + "G3", 3 });
+            string count = "SELECT Warehouse_Data_Count FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0 AND product_id = @p1";
+            Assert.Equal(7, Exec(count, form.full_id, key + "G1"));
+            Assert.Equal(4, Exec(count, form.full_id, key + "G2"));
+            Assert.Equal(0, Exec(count, form.full_id, key + "G3"));
         }
 
         [Fact]

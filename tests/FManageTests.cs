@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PluginInterface;
@@ -112,10 +113,14 @@ namespace Sto_Counting.Tests
             Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count, product_Price) VALUES (@p0, @p1, 4, 2)", f.full_id, key + "2");
             Db("INSERT INTO Storage_StockCount_Header (id, stock_counting) VALUES (@p0, 7)", f.full_id);
             Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 4)", f.full_id, key + "2");
+            // Stock dated after the count is counted on neither tab.
+            Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2026-05-01 00:00:00.000', 100, 3)", wh, key + "2");
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             Assert.Equal(1, f.gvLines.RowCount);
+            Assert.Equal(5m, Convert.ToDecimal(f.gvLines.GetDataRow(0)["prpQty"]));
             Ui.Call(f, "OnRefreshClick", null, EventArgs.Empty);
             Assert.Equal(4m, Convert.ToDecimal(g.GetDataRow(Row(g, "2"))["Warehouse_Data_Count"]));
+            Assert.Equal(5m, Convert.ToDecimal(g.GetDataRow(Row(g, "2"))["currentWarehouseCount"]));
             // The distribution tab's summary table name comes from bz: its fill ends in the host's message.
             Assert.IsType<NullReferenceException>(Try(() => Ui.Call(f, "LoadFormData")));
             Assert.Equal(7m, Ui.Get<CalcEdit>(f, "QuantityEdit").Value);
@@ -154,7 +159,9 @@ namespace Sto_Counting.Tests
             g.FocusedRowHandle = Row(g, "1");
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 8m);
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 9m);
-            Assert.Equal(1m, Convert.ToDecimal(g.GetFocusedDataRow()["Warehouse_Data_Count_Diffirence"]));
+            // The difference and cost columns show what the edit computed.
+            Assert.Equal(1m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "lotColumn"))));
+            Assert.Equal(18m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "batchColumn"))));
             Assert.Equal("9 2", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
             g.SetRowCellValue(g.FocusedRowHandle, "product_Price", 2.5m);
             Assert.Equal("9 2.5", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
