@@ -253,15 +253,16 @@ namespace Sto_Counting
             catch (SqlException ex)
             {
                 System.Windows.Forms.MessageBox.Show("Ошибка получения информации. " + ex.Message);
+                adapter.Dispose();
                 return;
             }
 
             adapter.SelectCommand.Parameters.Clear();
             adapter.Dispose();
 
-            ds2.Tables[2].TableName = "countType";
+            if (ds2.Tables.Count > 2) ds2.Tables[2].TableName = "countType";
             ds2.Tables[0].TableName = "curDateInfo";
-            ds2.Tables[1].TableName = "prevDateInfo";
+            if (ds2.Tables.Count > 1) ds2.Tables[1].TableName = "prevDateInfo";
 
             grid_mes_monthes.DataSource = ds2.Tables["curDateInfo"];
             grid_mes_accounts.DataSource = ds2.Tables["prevDateInfo"];

@@ -70,6 +70,7 @@ namespace Sto_Counting
 			catch (SqlException err)
 			{
 				sqlTranaction.Rollback();
+				Cmd.Dispose();
 				MessageBox.Show(err.Message);
 				return;
 			}

@@ -131,12 +131,12 @@ namespace Sto_Counting
              this.COLUMNPRICE_IN.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
              this.COLUMNPRICE_IN.Caption = "Цена1";
              this.COLUMNPRICE_IN.DisplayFormat.FormatString = "N2";
-             this.COLUMNPRICE_IN.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+             this.COLUMNPRICE_IN.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
              this.COLUMNPRICE_IN.FieldName = "PRICE_IN";
              this.COLUMNPRICE_IN.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
              this.COLUMNPRICE_IN.Name = "COLUMNPRICE_IN";
              this.COLUMNPRICE_IN.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "PRICE_IN", "Среднее = {0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average, "PRICE_IN", "Среднее = {0:n2}")});
              this.COLUMNPRICE_IN.Visible = true;
              this.COLUMNPRICE_IN.VisibleIndex = 0;
              this.COLUMNPRICE_IN.Width = 150;

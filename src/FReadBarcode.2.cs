@@ -68,7 +68,7 @@ namespace Sto_Counting
             btnEdit_product._dbchange += new _btnEdit.dbchange(btnEdit_product__dbchange);
             btnEdit_partner._dbchange += new _btnEdit.dbchange(btnEdit_partner__dbchange);
 
-            btOk.Image = (Image)_static.rm.GetObject("delete_16x16");
+            btOk.Image = (Image)_static.rm.GetObject("btn_ok16");
         }
 
 // -----------      ПРОЦЕДУРЫ
@@ -737,7 +737,7 @@ namespace Sto_Counting
 
                 if (child.Length != 0 && !NULL.Contains(child[0]) && Convert.ToInt32(child[0]) > -1)
                     lookUpPlace.EditValue = Convert.ToInt32(child[0]);
-                else
+                else if (n > -1)
                     lookUpPlace.EditValue = n;
             }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)

@@ -188,6 +188,7 @@ namespace Sto_Counting
                 teQty.EditValue = row["Qty"];
                 deLineDate.EditValue = row["line_date"];
                 lueWarehouseCell.EditValue = row["wh_position_id"];
+                CheckedDoneInTransaction = false;
                 teSumCountQty.EditValue = row["PerSum"];
                 string _table_name = "BarcodeUsedQty";
                 
@@ -628,10 +629,10 @@ namespace Sto_Counting
                 if (_IsSearchOnLeave)
                 {
                     _IsSearchOnLeave = false;
-                    // The "Real" row's id is used as the name_id of both editors; the lookups
-                    // below need a matching name_id row in beName's table.
-                    beName._choosed_id = Convert.ToInt32(row[0]["id"]);
-                    beCode._choosed_id = Convert.ToInt32(row[0]["id"]);
+                    // The "Real" row's name_id is chosen in both editors; the lookups below find
+                    // its row in beName's table.
+                    beName._choosed_id = Convert.ToInt32(row[0]["name_id"]);
+                    beCode._choosed_id = Convert.ToInt32(row[0]["name_id"]);
                     _IsSearchOnLeave = true;
                 }
 
@@ -1017,8 +1018,8 @@ namespace Sto_Counting
         }
 
         /// <summary>
-        /// Fires for any change, including ones set by code; btnSearch_Click clears the flag after
-        /// its own change.
+        /// Fires for any change, including ones set by code; Load and btnSearch_Click clear the
+        /// flag after their own change.
         /// </summary>
         private void lueWarehouseCell_EditValueChanged(object sender, EventArgs e)
         {

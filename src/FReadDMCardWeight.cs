@@ -163,6 +163,7 @@ namespace Sto_Counting
 					else
 						SetOrShowErrMsg(UiStrings.GetResourceManager().GetString("msg_error_conn2"));
 				}
+				adapter.Dispose();
 				return;
 			}
 
@@ -206,6 +207,7 @@ namespace Sto_Counting
 				MessageBox.Show(error);
 				return;
 			}
+			if (ds.Tables.IndexOf(DS_TableName) < 0) return;
 
 			// Создаем команду ins-dm_weight
 			SqlCommand cmd = new SqlCommand(UiStrings.GetResourceManager().GetString("ins-dm_weight"), Conn);
@@ -250,12 +252,14 @@ namespace Sto_Counting
 						else
 							SetOrShowErrMsg(UiStrings.GetResourceManager().GetString("msg_error_conn2"));
 					}
+					cmd.Dispose(); trans.Dispose();
 					return;
 				}
 
 			}
 
 			trans.Commit(); IsDBChanged = true;
+			cmd.Dispose(); trans.Dispose();
 			this.DialogResult = DialogResult.OK;
 		}
 
@@ -264,6 +268,7 @@ namespace Sto_Counting
 		/// </summary>
 		void FullMassValueChanged(object sender, EventArgs e)
 		{
+			if (ds.Tables.IndexOf(DS_TableName) < 0) return;
 			foreach (DataRow row in ds.Tables[DS_TableName].Rows)
 			{
 				decimal dm_mass = 0;
@@ -282,7 +287,7 @@ namespace Sto_Counting
 
 		void Full_countKeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && btn_close.Enabled)
 				CreateClick(null, null);
 		}
 		

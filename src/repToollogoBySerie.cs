@@ -91,6 +91,7 @@ namespace Sto_Counting {
 
         void Report_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            dataSet1.Clear();
 
             System.Data.DataSet geoDS = new System.Data.DataSet();
             PluginInterface.FormPlugin.DBRes.Fill(geoDS, "", Sooraiavarlaga.TableName.CompanyName);
@@ -613,7 +614,7 @@ dataSet1.product.AddproductRow(dr);
             this.cellReportTotal1.StylePriority.UseTextAlignment = false;
             summary1.FormatString = StringTable.bz(1010893728);
             summary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellReportTotal1.Summary = summary1;
             this.cellReportTotal1.Text = StringTable.bz(1010836187);
             this.cellReportTotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -650,7 +651,7 @@ dataSet1.product.AddproductRow(dr);
             this.cellReportTotal3.StylePriority.UsePadding = false;
             this.cellReportTotal3.StylePriority.UseTextAlignment = false;
             summary2.FormatString = StringTable.bz(1010893522);
-            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellReportTotal3.Summary = summary2;
             this.cellReportTotal3.Text = StringTable.bz(1010835825);
             this.cellReportTotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -671,7 +672,7 @@ dataSet1.product.AddproductRow(dr);
             this.cellReportTotal4.StylePriority.UsePadding = false;
             this.cellReportTotal4.StylePriority.UseTextAlignment = false;
             summary3.FormatString = StringTable.bz(1010926611);
-            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellReportTotal4.Summary = summary3;
             this.cellReportTotal4.Text = StringTable.bz(1010835894);
             this.cellReportTotal4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1186,7 +1187,7 @@ dataSet1.product.AddproductRow(dr);
             this.cellReportTotal7.StylePriority.UsePadding = false;
             this.cellReportTotal7.StylePriority.UseTextAlignment = false;
             summary8.FormatString = StringTable.bz(1010893522);
-            summary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellReportTotal7.Summary = summary8;
             this.cellReportTotal7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.cellReportTotal7.Weight = 0.3354970708476135D;

@@ -120,6 +120,8 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "Save", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT Qty FROM BrirorexCountLines WHERE CountLineID = " + id)));
+            // Loading the line's position is no change of it: no second position record.
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE warehouse_id = 4101")));
 
             string uld = null;
             Ui.OnDialog = d => { if (d is FProductUldThruHistory h) uld = h.group_num + " " + h.deDateStart.DateTime.ToString("yyyy-MM-dd"); };
@@ -139,6 +141,21 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Assert.Equal(25m, Convert.ToDecimal(Rows(f, "gridControl1").Select("AGD_ID2='AG2'")[0]["mass"]));
             Ui.Call(f, "CreateClick", null, EventArgs.Empty);
             Assert.Equal(75m, Convert.ToDecimal(Scalar("SELECT sum(mass) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4101'")));
+            f.Close();
+
+            // Without edit rights Enter in the count field saves nothing either.
+            f = Ui.Open<FReadDMCardWeight>("4102", "isEditable=false");
+            Ui.Get<TextEdit>(f, "full_weight").EditValue = "B41";
+            Ui.Call(f, "btn_show_res_Click", null, EventArgs.Empty);
+            Ui.Get<CalcEdit>(f, "full_count").EditValue = 50m;
+            Ui.Call(f, "Full_countKeyDown", null, new KeyEventArgs(Keys.Return));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4102'")));
+            // After a failed read there are no rows to recompute.
+            string db = FormPlugin.DefaultSettings.DM_DBName;
+            FormPlugin.DefaultSettings.DM_DBName = "nodb";
+            Ui.Call(f, "btn_show_res_Click", null, EventArgs.Empty);
+            FormPlugin.DefaultSettings.DM_DBName = db;
+            Ui.Get<CalcEdit>(f, "full_count").EditValue = 40m;
             f.Close();
         }
 
@@ -164,6 +181,11 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Assert.True(File.Exists(Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", "История.xlsx")));
             Ui.Get<RadioButton>(f, "rb_diff").Checked = true;
             Assert.Equal("hstFlag <> 1", Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv_mes_accs").ActiveFilterString);
+            f.Close();
+
+            // A calibration's months fill the month grid.
+            f = Ui.Open<FHistory>("4101");
+            Assert.Equal(7m, Convert.ToDecimal(Rows(f, "grid_mes_monthes").Rows[0]["numCount"]));
             f.Close();
         }
 
