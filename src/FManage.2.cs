@@ -12,10 +12,11 @@ namespace Sto_Counting
     {
         private void FormLoad(object sender, EventArgs e)
         {
+            DBRes.AddParam(new SqlParameter("@full_id", SqlDbType.NVarChar, 50)).Value = full_id;
             DBRes.Fill(CountData, @"
 Select [id],[receiver]+' '+[name]
 from [DM_Folder]
-where [mum_id]=" + full_id + @"
+where [mum_id]=@full_id
 ", "DM_Receiver");
             lookUpCounterpart.Properties.DataSource = CountData.Tables["DM_Receiver"];
 
@@ -65,6 +66,7 @@ SELECT @@IDENTITY
                     co.Parameters.Clear(); co.Dispose();
                     MessageBox.Show("conn erro: " + ecp.Message);
                     Close();
+                    return;
                 }
                 co.Parameters.Clear(); co.Dispose();
 
@@ -93,6 +95,7 @@ INSERT INTO [dbo].[Doc_Stock_Category_Confine]
                             co.Parameters.Clear(); co.Dispose();
                             MessageBox.Show("conn erro: " + ecp.Message);
                             Close();
+                            return;
                         }
                     }
                     co.Parameters.Clear(); co.Dispose();

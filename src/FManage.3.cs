@@ -369,7 +369,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
                     }
 
 
-                    if (chooseCateg.dataSet.Tables[0].Select("id IS NULL").Length != 0)
+                    if (chooseCateg.dataSet.Tables[0].Select("id IS NULL AND product_category_id_change = '1'").Length != 0)
                     {
                         includeEmpty = true;
                     }
@@ -489,7 +489,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
                         }
                     }
 
-                    if (chooseTaviur.ds.Tables[0].Select("id IS NULL").Length != 0)
+                    if (chooseTaviur.ds.Tables[0].Select("id IS NULL AND product_category_id_change = '1'").Length != 0)
                     {
                         includeEmpty = true;
                     }
@@ -654,7 +654,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
             {
                 decimal multiCount = CountData.Tables[countTableName].Select("id_count > 1").Length;
                 decimal totalCount = CountData.Tables[countTableName].Rows.Count;
-                if (totalCount > 0 && multiCount / totalCount * 100 < 10)
+                if (totalCount > 0 && multiCount / totalCount * 100 > 10)
                 {
                     System.Windows.Forms.MessageBox.Show("Эхлэгтэй эсвэл хуваах тоологдох бүтээгдэхүүнийг жагсаалт 10% литрс илүү байна!");
                     return;
@@ -810,7 +810,7 @@ WHERE NOT EXISTS(SELECT product_id FROM Storage_StockCount_Detail WITH(READUNCOM
                 {
                     if (!NULL.Contains(result[1]) && Convert.ToBoolean(result[1]))
                     {
-                        DBRes.Fill(CountData, "SELECT id, code + ' : ' + name AS SelectionZar FROM " + full_id + ".Setting_Adress ORDER BY code", "Setting_Adress");
+                        DBRes.Fill(CountData, "SELECT id, code + ' : ' + name AS SelectionZar FROM dbo.Setting_Adress ORDER BY code", "Setting_Adress");
                         
                         lookUpCounterpart.Properties.DataSource = CountData.Tables["Setting_Adress"];
                     }

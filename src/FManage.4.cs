@@ -96,8 +96,10 @@ namespace Sto_Counting
                         FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
                     }
                 }
+                comm.Dispose();
                 return;
             }
+            comm.Dispose();
             this.IsDBChanged = true;
             this.isFirstLoad = false;
             this.deDate.EditValue = datetime;
@@ -157,8 +159,10 @@ namespace Sto_Counting
                         FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException4);
                     }
                 }
+                comm.Dispose();
                 return;
             }
+            comm.Dispose();
             this.IsDBChanged = true;
         }
 
@@ -189,6 +193,7 @@ namespace Sto_Counting
                     catch { }
                     comm.Parameters.Clear();
                     comm.Dispose();
+                    form.Dispose();
                     FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException + s111.Message);
                     return;
                 }
@@ -214,6 +219,7 @@ namespace Sto_Counting
                         catch { }
                         comm.Parameters.Clear();
                         comm.Dispose();
+                        form.Dispose();
                         FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 + s112.Message);
                         return;
                     }
@@ -236,12 +242,23 @@ namespace Sto_Counting
                     catch { }
                     comm.Parameters.Clear();
                     comm.Dispose();
+                    form.Dispose();
                     FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + s113.Message);
                     return;
                 }
 
                 comm.Parameters.Clear();
-                SqlTran.Commit();
+                try
+                {
+                    SqlTran.Commit();
+                }
+                catch (SqlException s114)
+                {
+                    comm.Dispose();
+                    form.Dispose();
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + s114.Message);
+                    return;
+                }
                 comm.Dispose();
                 ReloadData();
                 LoadLines();
@@ -302,8 +319,10 @@ namespace Sto_Counting
                         FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
                     }
                 }
+                comm.Dispose();
                 return;
             }
+            comm.Dispose();
             this.IsDBChanged = true;
         }
 
@@ -464,6 +483,7 @@ namespace Sto_Counting
                 FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_SqlException + s111.Message);
                 return;
             }
+            comm.Dispose();
 
             this.IsDBChanged = true;
             this.LoadLines();

@@ -373,7 +373,7 @@ namespace Sto_Counting
 				
 				foreach (DataRow d in CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)=0"))
 				{
-					if (Convert.ToDecimal(d[StringTable.bz(1010940038)]) >= Convert.ToDecimal(1))
+					if (!NULL.Contains(d[StringTable.bz(1010940038)]) && Convert.ToDecimal(d[StringTable.bz(1010940038)]) >= Convert.ToDecimal(1))
 					{
 						msg += "存在未选择产品,";
 						break;

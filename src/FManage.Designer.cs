@@ -1254,8 +1254,8 @@ namespace Sto_Counting
             this.detailColumn18.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.detailColumn18.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.detailColumn18.Caption = "מקדמי מידה";
-            this.detailColumn18.DisplayFormat.FormatString = "dd/MM/yyyy";
-            this.detailColumn18.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.detailColumn18.DisplayFormat.FormatString = "n2";
+            this.detailColumn18.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.detailColumn18.FieldName = "_umfactor";
             this.detailColumn18.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.detailColumn18.Name = "gcMeasureFactorL";
@@ -2585,8 +2585,8 @@ namespace Sto_Counting
             this.deDate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.deDate.Properties.EditFormat.FormatString = "dd/MM/yyyy";
             this.deDate.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.deDate.Properties.Mask.EditMask = "دd/MM/yyyy";
-            this.deDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.deDate.Properties.Mask.EditMask = "dd/MM/yyyy";
+            this.deDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.deDate.Size = new System.Drawing.Size(115, 20);
             this.deDate.TabIndex = 59;
             this.deDate.EditValueChanged += SaveDocumentDate;

@@ -69,17 +69,26 @@ namespace Sto_Counting.Tests
             Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
             Assert.Equal(1, uncategorized);
             Assert.Equal(new[] { "P1", "P4", "P5" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
+
+            // Unticking the empty category leaves out the products without one.
+            Ui.OnDialog = f =>
+            {
+                if (f is ChooseCateg c) c.dataSet.Tables[0].Select("id IS NULL")[0]["product_category_id_change"] = "0";
+                if (f is ChooseHuudasBy || f is ChooseCateg) f.DialogResult = DialogResult.OK;
+            };
+            Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
+            Assert.Equal(new[] { "P1", "P2", "P3" }, FormPlugin.LastPreview.Rows.Cast<DataRow>().Select(r => r["product_id"].ToString()));
         }
 
         [Fact]
         public void PrintByShelfWithSeriesPreviewsTheChosenShelves()
         {
             form.is_use_series = true;
-            Grid(new object[] { "P1", 1, 0, 5 }, new object[] { "P2", 1, 1, 6 }, new object[] { "P3", 2, 1, 7 });
+            Grid(new object[] { "P1", 1, 0, 5 }, new object[] { "P2", 1, 1, 6 }, new object[] { "P3", 2, 1, 7 }, new object[] { "P4", 2, 1, DBNull.Value });
             Ui.OnDialog = f =>
             {
                 if (f is ChooseHuudasBy) f.Controls.OfType<RadioButton>().First(r => !r.Checked).Checked = true;
-                if (f is ChooseTaviur t) t.ds.Tables[0].Select("id = 7")[0]["product_category_id_change"] = "0";
+                if (f is ChooseTaviur t) foreach (DataRow r in t.ds.Tables[0].Select("id = 7 OR id IS NULL")) r["product_category_id_change"] = "0";
                 if (f is ChooseHuudasBy || f is ChooseTaviur) f.DialogResult = DialogResult.OK;
             };
             Ui.Call(form, "PrintStockReport", null, EventArgs.Empty);
@@ -89,6 +98,8 @@ namespace Sto_Counting.Tests
         [Fact]
         public void ExportWritesTheGridRowsToAWorkbook()
         {
+            // With the quantity option on, a list with few products counted on several lines is exported.
+            form.chIsQtyHuvirah.Checked = true;
             Grid(new object[] { "P1", 1, 1, 5 }, new object[] { "P2", 1, 1, 5 });
             string file = Path.Combine(Environment.GetEnvironmentVariable("STO_EXPORT_DIR") ?? "", ("Тооллогын бүртгэлийн жагсаалт [" + string.Format("{0:yyyy/MM/dd}", form.deDate.DateTime) + "].xlsx").Replace('/', '-'));
             if (File.Exists(file)) File.Delete(file);

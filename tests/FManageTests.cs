@@ -87,6 +87,7 @@ namespace Sto_Counting.Tests
         {
             FManage f = OpenNew("initial_categ_ids=" + cat);
             Assert.NotEqual("", f.full_id);
+            Assert.NotNull(f.CountData.Tables["DM_Receiver"]);
             Assert.Equal(0L, Convert.ToInt64(Db("SELECT is_manage_by_category FROM Doc_Stock WHERE id = @p0", f.full_id)));
             Assert.Equal((long)cat, Convert.ToInt64(Db("SELECT category_id FROM Doc_Stock_Category_Confine WHERE doc_stock_id = @p0", f.full_id)));
             Assert.Equal(2, Grid(f).RowCount);
