@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -17,17 +15,6 @@ namespace Sto_Counting.Tests
     // FManage, the count screen, opened as the host opens it, on rows inserted here.
     public class FManageTests
     {
-        static object Db(string sql, params object[] args)
-        {
-            using (var c = new SqlConnection(Environment.GetEnvironmentVariable("STO_CONN") ?? ConfigurationManager.AppSettings["ConnectionString"]))
-            using (var cmd = new SqlCommand(sql, c))
-            {
-                c.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static string key = Guid.NewGuid().ToString("N").Substring(0, 6);
         static int wh, cat;
 
@@ -36,12 +23,12 @@ namespace Sto_Counting.Tests
         {
             if (wh == 0)
             {
-                wh = Convert.ToInt32(Db("INSERT INTO sto_warehouse (code, is_active, is_afuyot) VALUES (@p0, 1, 0); SELECT @@IDENTITY", key));
-                cat = Convert.ToInt32(Db("INSERT INTO DM_Item_Category (explanation, is_stowise) VALUES (@p0, 1); SELECT @@IDENTITY", "cat" + key));
+                wh = Convert.ToInt32(Ui.Db("INSERT INTO sto_warehouse (code, is_active, is_afuyot) VALUES (@p0, 1, 0); SELECT @@IDENTITY", key));
+                cat = Convert.ToInt32(Ui.Db("INSERT INTO DM_Item_Category (explanation, is_stowise) VALUES (@p0, 1); SELECT @@IDENTITY", "cat" + key));
                 foreach (var p in new[] { new object[] { "1", 10, 2 }, new object[] { "2", 5, 3 } })
                 {
-                    Db("INSERT INTO DM_Item (product_id, code, name, category_id, is_active) VALUES (@p0, @p0, @p1, @p2, 1)", key + p[0], "item" + p[0], cat);
-                    Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2020-01-01 00:00:00.000', @p2, @p3)", wh, key + p[0], p[1], p[2]);
+                    Ui.Db("INSERT INTO DM_Item (product_id, code, name, category_id, is_active) VALUES (@p0, @p0, @p1, @p2, 1)", key + p[0], "item" + p[0], cat);
+                    Ui.Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2020-01-01 00:00:00.000', @p2, @p3)", wh, key + p[0], p[1], p[2]);
                 }
             }
         }
@@ -66,15 +53,6 @@ namespace Sto_Counting.Tests
             try { a(); return null; } catch (Exception e) { return e.InnerException ?? e; }
         }
 
-        // The texts of the message boxes answered while the action runs.
-        static string[] Boxes(Action a)
-        {
-            var texts = new System.Collections.Generic.List<string>();
-            Ui.OnDialog = d => texts.Add(Convert.ToString(d.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(d)));
-            try { a(); } finally { Ui.OnDialog = null; }
-            return texts.ToArray();
-        }
-
         static BandedGridView Grid(FManage f) { return Ui.Get<BandedGridView>(f, "bandedGridView"); }
 
         static int Row(BandedGridView g, string product)
@@ -88,8 +66,8 @@ namespace Sto_Counting.Tests
             FManage f = OpenNew("initial_categ_ids=" + cat);
             Assert.NotEqual("", f.full_id);
             Assert.NotNull(f.CountData.Tables["DM_Receiver"]);
-            Assert.Equal(0L, Convert.ToInt64(Db("SELECT is_manage_by_category FROM Doc_Stock WHERE id = @p0", f.full_id)));
-            Assert.Equal((long)cat, Convert.ToInt64(Db("SELECT category_id FROM Doc_Stock_Category_Confine WHERE doc_stock_id = @p0", f.full_id)));
+            Assert.Equal(0L, Convert.ToInt64(Ui.Db("SELECT is_manage_by_category FROM Doc_Stock WHERE id = @p0", f.full_id)));
+            Assert.Equal((long)cat, Convert.ToInt64(Ui.Db("SELECT category_id FROM Doc_Stock_Category_Confine WHERE doc_stock_id = @p0", f.full_id)));
             Assert.Equal(2, Grid(f).RowCount);
             Assert.NotNull(f.CountData.Tables[f.tLines]);
             f.Close();
@@ -99,7 +77,7 @@ namespace Sto_Counting.Tests
         public void ExistingCountEndsInTheHeaderReadsErrorMessage()
         {
             Seed();
-            string id = Convert.ToString(Db("INSERT INTO Doc_Stock (warehouse_id, date) VALUES (@p0, '2026-01-01 00:00:00.000'); SELECT @@IDENTITY", wh));
+            string id = Convert.ToString(Ui.Db("INSERT INTO Doc_Stock (warehouse_id, date) VALUES (@p0, '2026-01-01 00:00:00.000'); SELECT @@IDENTITY", wh));
             Open(id).Close();
             Assert.Contains(FormPlugin.Messages, m => m.Contains("'" + id + "'"));
         }
@@ -111,11 +89,11 @@ namespace Sto_Counting.Tests
             BandedGridView g = Grid(f);
             Assert.Equal(2, g.RowCount);
             Assert.Equal(10m, Convert.ToDecimal(g.GetDataRow(Row(g, "1"))["currentWarehouseCount"]));
-            Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count, product_Price) VALUES (@p0, @p1, 4, 2)", f.full_id, key + "2");
-            Db("INSERT INTO Storage_StockCount_Header (id, stock_counting) VALUES (@p0, 7)", f.full_id);
-            Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 4)", f.full_id, key + "2");
+            Ui.Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count, product_Price) VALUES (@p0, @p1, 4, 2)", f.full_id, key + "2");
+            Ui.Db("INSERT INTO Storage_StockCount_Header (id, stock_counting) VALUES (@p0, 7)", f.full_id);
+            Ui.Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 4)", f.full_id, key + "2");
             // Stock dated after the count is counted on neither tab.
-            Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2026-05-01 00:00:00.000', 100, 3)", wh, key + "2");
+            Ui.Db("INSERT INTO Storage_Residue_Detail (warehouse_id, product_id, date, qty, price) VALUES (@p0, @p1, '2026-05-01 00:00:00.000', 100, 3)", wh, key + "2");
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             Assert.Equal(1, f.gvLines.RowCount);
             Assert.Equal(5m, Convert.ToDecimal(f.gvLines.GetDataRow(0)["prpQty"]));
@@ -137,12 +115,12 @@ namespace Sto_Counting.Tests
             f.deDate.EditValue = new DateTime(2026, 3, 4, 15, 30, 0);
             f.chIsQtyHuvirah.Checked = true;
             f.chIsShowUldApp.Checked = false;
-            Assert.Equal(new DateTime(2026, 3, 4), Convert.ToDateTime(Db("SELECT date FROM Doc_Stock WHERE id = @p0", f.full_id)).Date);
-            Assert.Equal("1 1 0", Db("SELECT is_full_day || ' ' || is_qty_huvirah || ' ' || is_show_uld_app FROM Doc_Stock WHERE id = @p0", f.full_id));
+            Assert.Equal(new DateTime(2026, 3, 4), Convert.ToDateTime(Ui.Db("SELECT date FROM Doc_Stock WHERE id = @p0", f.full_id)).Date);
+            Assert.Equal("1 1 0", Ui.Db("SELECT is_full_day || ' ' || is_qty_huvirah || ' ' || is_show_uld_app FROM Doc_Stock WHERE id = @p0", f.full_id));
             var lookUp = Ui.Get<LookUpEdit>(f, "lookUpCounterpart");
             var ellipsis = new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis));
-            Assert.Equal("Хаягаа солиогүй байна", Boxes(() => Ui.Call(f, "OnLookUpButtonPressed", lookUp, ellipsis)).Last()); // the chooser cancelled
-            int folder = Convert.ToInt32(Db("INSERT INTO DM_Folder (receiver, name) VALUES ('R', @p0); SELECT @@IDENTITY", key));
+            Assert.Equal("Хаягаа солиогүй байна", Ui.Boxes(() => Ui.Call(f, "OnLookUpButtonPressed", lookUp, ellipsis)).Last()); // the chooser cancelled
+            int folder = Convert.ToInt32(Ui.Db("INSERT INTO DM_Folder (receiver, name) VALUES ('R', @p0); SELECT @@IDENTITY", key));
             Ui.OnDialog = d => { if (d is Sal_Stock.FMDB m) { m.SetFocusNewRow_OnGrid(Ui.Get<GridView>(m, "view"), null, folder, "id"); m.DialogResult = DialogResult.OK; } };
             Ui.Call(f, "OnLookUpButtonPressed", lookUp, ellipsis);
             Ui.OnDialog = null;
@@ -163,12 +141,12 @@ namespace Sto_Counting.Tests
             // The difference and cost columns show what the edit computed.
             Assert.Equal(1m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "lotColumn"))));
             Assert.Equal(18m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "batchColumn"))));
-            Assert.Equal("9 2", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
+            Assert.Equal("9 2", Ui.Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
             g.SetRowCellValue(g.FocusedRowHandle, "product_Price", 2.5m);
-            Assert.Equal("9 2.5", Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
+            Assert.Equal("9 2.5", Ui.Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
 
             // A product counted on two lines is not edited in the grid.
-            Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1, 1), (@p0, @p1, 2)", f.full_id, key + "2");
+            Ui.Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1, 1), (@p0, @p1, 2)", f.full_id, key + "2");
             Ui.Call(f, "OnRefreshClick", null, EventArgs.Empty);
             g.FocusedRowHandle = Row(g, "2");
             g.FocusedColumn = g.Columns.ColumnByFieldName("Warehouse_Data_Count");
@@ -179,7 +157,7 @@ namespace Sto_Counting.Tests
             Assert.True(g.IsEditing);
             g.HideEditor();
 
-            Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 1), (@p0, @p1, 2), (@p0, @p1, 3)", f.full_id, key + "2");
+            Ui.Db("INSERT INTO BrirorexCountLines (CountID, GroupNum, Qty) VALUES (@p0, @p1, 1), (@p0, @p1, 2), (@p0, @p1, 3)", f.full_id, key + "2");
             Ui.Call(f, "OnReloadClick", null, EventArgs.Empty);
             f.gvLines.SelectAll();
             Ui.Call(f, "CopySelectedCells", f.gvLines, new KeyEventArgs(Keys.Control | Keys.C));
@@ -191,7 +169,7 @@ namespace Sto_Counting.Tests
             Ui.Call(f, "DeleteLine", null, EventArgs.Empty);
             Ui.OnDialog = null;
             Assert.Equal(2, f.gvLines.RowCount);
-            Assert.Equal(2L, Convert.ToInt64(Db("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0", f.full_id)));
+            Assert.Equal(2L, Convert.ToInt64(Ui.Db("SELECT COUNT(*) FROM BrirorexCountLines WHERE CountID = @p0", f.full_id)));
             f.Close();
         }
 
@@ -199,7 +177,7 @@ namespace Sto_Counting.Tests
         public void ConfirmingNeedsACounterpart()
         {
             FManage f = OpenNew();
-            Assert.Equal(new[] { "清点对象为空" }, Boxes(() => Ui.Call(f, "OnSaveClick", null, EventArgs.Empty)));
+            Assert.Equal(new[] { "清点对象为空" }, Ui.Boxes(() => Ui.Call(f, "OnSaveClick", null, EventArgs.Empty)));
             f.Close();
         }
 
@@ -219,11 +197,11 @@ namespace Sto_Counting.Tests
             Assert.True(f.is_confirmed);
 
             Try(() => Ui.Call(f, "DeleteWithLoading", null, EventArgs.Empty));
-            Assert.Equal(1L, Convert.ToInt64(Db("SELECT approver_id FROM Doc_Stock WHERE id = @p0", f.full_id)));
+            Assert.Equal(1L, Convert.ToInt64(Ui.Db("SELECT approver_id FROM Doc_Stock WHERE id = @p0", f.full_id)));
 
-            Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1, 1)", f.full_id, key + "1");
+            Ui.Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1, 1)", f.full_id, key + "1");
             Ui.Call(f, "DeleteDocument", null, EventArgs.Empty);
-            Assert.Equal(0L, Convert.ToInt64(Db("SELECT COUNT(*) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id)));
+            Assert.Equal(0L, Convert.ToInt64(Ui.Db("SELECT COUNT(*) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id)));
             Assert.Contains("Փաստաթղթի տվյալները ջնջված են", FormPlugin.Messages);
 
             FormPlugin.Messages.Clear();

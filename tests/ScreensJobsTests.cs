@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,18 +15,6 @@ namespace Sto_Counting.Tests
     public class ScreensJobsTests
     {
         static bool seeded;
-
-        static SqlConnection Connect()
-        {
-            SqlConnection c = new SqlConnection(Environment.GetEnvironmentVariable("STO_CONN") ?? ConfigurationManager.AppSettings["ConnectionString"]);
-            c.Open();
-            return c;
-        }
-
-        internal static object Scalar(string sql)
-        {
-            using (SqlConnection c = Connect()) return new SqlCommand(sql, c).ExecuteScalar();
-        }
 
         internal static void Seed()
         {
@@ -53,20 +39,10 @@ INSERT INTO Sto_CalibrationHst (full_id, sto_accountDate, sto_order) VALUES ('41
 INSERT INTO Sto_MeasureHst (full_id, sto_accountDate, numNumber, isRightAquaring) VALUES ('4102', '2026-01-01 00:00:00.000', 'N1', 1)
 INSERT INTO Sto_MeasureHst (full_id, sto_accountDate, numNumber, isRightAquaring) VALUES ('4102', '2026-06-01 00:00:00.000', 'N2', 0)
 INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month, numCount, isArchive) VALUES ('4101', '2026-01-01 00:00:00.000', 1, 1, 7, 0)".Split('\n'))
-                Scalar(sql);
+                Ui.Db(sql);
         }
 
         public ScreensJobsTests() { Seed(); Ui.OnDialog = null; }
-
-        // The text of the last message box shown while act runs.
-        static string MessageOf(Action act)
-        {
-            string text = null;
-            Ui.OnDialog = d => text = d.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(d) as string ?? text;
-            act();
-            Ui.OnDialog = null;
-            return text;
-        }
 
         static DataTable Rows(object form, string grid) { return (DataTable)Ui.Get<GridControl>(form, grid).DataSource; }
 
@@ -101,8 +77,8 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "Calculator", null, EventArgs.Empty);
             Ui.Get<LookUpEdit>(f, "lueWarehouseCell").EditValue = 4102L;
             Ui.Call(f, "Save", null, EventArgs.Empty);
-            Assert.Equal("S41:6 S42:3", Scalar("SELECT group_concat(x, ' ') FROM (SELECT SeriesNo || ':' || CAST(Qty AS INTEGER) AS x FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo IS NOT NULL ORDER BY SeriesNo)"));
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE wh_position_id = 4102")));
+            Assert.Equal("S41:6 S42:3", Ui.Db("SELECT group_concat(x, ' ') FROM (SELECT SeriesNo || ':' || CAST(Qty AS INTEGER) AS x FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo IS NOT NULL ORDER BY SeriesNo)"));
+            Assert.Equal(1L, Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE wh_position_id = 4102")));
             Ui.Get<TextEdit>(f, "teBarcode").EditValue = "4104111";
             Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
             Ui.Get<CalcEdit>(f, "teQty").EditValue = 20000000m;
@@ -110,7 +86,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Assert.Contains("10000000", FormPlugin.Messages.Last());
             f.Close();
 
-            int id = Convert.ToInt32(Scalar("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo = 'S42'"));
+            int id = Convert.ToInt32(Ui.Db("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo = 'S42'"));
             Assert.Equal(2, fm.gvLines.RowCount); // the lines tab reloaded on save
             Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "secondTabPage");
             fm.SetFocusNewRow_OnGrid(fm.gvLines, fm.CountData.Tables[fm.tLines], id, "sto_pe_iid");
@@ -119,9 +95,9 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Get<CalcEdit>(f, "teQty").EditValue = 4m;
             Ui.Call(f, "Save", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, f.DialogResult);
-            Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT Qty FROM BrirorexCountLines WHERE CountLineID = " + id)));
+            Assert.Equal(4m, Convert.ToDecimal(Ui.Db("SELECT Qty FROM BrirorexCountLines WHERE CountLineID = " + id)));
             // Loading the line's position is no change of it: no second position record.
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE warehouse_id = 4101")));
+            Assert.Equal(1L, Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexUsedBarcodeQty WHERE warehouse_id = 4101")));
 
             string uld = null;
             Ui.OnDialog = d => { if (d is FProductUldThruHistory h) uld = h.group_num + " " + h.deDateStart.DateTime.ToString("yyyy-MM-dd"); };
@@ -140,7 +116,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Get<CalcEdit>(f, "full_count").EditValue = 50m;
             Assert.Equal(25m, Convert.ToDecimal(Rows(f, "gridControl1").Select("AGD_ID2='AG2'")[0]["mass"]));
             Ui.Call(f, "CreateClick", null, EventArgs.Empty);
-            Assert.Equal(75m, Convert.ToDecimal(Scalar("SELECT sum(mass) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4101'")));
+            Assert.Equal(75m, Convert.ToDecimal(Ui.Db("SELECT sum(mass) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4101'")));
             f.Close();
 
             // Without edit rights Enter in the count field saves nothing either.
@@ -149,7 +125,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             Ui.Call(f, "btn_show_res_Click", null, EventArgs.Empty);
             Ui.Get<CalcEdit>(f, "full_count").EditValue = 50m;
             Ui.Call(f, "Full_countKeyDown", null, new KeyEventArgs(Keys.Return));
-            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4102'")));
+            Assert.Equal(0L, Convert.ToInt64(Ui.Db("SELECT count(*) FROM Sto_DMCardWeight WHERE master_AGD_ID = '4102'")));
             // After a failed read there are no rows to recompute.
             string db = FormPlugin.DefaultSettings.DM_DBName;
             FormPlugin.DefaultSettings.DM_DBName = "nodb";
@@ -195,11 +171,11 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
             var f = Ui.Open<FInitialFields>(); // its Load ends at the default warehouse's filter, which comes from bz
             Assert.Contains(4101L, f.bteWarehouse.ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["id"])));
             var g = (FInitialFields)Host.Program.Open(new[] { "Sto_Counting.FInitialFields" });
-            Assert.Contains("агуулахаа сонгоно", MessageOf(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)));
+            Assert.Contains("агуулахаа сонгоно", Ui.Boxes(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)).Last());
             g.bteWarehouse._choosed_id = 4101;
             g.rbIsQtyHuvirah.Checked = true;
             g.deDate.EditValue = new DateTime(2026, 12, 1);
-            Assert.Contains("№4101", MessageOf(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)));
+            Assert.Contains("№4101", Ui.Boxes(() => Ui.Call(g, "_okClick", null, EventArgs.Empty)).Last());
             Assert.Equal(DialogResult.None, g.DialogResult);
             g.rbIsQtyHuvirah.Checked = false;
             Ui.Call(g, "_okClick", null, EventArgs.Empty);
@@ -212,11 +188,11 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         {
             var f = Ui.Open<FImportOtherToollogo>("HostFullID=4101", "iWarehouseID=4101");
             var glue = Ui.Get<LookUpEdit>(f, "glueFileHead");
-            Assert.Equal("ss", MessageOf(() => Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty)));
+            Assert.Equal("ss", Ui.Boxes(() => Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty)).Last());
             glue.EditValue = "4102";
-            long before = Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101"));
+            long before = Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101"));
             Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty);
-            Assert.Equal(before + 1, Convert.ToInt64(Scalar("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101")));
+            Assert.Equal(before + 1, Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101")));
             f.Close();
         }
     }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,6 +66,27 @@ namespace Sto_Counting.Tests
             object r = m.Invoke(target, args);
             Application.DoEvents();
             return r;
+        }
+
+        // Runs SQL with the values @p0, @p1... on a connection of its own and returns the first value.
+        public static object Db(string sql, params object[] args)
+        {
+            using (var c = new SqlConnection(Environment.GetEnvironmentVariable("STO_CONN") ?? ConfigurationManager.AppSettings["ConnectionString"]))
+            using (var cmd = new SqlCommand(sql, c))
+            {
+                c.Open();
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // The texts of the message boxes answered while the action runs.
+        public static string[] Boxes(Action a)
+        {
+            var texts = new List<string>();
+            OnDialog = d => texts.Add(Convert.ToString(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d)));
+            try { a(); } finally { OnDialog = null; }
+            return texts.ToArray();
         }
 
         public static T Get<T>(object target, string field)
