@@ -16,7 +16,7 @@ namespace Sto_Counting
 {
     public partial class FManage : FormPlugin
     {
-        bool UpdateFieldByKey(SqlTransaction transaction, string key, string tableName)
+        bool CopyCountHeader(SqlTransaction transaction, string key, string tableName)
         {
             bool isOuterTransaction = false;
 
@@ -106,7 +106,7 @@ namespace Sto_Counting
             return true;
         }
 
-        bool DeleteRowsByKey(SqlTransaction transaction, string key, string tableName)
+        bool AddUncountedProducts(SqlTransaction transaction, string key, string tableName)
         {
             bool isOuterTransaction = false;
 

@@ -10,108 +10,108 @@ namespace Sto_Counting
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FManage));
             this.topPanel = new DevExpress.XtraEditors.PanelControl();
-            this.filterButton = new DevExpress.XtraEditors.SimpleButton();
-            this.chooseButton = new DevExpress.XtraEditors.SimpleButton();
-            this.previewButton = new DevExpress.XtraEditors.SimpleButton();
-            this.addButton = new DevExpress.XtraEditors.SimpleButton();
-            this.btnAddLine = new DevExpress.XtraEditors.SimpleButton();
-            this.openButton = new DevExpress.XtraEditors.SimpleButton();
-            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
-            this.btnRefreshBatch = new DevExpress.XtraEditors.SimpleButton();
-            this.lblDocNumber = new DevExpress.XtraEditors.LabelControl();
-            this.titleLabel = new DevExpress.XtraEditors.LabelControl();
+            this.btnHistory = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUldHistory = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDeleteDocument = new DevExpress.XtraEditors.SimpleButton();
+            this.btnApplySeries = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExportExcel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
+            this.btnConfirm = new DevExpress.XtraEditors.SimpleButton();
+            this.statusLabel = new DevExpress.XtraEditors.LabelControl();
+            this.warehouseLabel = new DevExpress.XtraEditors.LabelControl();
             this.bteWarehouse = new PluginInterface._btnEdit();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.bandedGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
-            this.headerBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.productBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.codeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.barcodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.nameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.unitColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.qtyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.supplierColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.totalRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.locationColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.weightColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.amountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.remarkColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.totalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.priceRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+            this.currencyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.countBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.criticalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.nonCriticalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.defectiveColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.expectedColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.countColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.quantityRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.lotColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.summaryBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.dateColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.batchColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.differenceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.balanceBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.unitCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.totalCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandSeries = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.warehouseCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.checkColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.warehouseNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.statusColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.noteBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.noteColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.signatureColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.expiryColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.btnDeleteLine = new DevExpress.XtraEditors.SimpleButton();
+            this.stockCriticalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.customersQtyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.stockQtyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.stockCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.stockBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.stockSettingsColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.responsibleColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.stockWorkerColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.btnImportExcel = new DevExpress.XtraEditors.SimpleButton();
             this.mainTabControl = new DevExpress.XtraTab.XtraTabControl();
+            this.countTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.linesTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.secondTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.secondGrid = new DevExpress.XtraGrid.GridControl();
+            this.linesGrid = new DevExpress.XtraGrid.GridControl();
             this.gvLines = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
-            this.filterBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn3 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn4 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn5 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterBand2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn6 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn7 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn8 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn9 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterBand3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn10 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn11 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterBand4 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn12 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn13 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterBand5 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn14 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn15 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineProductBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineBarcodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineSupplierColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineCurrencyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineCountBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineActualColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.linePriceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineDifferenceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineNotesColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineCostBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineStockSettingsColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineResponsibleColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineAccountsBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineProfitCentreColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineAssetColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineStockManagementBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineEmployeeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineCriticalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandSeriesDetails = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn16 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.detailColumn17 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterBand7 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.detailColumn18 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.filterColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.secondPanel = new System.Windows.Forms.Panel();
-            this.btnSyncDm = new DevExpress.XtraEditors.SimpleButton();
-            this.exportButton = new DevExpress.XtraEditors.SimpleButton();
-            this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
-            this.btnAddItems = new DevExpress.XtraEditors.SimpleButton();
-            this.btnRemoveItems = new DevExpress.XtraEditors.SimpleButton();
-            this.btnClearLines = new DevExpress.XtraEditors.SimpleButton();
-            this.ErrorTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.lineStockQtyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineStockCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineFactorsBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.lineMeasureFactorColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineMeasureRelationColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.linesButtonPanel = new System.Windows.Forms.Panel();
+            this.btnCardWeight = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExportLines = new DevExpress.XtraEditors.SimpleButton();
+            this.btnReloadLines = new DevExpress.XtraEditors.SimpleButton();
+            this.btnEditLine = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddLine = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDeleteLine = new DevExpress.XtraEditors.SimpleButton();
+            this.distributionTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.optionsGroup = new System.Windows.Forms.GroupBox();
-            this.contextPanel = new System.Windows.Forms.Panel();
+            this.distributionPanel = new System.Windows.Forms.Panel();
             this.amountLabel1 = new DevExpress.XtraEditors.LabelControl();
-            this.thirdGrid = new DevExpress.XtraGrid.GridControl();
-            this.ItemsGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.thirdColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.thirdLookUpRepository = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.thirdColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.thirdCalcRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.closeButton = new DevExpress.XtraEditors.SimpleButton();
-            this.resetButton = new DevExpress.XtraEditors.SimpleButton();
-            this.applyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.distributionGrid = new DevExpress.XtraGrid.GridControl();
+            this.distributionGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.itemColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.itemLookUpRepository = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.amountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.amountCalcRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+            this.btnAddBalanceRow = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDeleteRow = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSaveDistribution = new DevExpress.XtraEditors.SimpleButton();
             this.LocationEdit = new PluginInterface._btnEdit();
             this.ItemEdit = new PluginInterface._btnEdit();
             this.sourceLabel = new DevExpress.XtraEditors.LabelControl();
             this.targetLabel = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit1 = new DevExpress.XtraEditors.CalcEdit();
+            this.tareEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel2 = new DevExpress.XtraEditors.LabelControl();
             this.amountLabel3 = new DevExpress.XtraEditors.LabelControl();
             this.TotalEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.amountEdit3 = new DevExpress.XtraEditors.CalcEdit();
+            this.weightEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel4 = new DevExpress.XtraEditors.LabelControl();
             this.amountLabel5 = new DevExpress.XtraEditors.LabelControl();
             this.amountLabel6 = new DevExpress.XtraEditors.LabelControl();
@@ -120,246 +120,246 @@ namespace Sto_Counting
             this.amountLabel8 = new DevExpress.XtraEditors.LabelControl();
             this.AmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel9 = new DevExpress.XtraEditors.LabelControl();
-            this.fromDateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.weightDateEdit = new DevExpress.XtraEditors.DateEdit();
             this.dateLabel1 = new DevExpress.XtraEditors.LabelControl();
             this.btnApproveBatch = new DevExpress.XtraEditors.SimpleButton();
             this.amountLabel10 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit6 = new DevExpress.XtraEditors.CalcEdit();
+            this.tareAndWeightEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel11 = new DevExpress.XtraEditors.LabelControl();
             this.amountLabel12 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit7 = new DevExpress.XtraEditors.CalcEdit();
+            this.transportEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel13 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit8 = new DevExpress.XtraEditors.CalcEdit();
+            this.feeEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel14 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit9 = new DevExpress.XtraEditors.CalcEdit();
+            this.netEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel15 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit10 = new DevExpress.XtraEditors.CalcEdit();
+            this.discountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel16 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit11 = new DevExpress.XtraEditors.CalcEdit();
+            this.grossEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel17 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit12 = new DevExpress.XtraEditors.CalcEdit();
+            this.vatEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel18 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit13 = new DevExpress.XtraEditors.CalcEdit();
+            this.feePercentEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel19 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit14 = new DevExpress.XtraEditors.CalcEdit();
+            this.vatPercentEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel20 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit15 = new DevExpress.XtraEditors.CalcEdit();
+            this.amountDepEdit = new DevExpress.XtraEditors.CalcEdit();
             this.amountLabel21 = new DevExpress.XtraEditors.LabelControl();
-            this.amountEdit16 = new DevExpress.XtraEditors.CalcEdit();
-            this.fourthTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.DataGrid = new DevExpress.XtraGrid.GridControl();
-            this.fourthGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
-            this.fourthBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.fourthColumn1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn3 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn4 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn5 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn6 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthBand2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.fourthColumn7 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn8 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthBand3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.fourthColumn9 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn10 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthBand4 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.fourthColumn11 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn12 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn13 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthBand5 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.fourthColumn14 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.fourthColumn15 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.amountTotalEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.excludedTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.excludedGrid = new DevExpress.XtraGrid.GridControl();
+            this.excludedGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.excludedProductBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.excludedCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedBarcodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedSupplierColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedPriceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedCurrencyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedCountBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.excludedExpectedColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedActualColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedBalanceBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.excludedUnitCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedTotalCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedWarehouseBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.excludedCriticalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedStockQtyColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedStockCostColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedStockManagementBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.excludedStockSettingsColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.excludedResponsibleColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.footerPanel = new System.Windows.Forms.Panel();
-            this.exitButton = new DevExpress.XtraEditors.SimpleButton();
-            this.helpButton = new DevExpress.XtraEditors.SimpleButton();
+            this.btnLoadExcluded = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExportExcluded = new DevExpress.XtraEditors.SimpleButton();
             this.footerLabel = new DevExpress.XtraEditors.LabelControl();
-            this.linesPanel = new DevExpress.XtraEditors.PanelControl();
+            this.headerPanel = new DevExpress.XtraEditors.PanelControl();
             this.chIsShowUldApp = new DevExpress.XtraEditors.CheckEdit();
             this.btChooseProductBy = new DevExpress.XtraEditors.SimpleButton();
             this.chIsQtyHuvirah = new DevExpress.XtraEditors.CheckEdit();
             this.deDate = new DevExpress.XtraEditors.DateEdit();
             this.cbIsFullDay = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.infoLabel = new DevExpress.XtraEditors.LabelControl();
+            this.dateLabel = new DevExpress.XtraEditors.LabelControl();
             this.lookUpCounterpart = new DevExpress.XtraEditors.LookUpEdit();
-            this.linesLabel = new DevExpress.XtraEditors.LabelControl();
-            this.thirdPanel = new DevExpress.XtraEditors.PanelControl();
+            this.counterpartLabel = new DevExpress.XtraEditors.LabelControl();
+            this.statusPanel = new DevExpress.XtraEditors.PanelControl();
             this.flashTimer = new System.Windows.Forms.Timer(this.components);
-            this.contextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.copyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.linesContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.lineHistoryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.topPanel)).BeginInit();
             this.topPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bteWarehouse.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.totalRepository)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.quantityRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainTabControl)).BeginInit();
             this.mainTabControl.SuspendLayout();
+            this.countTabPage.SuspendLayout();
             this.linesTabPage.SuspendLayout();
-            this.secondTabPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.secondGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linesGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLines)).BeginInit();
-            this.secondPanel.SuspendLayout();
-            this.ErrorTabPage.SuspendLayout();
+            this.linesButtonPanel.SuspendLayout();
+            this.distributionTabPage.SuspendLayout();
             this.optionsGroup.SuspendLayout();
-            this.contextPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ItemsGridView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdLookUpRepository)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdCalcRepository)).BeginInit();
+            this.distributionPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.distributionGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.distributionGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.itemLookUpRepository)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountCalcRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LocationEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ItemEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tareEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TotalEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.QuantityEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmountEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties.CalendarTimeProperties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit6.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit7.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit8.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit9.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit10.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit11.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit12.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit13.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit14.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit15.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit16.Properties)).BeginInit();
-            this.fourthTabPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DataGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fourthGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightDateEdit.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tareAndWeightEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transportEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.feeEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grossEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.feePercentEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatPercentEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountDepEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountTotalEdit.Properties)).BeginInit();
+            this.excludedTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.excludedGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.excludedGridView)).BeginInit();
             this.footerPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.linesPanel)).BeginInit();
-            this.linesPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.headerPanel)).BeginInit();
+            this.headerPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chIsShowUldApp.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chIsQtyHuvirah.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbIsFullDay.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpCounterpart.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdPanel)).BeginInit();
-            this.thirdPanel.SuspendLayout();
-            this.contextMenu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.statusPanel)).BeginInit();
+            this.statusPanel.SuspendLayout();
+            this.linesContextMenu.SuspendLayout();
             this.SuspendLayout();
             // 
             // topPanel
             // 
             this.topPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.topPanel.Controls.Add(this.filterButton);
-            this.topPanel.Controls.Add(this.chooseButton);
-            this.topPanel.Controls.Add(this.previewButton);
-            this.topPanel.Controls.Add(this.addButton);
-            this.topPanel.Controls.Add(this.btnAddLine);
-            this.topPanel.Controls.Add(this.openButton);
-            this.topPanel.Controls.Add(this.refreshButton);
+            this.topPanel.Controls.Add(this.btnHistory);
+            this.topPanel.Controls.Add(this.btnUldHistory);
+            this.topPanel.Controls.Add(this.btnRefresh);
+            this.topPanel.Controls.Add(this.btnDeleteDocument);
+            this.topPanel.Controls.Add(this.btnApplySeries);
+            this.topPanel.Controls.Add(this.btnExportExcel);
+            this.topPanel.Controls.Add(this.btnPrint);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.topPanel.Location = new System.Drawing.Point(0, 349);
             this.topPanel.Name = "gcDown";
             this.topPanel.Size = new System.Drawing.Size(936, 46);
             this.topPanel.TabIndex = 0;
             // 
-            // filterButton
+            // btnHistory
             // 
-            this.filterButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.filterButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.filterButton.Location = new System.Drawing.Point(341, 11);
-            this.filterButton.Name = "btUomGroup";
-            this.filterButton.Size = new System.Drawing.Size(28, 23);
-            this.filterButton.TabIndex = 60;
-            this.filterButton.ToolTip = "הגדרת מאפיין קבוצת יחידות מידה ";
-            this.filterButton.Click += OpenHistory;
+            this.btnHistory.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnHistory.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnHistory.Location = new System.Drawing.Point(341, 11);
+            this.btnHistory.Name = "btUomGroup";
+            this.btnHistory.Size = new System.Drawing.Size(28, 23);
+            this.btnHistory.TabIndex = 60;
+            this.btnHistory.ToolTip = "הגדרת מאפיין קבוצת יחידות מידה ";
+            this.btnHistory.Click += OpenHistory;
             // 
-            // chooseButton
+            // btnUldHistory
             // 
-            this.chooseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.chooseButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.chooseButton.Location = new System.Drawing.Point(372, 11);
-            this.chooseButton.Name = "btAttribute";
-            this.chooseButton.Size = new System.Drawing.Size(28, 23);
-            this.chooseButton.TabIndex = 59;
-            this.chooseButton.ToolTip = "הגדרת מאפייני מוצר";
-            this.chooseButton.Click += OnUldHistoryClick;
+            this.btnUldHistory.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnUldHistory.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnUldHistory.Location = new System.Drawing.Point(372, 11);
+            this.btnUldHistory.Name = "btAttribute";
+            this.btnUldHistory.Size = new System.Drawing.Size(28, 23);
+            this.btnUldHistory.TabIndex = 59;
+            this.btnUldHistory.ToolTip = "הגדרת מאפייני מוצר";
+            this.btnUldHistory.Click += OnUldHistoryClick;
             // 
-            // previewButton
+            // btnRefresh
             // 
-            this.previewButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.previewButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.previewButton.Location = new System.Drawing.Point(792, 11);
-            this.previewButton.Name = "btBarcode";
-            this.previewButton.Size = new System.Drawing.Size(134, 23);
-            this.previewButton.TabIndex = 58;
-            this.previewButton.Text = "שיוך מוצר במערכת";
-            this.previewButton.ToolTip = "שיוך ברקוד לפריט בהתאם לברקוד";
-            this.previewButton.Click += OnRefreshClick;
+            this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRefresh.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnRefresh.Location = new System.Drawing.Point(792, 11);
+            this.btnRefresh.Name = "btBarcode";
+            this.btnRefresh.Size = new System.Drawing.Size(134, 23);
+            this.btnRefresh.TabIndex = 58;
+            this.btnRefresh.Text = "שיוך מוצר במערכת";
+            this.btnRefresh.ToolTip = "שיוך ברקוד לפריט בהתאם לברקוד";
+            this.btnRefresh.Click += OnRefreshClick;
             // 
-            // addButton
+            // btnDeleteDocument
             // 
-            this.addButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.addButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.addButton.Location = new System.Drawing.Point(447, 11);
-            this.addButton.Name = "btDetail";
-            this.addButton.Size = new System.Drawing.Size(28, 23);
-            this.addButton.TabIndex = 54;
-            this.addButton.ToolTip = "ניהול מוצר במערכת lanleren";
-            this.addButton.Click += DeleteDocument;
+            this.btnDeleteDocument.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDeleteDocument.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnDeleteDocument.Location = new System.Drawing.Point(447, 11);
+            this.btnDeleteDocument.Name = "btDetail";
+            this.btnDeleteDocument.Size = new System.Drawing.Size(28, 23);
+            this.btnDeleteDocument.TabIndex = 54;
+            this.btnDeleteDocument.ToolTip = "ניהול מוצר במערכת lanleren";
+            this.btnDeleteDocument.Click += DeleteDocument;
             // 
-            // btnAddLine
+            // btnApplySeries
             // 
-            this.btnAddLine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAddLine.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnAddLine.Location = new System.Drawing.Point(403, 11);
-            this.btnAddLine.Name = "btGoSearch";
-            this.btnAddLine.Size = new System.Drawing.Size(41, 23);
-            this.btnAddLine.TabIndex = 51;
-            this.btnAddLine.ToolTip = "חפש";
-            this.btnAddLine.Click += ConfirmAndApply;
+            this.btnApplySeries.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnApplySeries.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnApplySeries.Location = new System.Drawing.Point(403, 11);
+            this.btnApplySeries.Name = "btGoSearch";
+            this.btnApplySeries.Size = new System.Drawing.Size(41, 23);
+            this.btnApplySeries.TabIndex = 51;
+            this.btnApplySeries.ToolTip = "חפש";
+            this.btnApplySeries.Click += ConfirmAndApply;
             // 
-            // openButton
+            // btnExportExcel
             // 
-            this.openButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.openButton.Location = new System.Drawing.Point(478, 11);
-            this.openButton.Name = "btProducts";
-            this.openButton.Size = new System.Drawing.Size(135, 23);
-            this.openButton.TabIndex = 50;
-            this.openButton.Text = "הגדרת פריטים";
-            this.openButton.Click += ExportToExcel;
+            this.btnExportExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExportExcel.Location = new System.Drawing.Point(478, 11);
+            this.btnExportExcel.Name = "btProducts";
+            this.btnExportExcel.Size = new System.Drawing.Size(135, 23);
+            this.btnExportExcel.TabIndex = 50;
+            this.btnExportExcel.Text = "הגדרת פריטים";
+            this.btnExportExcel.Click += ExportToExcel;
             // 
-            // refreshButton
+            // btnPrint
             // 
-            this.refreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.refreshButton.Location = new System.Drawing.Point(616, 11);
-            this.refreshButton.Name = "btInsertBarcode";
-            this.refreshButton.Size = new System.Drawing.Size(173, 23);
-            this.refreshButton.TabIndex = 49;
-            this.refreshButton.Text = "הדבקת ברקוד משוטח";
-            this.refreshButton.Click += PrintStockReport;
+            this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPrint.Location = new System.Drawing.Point(616, 11);
+            this.btnPrint.Name = "btInsertBarcode";
+            this.btnPrint.Size = new System.Drawing.Size(173, 23);
+            this.btnPrint.TabIndex = 49;
+            this.btnPrint.Text = "הדבקת ברקוד משוטח";
+            this.btnPrint.Click += PrintStockReport;
             // 
-            // btnRefreshBatch
+            // btnConfirm
             // 
-            this.btnRefreshBatch.Location = new System.Drawing.Point(8, 8);
-            this.btnRefreshBatch.Name = "btAddNew";
-            this.btnRefreshBatch.Size = new System.Drawing.Size(132, 23);
-            this.btnRefreshBatch.TabIndex = 46;
-            this.btnRefreshBatch.Text = "רשומת ספירה חדשה";
-            this.btnRefreshBatch.Click += OnSaveClick;
+            this.btnConfirm.Location = new System.Drawing.Point(8, 8);
+            this.btnConfirm.Name = "btAddNew";
+            this.btnConfirm.Size = new System.Drawing.Size(132, 23);
+            this.btnConfirm.TabIndex = 46;
+            this.btnConfirm.Text = "רשומת ספירה חדשה";
+            this.btnConfirm.Click += OnSaveClick;
             // 
-            // lblDocNumber
+            // statusLabel
             // 
-            this.lblDocNumber.Location = new System.Drawing.Point(146, 13);
-            this.lblDocNumber.Name = "labelControl1";
-            this.lblDocNumber.Size = new System.Drawing.Size(50, 13);
-            this.lblDocNumber.TabIndex = 25;
-            this.lblDocNumber.Text = "מחסן מספר";
+            this.statusLabel.Location = new System.Drawing.Point(146, 13);
+            this.statusLabel.Name = "labelControl1";
+            this.statusLabel.Size = new System.Drawing.Size(50, 13);
+            this.statusLabel.TabIndex = 25;
+            this.statusLabel.Text = "מחסן מספר";
             // 
-            // titleLabel
+            // warehouseLabel
             // 
-            this.titleLabel.Location = new System.Drawing.Point(21, 15);
-            this.titleLabel.Name = "labelControl3";
-            this.titleLabel.Size = new System.Drawing.Size(49, 13);
-            this.titleLabel.TabIndex = 30;
-            this.titleLabel.Text = "שם מחסן";
+            this.warehouseLabel.Location = new System.Drawing.Point(21, 15);
+            this.warehouseLabel.Name = "labelControl3";
+            this.warehouseLabel.Size = new System.Drawing.Size(49, 13);
+            this.warehouseLabel.TabIndex = 30;
+            this.warehouseLabel.Text = "שם מחסן";
             // 
             // bteWarehouse
             // 
@@ -399,7 +399,7 @@ namespace Sto_Counting
             this.gridControl.Name = "grMainDetail";
             this.gridControl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.quantityRepository,
-            this.totalRepository});
+            this.priceRepository});
             this.gridControl.Size = new System.Drawing.Size(936, 349);
             this.gridControl.TabIndex = 17;
             this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -408,43 +408,43 @@ namespace Sto_Counting
             // bandedGridView
             // 
             this.bandedGridView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
-            this.headerBand,
-            this.detailBand,
-            this.summaryBand,
+            this.productBand,
+            this.countBand,
+            this.balanceBand,
             this.bandSeries,
-            this.noteBand});
+            this.stockBand});
             this.bandedGridView.ColumnPanelRowHeight = 35;
             this.bandedGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
             this.codeColumn,
+            this.barcodeColumn,
             this.nameColumn,
-            this.unitColumn,
-            this.qtyColumn,
             this.supplierColumn,
-            this.locationColumn,
-            this.weightColumn,
-            this.amountColumn,
             this.priceColumn,
-            this.remarkColumn,
-            this.totalColumn,
-            this.lotColumn,
-            this.dateColumn,
-            this.batchColumn,
-            this.warehouseNameColumn,
-            this.statusColumn,
-            this.warehouseCodeColumn,
-            this.checkColumn,
-            this.noteColumn,
-            this.signatureColumn,
-            this.expiryColumn});
+            this.currencyColumn,
+            this.criticalColumn,
+            this.nonCriticalColumn,
+            this.defectiveColumn,
+            this.expectedColumn,
+            this.countColumn,
+            this.differenceColumn,
+            this.unitCostColumn,
+            this.totalCostColumn,
+            this.stockQtyColumn,
+            this.stockCostColumn,
+            this.stockCriticalColumn,
+            this.customersQtyColumn,
+            this.stockSettingsColumn,
+            this.responsibleColumn,
+            this.stockWorkerColumn});
             this.bandedGridView.GridControl = this.gridControl;
             this.bandedGridView.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", this.remarkColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count", this.totalColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", this.dateColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", this.weightColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", this.amountColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praDefective", this.priceColumn, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Price", this.batchColumn, "{0}")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", this.expectedColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count", this.countColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", this.unitCostColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", this.criticalColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", this.nonCriticalColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praDefective", this.defectiveColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Price", this.totalCostColumn, "{0}")});
             this.bandedGridView.Name = "gvCounting";
             this.bandedGridView.OptionsPrint.AutoWidth = false;
             this.bandedGridView.OptionsView.ColumnAutoWidth = false;
@@ -454,17 +454,17 @@ namespace Sto_Counting
             this.bandedGridView.ShownEditor += ValidateGridEditor;
             this.bandedGridView.CellValueChanged += OnCellValueChanged;
             // 
-            // headerBand
+            // productBand
             // 
-            this.headerBand.Columns.Add(this.codeColumn);
-            this.headerBand.Columns.Add(this.nameColumn);
-            this.headerBand.Columns.Add(this.unitColumn);
-            this.headerBand.Columns.Add(this.qtyColumn);
-            this.headerBand.Columns.Add(this.supplierColumn);
-            this.headerBand.Columns.Add(this.locationColumn);
-            this.headerBand.Name = "gbProduct";
-            this.headerBand.VisibleIndex = 0;
-            this.headerBand.Width = 530;
+            this.productBand.Columns.Add(this.codeColumn);
+            this.productBand.Columns.Add(this.barcodeColumn);
+            this.productBand.Columns.Add(this.nameColumn);
+            this.productBand.Columns.Add(this.supplierColumn);
+            this.productBand.Columns.Add(this.priceColumn);
+            this.productBand.Columns.Add(this.currencyColumn);
+            this.productBand.Name = "gbProduct";
+            this.productBand.VisibleIndex = 0;
+            this.productBand.Width = 530;
             // 
             // codeColumn
             // 
@@ -480,183 +480,183 @@ namespace Sto_Counting
             this.codeColumn.Visible = true;
             this.codeColumn.Width = 90;
             // 
+            // barcodeColumn
+            // 
+            this.barcodeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.barcodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.barcodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.barcodeColumn.Caption = "ברקוד מוצר";
+            this.barcodeColumn.FieldName = "_barcode";
+            this.barcodeColumn.Name = "gcBarcode";
+            this.barcodeColumn.OptionsColumn.AllowEdit = false;
+            this.barcodeColumn.Visible = true;
+            // 
             // nameColumn
             // 
             this.nameColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.nameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.nameColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.nameColumn.Caption = "ברקוד מוצר";
-            this.nameColumn.FieldName = "_barcode";
-            this.nameColumn.Name = "gcBarcode";
+            this.nameColumn.Caption = "שם מוצר";
+            this.nameColumn.FieldName = "_description";
+            this.nameColumn.Name = "gcDescription";
             this.nameColumn.OptionsColumn.AllowEdit = false;
-            this.nameColumn.Visible = true;
-            // 
-            // unitColumn
-            // 
-            this.unitColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.unitColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.unitColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.unitColumn.Caption = "שם מוצר";
-            this.unitColumn.FieldName = "_description";
-            this.unitColumn.Name = "gcDescription";
-            this.unitColumn.OptionsColumn.AllowEdit = false;
-            this.unitColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.nameColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "_description", "{0} מוצרים")});
-            this.unitColumn.Visible = true;
-            this.unitColumn.Width = 100;
-            // 
-            // qtyColumn
-            // 
-            this.qtyColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.qtyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.qtyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.qtyColumn.Caption = "יצרן";
-            this.qtyColumn.FieldName = "_suppliername";
-            this.qtyColumn.Name = "gcSupplierName";
-            this.qtyColumn.OptionsColumn.AllowEdit = false;
-            this.qtyColumn.Visible = true;
-            this.qtyColumn.Width = 150;
+            this.nameColumn.Visible = true;
+            this.nameColumn.Width = 100;
             // 
             // supplierColumn
             // 
             this.supplierColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.supplierColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.supplierColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.supplierColumn.Caption = "מחיר";
-            this.supplierColumn.ColumnEdit = this.totalRepository;
-            this.supplierColumn.DisplayFormat.FormatString = "n2";
-            this.supplierColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.supplierColumn.FieldName = "_price";
-            this.supplierColumn.Name = "gcPrice";
+            this.supplierColumn.Caption = "יצרן";
+            this.supplierColumn.FieldName = "_suppliername";
+            this.supplierColumn.Name = "gcSupplierName";
             this.supplierColumn.OptionsColumn.AllowEdit = false;
             this.supplierColumn.Visible = true;
-            // 
-            // totalRepository
-            // 
-            this.totalRepository.AutoHeight = false;
-            this.totalRepository.DisplayFormat.FormatString = "n2";
-            this.totalRepository.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.totalRepository.EditFormat.FormatString = "n2";
-            this.totalRepository.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.totalRepository.Mask.EditMask = "n2";
-            this.totalRepository.Name = "ricePrice";
-            this.totalRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            // 
-            // locationColumn
-            // 
-            this.locationColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.locationColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.locationColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.locationColumn.Caption = "מטבע";
-            this.locationColumn.FieldName = "_currencyname";
-            this.locationColumn.Name = "gcCurrency";
-            this.locationColumn.OptionsColumn.AllowEdit = false;
-            this.locationColumn.Visible = true;
-            this.locationColumn.Width = 40;
-            // 
-            // detailBand
-            // 
-            this.detailBand.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailBand.Caption = "ספירה וניהול מלאי יעד";
-            this.detailBand.Columns.Add(this.weightColumn);
-            this.detailBand.Columns.Add(this.amountColumn);
-            this.detailBand.Columns.Add(this.priceColumn);
-            this.detailBand.Columns.Add(this.remarkColumn);
-            this.detailBand.Columns.Add(this.totalColumn);
-            this.detailBand.Columns.Add(this.lotColumn);
-            this.detailBand.Name = "gbWarehouse2";
-            this.detailBand.VisibleIndex = 1;
-            this.detailBand.Width = 455;
-            // 
-            // weightColumn
-            // 
-            this.weightColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.weightColumn.AppearanceCell.Options.UseBackColor = true;
-            this.weightColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.weightColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.weightColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.weightColumn.Caption = "תקין";
-            this.weightColumn.DisplayFormat.FormatString = "n2";
-            this.weightColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.weightColumn.FieldName = "praCritical";
-            this.weightColumn.Name = "gcStore2Critical";
-            this.weightColumn.OptionsColumn.AllowEdit = false;
-            this.weightColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", "{0}")});
-            this.weightColumn.Visible = true;
-            this.weightColumn.Width = 70;
-            // 
-            // amountColumn
-            // 
-            this.amountColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.amountColumn.AppearanceCell.Options.UseBackColor = true;
-            this.amountColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.amountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.amountColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.amountColumn.Caption = "לא תקין";
-            this.amountColumn.DisplayFormat.FormatString = "n2";
-            this.amountColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountColumn.FieldName = "praNonCritical";
-            this.amountColumn.Name = "gcStore2NonCritical";
-            this.amountColumn.OptionsColumn.AllowEdit = false;
-            this.amountColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", "{0}")});
-            this.amountColumn.Visible = true;
-            this.amountColumn.Width = 70;
+            this.supplierColumn.Width = 150;
             // 
             // priceColumn
             // 
-            this.priceColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.priceColumn.AppearanceCell.Options.UseBackColor = true;
             this.priceColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.priceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.priceColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.priceColumn.Caption = "פגום";
+            this.priceColumn.Caption = "מחיר";
+            this.priceColumn.ColumnEdit = this.priceRepository;
             this.priceColumn.DisplayFormat.FormatString = "n2";
             this.priceColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.priceColumn.FieldName = "praDefective";
-            this.priceColumn.Name = "gcStore2Defective";
+            this.priceColumn.FieldName = "_price";
+            this.priceColumn.Name = "gcPrice";
             this.priceColumn.OptionsColumn.AllowEdit = false;
-            this.priceColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praDefective", "{0}")});
             this.priceColumn.Visible = true;
-            this.priceColumn.Width = 70;
             // 
-            // remarkColumn
+            // priceRepository
             // 
-            this.remarkColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.remarkColumn.AppearanceCell.Options.UseBackColor = true;
-            this.remarkColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.remarkColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.remarkColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.remarkColumn.Caption = "סה\"כ יתרה צפויה בביטחונות";
-            this.remarkColumn.DisplayFormat.FormatString = "n2";
-            this.remarkColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.remarkColumn.FieldName = "praExpected";
-            this.remarkColumn.Name = "gcExp2";
-            this.remarkColumn.OptionsColumn.AllowEdit = false;
-            this.remarkColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.priceRepository.AutoHeight = false;
+            this.priceRepository.DisplayFormat.FormatString = "n2";
+            this.priceRepository.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.priceRepository.EditFormat.FormatString = "n2";
+            this.priceRepository.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.priceRepository.Mask.EditMask = "n2";
+            this.priceRepository.Name = "ricePrice";
+            this.priceRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            // 
+            // currencyColumn
+            // 
+            this.currencyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.currencyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.currencyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.currencyColumn.Caption = "מטבע";
+            this.currencyColumn.FieldName = "_currencyname";
+            this.currencyColumn.Name = "gcCurrency";
+            this.currencyColumn.OptionsColumn.AllowEdit = false;
+            this.currencyColumn.Visible = true;
+            this.currencyColumn.Width = 40;
+            // 
+            // countBand
+            // 
+            this.countBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.countBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.countBand.Caption = "ספירה וניהול מלאי יעד";
+            this.countBand.Columns.Add(this.criticalColumn);
+            this.countBand.Columns.Add(this.nonCriticalColumn);
+            this.countBand.Columns.Add(this.defectiveColumn);
+            this.countBand.Columns.Add(this.expectedColumn);
+            this.countBand.Columns.Add(this.countColumn);
+            this.countBand.Columns.Add(this.differenceColumn);
+            this.countBand.Name = "gbWarehouse2";
+            this.countBand.VisibleIndex = 1;
+            this.countBand.Width = 455;
+            // 
+            // criticalColumn
+            // 
+            this.criticalColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.criticalColumn.AppearanceCell.Options.UseBackColor = true;
+            this.criticalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.criticalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.criticalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.criticalColumn.Caption = "תקין";
+            this.criticalColumn.DisplayFormat.FormatString = "n2";
+            this.criticalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.criticalColumn.FieldName = "praCritical";
+            this.criticalColumn.Name = "gcStore2Critical";
+            this.criticalColumn.OptionsColumn.AllowEdit = false;
+            this.criticalColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", "{0}")});
+            this.criticalColumn.Visible = true;
+            this.criticalColumn.Width = 70;
+            // 
+            // nonCriticalColumn
+            // 
+            this.nonCriticalColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.nonCriticalColumn.AppearanceCell.Options.UseBackColor = true;
+            this.nonCriticalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.nonCriticalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.nonCriticalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.nonCriticalColumn.Caption = "לא תקין";
+            this.nonCriticalColumn.DisplayFormat.FormatString = "n2";
+            this.nonCriticalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.nonCriticalColumn.FieldName = "praNonCritical";
+            this.nonCriticalColumn.Name = "gcStore2NonCritical";
+            this.nonCriticalColumn.OptionsColumn.AllowEdit = false;
+            this.nonCriticalColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", "{0}")});
+            this.nonCriticalColumn.Visible = true;
+            this.nonCriticalColumn.Width = 70;
+            // 
+            // defectiveColumn
+            // 
+            this.defectiveColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.defectiveColumn.AppearanceCell.Options.UseBackColor = true;
+            this.defectiveColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.defectiveColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.defectiveColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.defectiveColumn.Caption = "פגום";
+            this.defectiveColumn.DisplayFormat.FormatString = "n2";
+            this.defectiveColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.defectiveColumn.FieldName = "praDefective";
+            this.defectiveColumn.Name = "gcStore2Defective";
+            this.defectiveColumn.OptionsColumn.AllowEdit = false;
+            this.defectiveColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praDefective", "{0}")});
+            this.defectiveColumn.Visible = true;
+            this.defectiveColumn.Width = 70;
+            // 
+            // expectedColumn
+            // 
+            this.expectedColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.expectedColumn.AppearanceCell.Options.UseBackColor = true;
+            this.expectedColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.expectedColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.expectedColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.expectedColumn.Caption = "סה\"כ יתרה צפויה בביטחונות";
+            this.expectedColumn.DisplayFormat.FormatString = "n2";
+            this.expectedColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.expectedColumn.FieldName = "praExpected";
+            this.expectedColumn.Name = "gcExp2";
+            this.expectedColumn.OptionsColumn.AllowEdit = false;
+            this.expectedColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", "{0}")});
-            this.remarkColumn.Visible = true;
-            this.remarkColumn.Width = 70;
+            this.expectedColumn.Visible = true;
+            this.expectedColumn.Width = 70;
             // 
-            // totalColumn
+            // countColumn
             // 
-            this.totalColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.totalColumn.AppearanceHeader.Options.UseFont = true;
-            this.totalColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.totalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.totalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.totalColumn.Caption = "פועל";
-            this.totalColumn.ColumnEdit = this.quantityRepository;
-            this.totalColumn.DisplayFormat.FormatString = "{0:n3}";
-            this.totalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.totalColumn.FieldName = "Warehouse_Data_Count";
-            this.totalColumn.Name = "gcAct2";
-            this.totalColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.countColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.countColumn.AppearanceHeader.Options.UseFont = true;
+            this.countColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.countColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.countColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.countColumn.Caption = "פועל";
+            this.countColumn.ColumnEdit = this.quantityRepository;
+            this.countColumn.DisplayFormat.FormatString = "{0:n3}";
+            this.countColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.countColumn.FieldName = "Warehouse_Data_Count";
+            this.countColumn.Name = "gcAct2";
+            this.countColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count", "{0:n3}")});
-            this.totalColumn.Visible = true;
+            this.countColumn.Visible = true;
             // 
             // quantityRepository
             // 
@@ -670,282 +670,282 @@ namespace Sto_Counting
             this.quantityRepository.NullText = "0";
             this.quantityRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
             // 
-            // lotColumn
+            // differenceColumn
             // 
-            this.lotColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.lotColumn.AppearanceCell.Options.UseBackColor = true;
-            this.lotColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.lotColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.lotColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.lotColumn.Caption = "הפרש";
-            this.lotColumn.DisplayFormat.FormatString = "n2";
-            this.lotColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.lotColumn.FieldName = "Warehouse_Data_Count_Diffirence";
-            this.lotColumn.Name = "gcDif2";
-            this.lotColumn.OptionsColumn.AllowEdit = false;
-            this.lotColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.differenceColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.differenceColumn.AppearanceCell.Options.UseBackColor = true;
+            this.differenceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.differenceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.differenceColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.differenceColumn.Caption = "הפרש";
+            this.differenceColumn.DisplayFormat.FormatString = "n2";
+            this.differenceColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.differenceColumn.FieldName = "Warehouse_Data_Count_Diffirence";
+            this.differenceColumn.Name = "gcDif2";
+            this.differenceColumn.OptionsColumn.AllowEdit = false;
+            this.differenceColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Count_Diffirence", "{0:n2}")});
-            this.lotColumn.Visible = true;
-            this.lotColumn.Width = 100;
+            this.differenceColumn.Visible = true;
+            this.differenceColumn.Width = 100;
             // 
-            // summaryBand
+            // balanceBand
             // 
-            this.summaryBand.AppearanceHeader.Options.UseTextOptions = true;
-            this.summaryBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.summaryBand.Caption = "מאזן מולבד";
-            this.summaryBand.Columns.Add(this.dateColumn);
-            this.summaryBand.Columns.Add(this.batchColumn);
-            this.summaryBand.Name = "gbWarehouse";
-            this.summaryBand.VisibleIndex = 2;
-            this.summaryBand.Width = 175;
+            this.balanceBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.balanceBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.balanceBand.Caption = "מאזן מולבד";
+            this.balanceBand.Columns.Add(this.unitCostColumn);
+            this.balanceBand.Columns.Add(this.totalCostColumn);
+            this.balanceBand.Name = "gbWarehouse";
+            this.balanceBand.VisibleIndex = 2;
+            this.balanceBand.Width = 175;
             // 
-            // dateColumn
+            // unitCostColumn
             // 
-            this.dateColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.dateColumn.AppearanceCell.Options.UseBackColor = true;
-            this.dateColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.dateColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.dateColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.dateColumn.Caption = "עלות יחידה";
-            this.dateColumn.DisplayFormat.FormatString = "n2";
-            this.dateColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.dateColumn.FieldName = "praGroupCost";
-            this.dateColumn.Name = "gcCost";
-            this.dateColumn.OptionsColumn.AllowEdit = false;
-            this.dateColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.unitCostColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.unitCostColumn.AppearanceCell.Options.UseBackColor = true;
+            this.unitCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.unitCostColumn.Caption = "עלות יחידה";
+            this.unitCostColumn.DisplayFormat.FormatString = "n2";
+            this.unitCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.unitCostColumn.FieldName = "praGroupCost";
+            this.unitCostColumn.Name = "gcCost";
+            this.unitCostColumn.OptionsColumn.AllowEdit = false;
+            this.unitCostColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", "{0}")});
-            this.dateColumn.Visible = true;
+            this.unitCostColumn.Visible = true;
             // 
-            // batchColumn
+            // totalCostColumn
             // 
-            this.batchColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.batchColumn.AppearanceCell.Options.UseBackColor = true;
-            this.batchColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.batchColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.batchColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.batchColumn.Caption = "סה\"כ עלות";
-            this.batchColumn.DisplayFormat.FormatString = "n2";
-            this.batchColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.batchColumn.FieldName = "Warehouse_Data_Price";
-            this.batchColumn.Name = "gcCost2";
-            this.batchColumn.OptionsColumn.AllowEdit = false;
-            this.batchColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.totalCostColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.totalCostColumn.AppearanceCell.Options.UseBackColor = true;
+            this.totalCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.totalCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.totalCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.totalCostColumn.Caption = "סה\"כ עלות";
+            this.totalCostColumn.DisplayFormat.FormatString = "n2";
+            this.totalCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.totalCostColumn.FieldName = "Warehouse_Data_Price";
+            this.totalCostColumn.Name = "gcCost2";
+            this.totalCostColumn.OptionsColumn.AllowEdit = false;
+            this.totalCostColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Warehouse_Data_Price", "{0:n2}")});
-            this.batchColumn.Visible = true;
-            this.batchColumn.Width = 100;
+            this.totalCostColumn.Visible = true;
+            this.totalCostColumn.Width = 100;
             // 
             // bandSeries
             // 
             this.bandSeries.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSeries.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSeries.Caption = "מחסן";
-            this.bandSeries.Columns.Add(this.warehouseCodeColumn);
-            this.bandSeries.Columns.Add(this.checkColumn);
-            this.bandSeries.Columns.Add(this.warehouseNameColumn);
-            this.bandSeries.Columns.Add(this.statusColumn);
+            this.bandSeries.Columns.Add(this.stockCriticalColumn);
+            this.bandSeries.Columns.Add(this.customersQtyColumn);
+            this.bandSeries.Columns.Add(this.stockQtyColumn);
+            this.bandSeries.Columns.Add(this.stockCostColumn);
             this.bandSeries.Name = "gbWarehouse1";
             this.bandSeries.VisibleIndex = 3;
             this.bandSeries.Width = 350;
             // 
-            // warehouseCodeColumn
+            // stockCriticalColumn
             // 
-            this.warehouseCodeColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.warehouseCodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.warehouseCodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.warehouseCodeColumn.Caption = "תקין";
-            this.warehouseCodeColumn.DisplayFormat.FormatString = "n2";
-            this.warehouseCodeColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.warehouseCodeColumn.FieldName = "prpCritical";
-            this.warehouseCodeColumn.Name = "gcStore1Critical";
-            this.warehouseCodeColumn.OptionsColumn.AllowEdit = false;
-            this.warehouseCodeColumn.Visible = true;
-            this.warehouseCodeColumn.Width = 100;
+            this.stockCriticalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.stockCriticalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.stockCriticalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.stockCriticalColumn.Caption = "תקין";
+            this.stockCriticalColumn.DisplayFormat.FormatString = "n2";
+            this.stockCriticalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.stockCriticalColumn.FieldName = "prpCritical";
+            this.stockCriticalColumn.Name = "gcStore1Critical";
+            this.stockCriticalColumn.OptionsColumn.AllowEdit = false;
+            this.stockCriticalColumn.Visible = true;
+            this.stockCriticalColumn.Width = 100;
             // 
-            // checkColumn
+            // customersQtyColumn
             // 
-            this.checkColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.checkColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.checkColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.checkColumn.Caption = "מלאי מולבד בביטחון";
-            this.checkColumn.DisplayFormat.FormatString = "n2";
-            this.checkColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.checkColumn.FieldName = "prpCustomersQuantity";
-            this.checkColumn.Name = "gcStore1Cutomers";
-            this.checkColumn.OptionsColumn.AllowEdit = false;
-            this.checkColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.customersQtyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.customersQtyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.customersQtyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.customersQtyColumn.Caption = "מלאי מולבד בביטחון";
+            this.customersQtyColumn.DisplayFormat.FormatString = "n2";
+            this.customersQtyColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.customersQtyColumn.FieldName = "prpCustomersQuantity";
+            this.customersQtyColumn.Name = "gcStore1Cutomers";
+            this.customersQtyColumn.OptionsColumn.AllowEdit = false;
+            this.customersQtyColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prpCustomersQuantity", "{0:n2}")});
-            this.checkColumn.ToolTip = "הסבר:\r\nההפרש בין כמות תקין לבין הכמות מעודכנת במערכת lanleren";
-            this.checkColumn.Visible = true;
-            this.checkColumn.Width = 100;
+            this.customersQtyColumn.ToolTip = "הסבר:\r\nההפרש בין כמות תקין לבין הכמות מעודכנת במערכת lanleren";
+            this.customersQtyColumn.Visible = true;
+            this.customersQtyColumn.Width = 100;
             // 
-            // warehouseNameColumn
+            // stockQtyColumn
             // 
-            this.warehouseNameColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.warehouseNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.warehouseNameColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.warehouseNameColumn.Caption = "מלאי מצוי";
-            this.warehouseNameColumn.FieldName = "prpQty";
-            this.warehouseNameColumn.Name = "gcExtraPriQty";
-            this.warehouseNameColumn.OptionsColumn.AllowEdit = false;
-            this.warehouseNameColumn.Visible = true;
+            this.stockQtyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.stockQtyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.stockQtyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.stockQtyColumn.Caption = "מלאי מצוי";
+            this.stockQtyColumn.FieldName = "prpQty";
+            this.stockQtyColumn.Name = "gcExtraPriQty";
+            this.stockQtyColumn.OptionsColumn.AllowEdit = false;
+            this.stockQtyColumn.Visible = true;
             // 
-            // statusColumn
+            // stockCostColumn
             // 
-            this.statusColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.statusColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.statusColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.statusColumn.Caption = "עלות";
-            this.statusColumn.DisplayFormat.FormatString = "n2";
-            this.statusColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.statusColumn.FieldName = "prpCost";
-            this.statusColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
-            this.statusColumn.Name = "gcStore1Total";
-            this.statusColumn.OptionsColumn.AllowEdit = false;
-            this.statusColumn.Visible = true;
+            this.stockCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.stockCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.stockCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.stockCostColumn.Caption = "עלות";
+            this.stockCostColumn.DisplayFormat.FormatString = "n2";
+            this.stockCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.stockCostColumn.FieldName = "prpCost";
+            this.stockCostColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.stockCostColumn.Name = "gcStore1Total";
+            this.stockCostColumn.OptionsColumn.AllowEdit = false;
+            this.stockCostColumn.Visible = true;
             // 
-            // noteBand
+            // stockBand
             // 
-            this.noteBand.Columns.Add(this.noteColumn);
-            this.noteBand.Columns.Add(this.signatureColumn);
-            this.noteBand.Columns.Add(this.expiryColumn);
-            this.noteBand.Name = "gbStock";
-            this.noteBand.VisibleIndex = 4;
-            this.noteBand.Width = 275;
+            this.stockBand.Columns.Add(this.stockSettingsColumn);
+            this.stockBand.Columns.Add(this.responsibleColumn);
+            this.stockBand.Columns.Add(this.stockWorkerColumn);
+            this.stockBand.Name = "gbStock";
+            this.stockBand.VisibleIndex = 4;
+            this.stockBand.Width = 275;
             // 
-            // noteColumn
+            // stockSettingsColumn
             // 
-            this.noteColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.noteColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.noteColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.noteColumn.Caption = "הגדרות מלאי";
-            this.noteColumn.FieldName = "xacname";
-            this.noteColumn.Name = "gcManagmentStockType";
-            this.noteColumn.OptionsColumn.AllowEdit = false;
-            this.noteColumn.Visible = true;
-            this.noteColumn.Width = 100;
+            this.stockSettingsColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.stockSettingsColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.stockSettingsColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.stockSettingsColumn.Caption = "הגדרות מלאי";
+            this.stockSettingsColumn.FieldName = "xacname";
+            this.stockSettingsColumn.Name = "gcManagmentStockType";
+            this.stockSettingsColumn.OptionsColumn.AllowEdit = false;
+            this.stockSettingsColumn.Visible = true;
+            this.stockSettingsColumn.Width = 100;
             // 
-            // signatureColumn
+            // responsibleColumn
             // 
-            this.signatureColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.signatureColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.signatureColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.signatureColumn.Caption = "אחראי לספירה ";
-            this.signatureColumn.FieldName = "ControlName";
-            this.signatureColumn.Name = "gcControl";
-            this.signatureColumn.OptionsColumn.AllowEdit = false;
-            this.signatureColumn.Visible = true;
-            this.signatureColumn.Width = 100;
+            this.responsibleColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.responsibleColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.responsibleColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.responsibleColumn.Caption = "אחראי לספירה ";
+            this.responsibleColumn.FieldName = "ControlName";
+            this.responsibleColumn.Name = "gcControl";
+            this.responsibleColumn.OptionsColumn.AllowEdit = false;
+            this.responsibleColumn.Visible = true;
+            this.responsibleColumn.Width = 100;
             // 
-            // expiryColumn
+            // stockWorkerColumn
             // 
-            this.expiryColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.expiryColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.expiryColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.expiryColumn.Caption = "עובד ניהול מלאי";
-            this.expiryColumn.FieldName = "ManageWorkerName";
-            this.expiryColumn.Name = "gcStockManageWorker";
-            this.expiryColumn.OptionsColumn.AllowEdit = false;
-            this.expiryColumn.Visible = true;
+            this.stockWorkerColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.stockWorkerColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.stockWorkerColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.stockWorkerColumn.Caption = "עובד ניהול מלאי";
+            this.stockWorkerColumn.FieldName = "ManageWorkerName";
+            this.stockWorkerColumn.Name = "gcStockManageWorker";
+            this.stockWorkerColumn.OptionsColumn.AllowEdit = false;
+            this.stockWorkerColumn.Visible = true;
             // 
-            // btnDeleteLine
+            // btnImportExcel
             // 
-            this.btnDeleteLine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDeleteLine.Image = ((System.Drawing.Image)(resources.GetObject("nz.Image")));
-            this.btnDeleteLine.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnDeleteLine.Location = new System.Drawing.Point(907, 10);
-            this.btnDeleteLine.Name = "simpleButton1";
-            this.btnDeleteLine.Size = new System.Drawing.Size(25, 23);
-            this.btnDeleteLine.TabIndex = 52;
-            this.btnDeleteLine.ToolTip = "הגדרת שלבים בהדבקת ברקוד משוטח";
-            this.btnDeleteLine.Click += ImportFromExcel;
+            this.btnImportExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnImportExcel.Image = ((System.Drawing.Image)(resources.GetObject("nz.Image")));
+            this.btnImportExcel.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btnImportExcel.Location = new System.Drawing.Point(907, 10);
+            this.btnImportExcel.Name = "simpleButton1";
+            this.btnImportExcel.Size = new System.Drawing.Size(25, 23);
+            this.btnImportExcel.TabIndex = 52;
+            this.btnImportExcel.ToolTip = "הגדרת שלבים בהדבקת ברקוד משוטח";
+            this.btnImportExcel.Click += ImportFromExcel;
             // 
             // mainTabControl
             // 
             this.mainTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainTabControl.Location = new System.Drawing.Point(0, 43);
             this.mainTabControl.Name = "tcWindow";
-            this.mainTabControl.SelectedTabPage = this.linesTabPage;
+            this.mainTabControl.SelectedTabPage = this.countTabPage;
             this.mainTabControl.Size = new System.Drawing.Size(942, 423);
             this.mainTabControl.TabIndex = 53;
             this.mainTabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.countTabPage,
             this.linesTabPage,
-            this.secondTabPage,
-            this.ErrorTabPage,
-            this.fourthTabPage});
+            this.distributionTabPage,
+            this.excludedTabPage});
+            // 
+            // countTabPage
+            // 
+            this.countTabPage.Controls.Add(this.gridControl);
+            this.countTabPage.Controls.Add(this.topPanel);
+            this.countTabPage.Name = "tabCounter";
+            this.countTabPage.Size = new System.Drawing.Size(936, 395);
+            this.countTabPage.Text = "ספירת מלאי";
             // 
             // linesTabPage
             // 
-            this.linesTabPage.Controls.Add(this.gridControl);
-            this.linesTabPage.Controls.Add(this.topPanel);
-            this.linesTabPage.Name = "tabCounter";
+            this.linesTabPage.Controls.Add(this.linesGrid);
+            this.linesTabPage.Controls.Add(this.linesButtonPanel);
+            this.linesTabPage.Name = "tabLineView";
             this.linesTabPage.Size = new System.Drawing.Size(936, 395);
-            this.linesTabPage.Text = "ספירת מלאי";
+            this.linesTabPage.Text = "רשימת שורות";
             // 
-            // secondTabPage
+            // linesGrid
             // 
-            this.secondTabPage.Controls.Add(this.secondGrid);
-            this.secondTabPage.Controls.Add(this.secondPanel);
-            this.secondTabPage.Name = "tabLineView";
-            this.secondTabPage.Size = new System.Drawing.Size(936, 395);
-            this.secondTabPage.Text = "רשימת שורות";
-            // 
-            // secondGrid
-            // 
-            this.secondGrid.ContextMenuStrip = this.contextMenu;
-            this.secondGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.secondGrid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.Edit.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.First.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.Last.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.Next.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.NextPage.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.Prev.Visible = false;
-            this.secondGrid.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
-            this.secondGrid.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.None;
-            this.secondGrid.Location = new System.Drawing.Point(0, 0);
-            this.secondGrid.MainView = this.gvLines;
-            this.secondGrid.Name = "grLines";
-            this.secondGrid.Size = new System.Drawing.Size(936, 354);
-            this.secondGrid.TabIndex = 18;
-            this.secondGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.linesGrid.ContextMenuStrip = this.linesContextMenu;
+            this.linesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.linesGrid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.First.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.Last.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.Next.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.NextPage.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.Prev.Visible = false;
+            this.linesGrid.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
+            this.linesGrid.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.None;
+            this.linesGrid.Location = new System.Drawing.Point(0, 0);
+            this.linesGrid.MainView = this.gvLines;
+            this.linesGrid.Name = "grLines";
+            this.linesGrid.Size = new System.Drawing.Size(936, 354);
+            this.linesGrid.TabIndex = 18;
+            this.linesGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvLines});
-            this.secondGrid.MouseDoubleClick += OnGridMouseClick;
+            this.linesGrid.MouseDoubleClick += OnLinesDoubleClick;
             // 
             // gvLines
             // 
             this.gvLines.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
-            this.filterBand1,
-            this.filterBand2,
-            this.filterBand3,
-            this.filterBand4,
-            this.filterBand5,
+            this.lineProductBand,
+            this.lineCountBand,
+            this.lineCostBand,
+            this.lineAccountsBand,
+            this.lineStockManagementBand,
             this.bandSeriesDetails,
-            this.filterBand7});
+            this.lineFactorsBand});
             this.gvLines.ColumnPanelRowHeight = 35;
             this.gvLines.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
-            this.detailColumn1,
-            this.detailColumn2,
-            this.detailColumn3,
-            this.detailColumn4,
-            this.detailColumn6,
-            this.detailColumn5,
-            this.detailColumn7,
-            this.detailColumn8,
-            this.detailColumn9,
-            this.detailColumn10,
-            this.detailColumn11,
-            this.detailColumn12,
-            this.detailColumn13,
-            this.detailColumn14,
-            this.detailColumn15,
-            this.detailColumn16,
-            this.detailColumn17,
-            this.detailColumn18,
-            this.filterColumn});
-            this.gvLines.GridControl = this.secondGrid;
+            this.lineCodeColumn,
+            this.lineBarcodeColumn,
+            this.lineNameColumn,
+            this.lineSupplierColumn,
+            this.lineActualColumn,
+            this.lineCurrencyColumn,
+            this.linePriceColumn,
+            this.lineDifferenceColumn,
+            this.lineNotesColumn,
+            this.lineStockSettingsColumn,
+            this.lineResponsibleColumn,
+            this.lineProfitCentreColumn,
+            this.lineAssetColumn,
+            this.lineEmployeeColumn,
+            this.lineCriticalColumn,
+            this.lineStockQtyColumn,
+            this.lineStockCostColumn,
+            this.lineMeasureFactorColumn,
+            this.lineMeasureRelationColumn});
+            this.gvLines.GridControl = this.linesGrid;
             this.gvLines.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", null, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", this.detailColumn6, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", this.lineActualColumn, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", null, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praCritical", null, "{0}"),
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praNonCritical", null, "{0}"),
@@ -961,438 +961,438 @@ namespace Sto_Counting
             this.gvLines.OptionsView.ShowFooter = true;
             this.gvLines.OptionsView.ShowGroupPanel = false;
             // 
-            // filterBand1
+            // lineProductBand
             // 
-            this.filterBand1.Columns.Add(this.detailColumn1);
-            this.filterBand1.Columns.Add(this.detailColumn2);
-            this.filterBand1.Columns.Add(this.detailColumn3);
-            this.filterBand1.Columns.Add(this.detailColumn4);
-            this.filterBand1.Columns.Add(this.detailColumn5);
-            this.filterBand1.Name = "gbProduct1";
-            this.filterBand1.VisibleIndex = 0;
-            this.filterBand1.Width = 480;
+            this.lineProductBand.Columns.Add(this.lineCodeColumn);
+            this.lineProductBand.Columns.Add(this.lineBarcodeColumn);
+            this.lineProductBand.Columns.Add(this.lineNameColumn);
+            this.lineProductBand.Columns.Add(this.lineSupplierColumn);
+            this.lineProductBand.Columns.Add(this.lineCurrencyColumn);
+            this.lineProductBand.Name = "gbProduct1";
+            this.lineProductBand.VisibleIndex = 0;
+            this.lineProductBand.Width = 480;
             // 
-            // detailColumn1
+            // lineCodeColumn
             // 
-            this.detailColumn1.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.detailColumn1.AppearanceCell.Options.UseBackColor = true;
-            this.detailColumn1.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn1.Caption = "קוד מוצר";
-            this.detailColumn1.FieldName = "prgProduct";
-            this.detailColumn1.Name = "gcProductL";
-            this.detailColumn1.OptionsColumn.AllowEdit = false;
-            this.detailColumn1.Visible = true;
-            this.detailColumn1.Width = 90;
+            this.lineCodeColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.lineCodeColumn.AppearanceCell.Options.UseBackColor = true;
+            this.lineCodeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineCodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineCodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineCodeColumn.Caption = "קוד מוצר";
+            this.lineCodeColumn.FieldName = "prgProduct";
+            this.lineCodeColumn.Name = "gcProductL";
+            this.lineCodeColumn.OptionsColumn.AllowEdit = false;
+            this.lineCodeColumn.Visible = true;
+            this.lineCodeColumn.Width = 90;
             // 
-            // detailColumn2
+            // lineBarcodeColumn
             // 
-            this.detailColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn2.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn2.Caption = "ברקוד מוצר";
-            this.detailColumn2.FieldName = "_barcode";
-            this.detailColumn2.Name = "gcBarcodeL";
-            this.detailColumn2.OptionsColumn.AllowEdit = false;
-            this.detailColumn2.Visible = true;
-            this.detailColumn2.Width = 100;
+            this.lineBarcodeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineBarcodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineBarcodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineBarcodeColumn.Caption = "ברקוד מוצר";
+            this.lineBarcodeColumn.FieldName = "_barcode";
+            this.lineBarcodeColumn.Name = "gcBarcodeL";
+            this.lineBarcodeColumn.OptionsColumn.AllowEdit = false;
+            this.lineBarcodeColumn.Visible = true;
+            this.lineBarcodeColumn.Width = 100;
             // 
-            // detailColumn3
+            // lineNameColumn
             // 
-            this.detailColumn3.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn3.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn3.Caption = "שם מוצר";
-            this.detailColumn3.FieldName = "_description";
-            this.detailColumn3.Name = "gcDescriptionL";
-            this.detailColumn3.OptionsColumn.AllowEdit = false;
-            this.detailColumn3.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.lineNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineNameColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineNameColumn.Caption = "שם מוצר";
+            this.lineNameColumn.FieldName = "_description";
+            this.lineNameColumn.Name = "gcDescriptionL";
+            this.lineNameColumn.OptionsColumn.AllowEdit = false;
+            this.lineNameColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "_description", "{0} מוצרים")});
-            this.detailColumn3.Visible = true;
-            this.detailColumn3.Width = 100;
+            this.lineNameColumn.Visible = true;
+            this.lineNameColumn.Width = 100;
             // 
-            // detailColumn4
+            // lineSupplierColumn
             // 
-            this.detailColumn4.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn4.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn4.Caption = "יצרן";
-            this.detailColumn4.FieldName = "_suppliername";
-            this.detailColumn4.Name = "gcSupplierNameL";
-            this.detailColumn4.OptionsColumn.AllowEdit = false;
-            this.detailColumn4.Visible = true;
-            this.detailColumn4.Width = 150;
+            this.lineSupplierColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineSupplierColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineSupplierColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineSupplierColumn.Caption = "יצרן";
+            this.lineSupplierColumn.FieldName = "_suppliername";
+            this.lineSupplierColumn.Name = "gcSupplierNameL";
+            this.lineSupplierColumn.OptionsColumn.AllowEdit = false;
+            this.lineSupplierColumn.Visible = true;
+            this.lineSupplierColumn.Width = 150;
             // 
-            // detailColumn5
+            // lineCurrencyColumn
             // 
-            this.detailColumn5.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn5.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn5.Caption = "מטבע";
-            this.detailColumn5.FieldName = "_currencyname";
-            this.detailColumn5.Name = "gcCurrencyL";
-            this.detailColumn5.OptionsColumn.AllowEdit = false;
-            this.detailColumn5.Visible = true;
-            this.detailColumn5.Width = 40;
+            this.lineCurrencyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineCurrencyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineCurrencyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineCurrencyColumn.Caption = "מטבע";
+            this.lineCurrencyColumn.FieldName = "_currencyname";
+            this.lineCurrencyColumn.Name = "gcCurrencyL";
+            this.lineCurrencyColumn.OptionsColumn.AllowEdit = false;
+            this.lineCurrencyColumn.Visible = true;
+            this.lineCurrencyColumn.Width = 40;
             // 
-            // filterBand2
+            // lineCountBand
             // 
-            this.filterBand2.AppearanceHeader.Options.UseTextOptions = true;
-            this.filterBand2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.filterBand2.Caption = "ספירה וניהול מלאי יעד";
-            this.filterBand2.Columns.Add(this.detailColumn6);
-            this.filterBand2.Columns.Add(this.detailColumn7);
-            this.filterBand2.Columns.Add(this.detailColumn8);
-            this.filterBand2.Columns.Add(this.detailColumn9);
-            this.filterBand2.Name = "gcCountingAndDifferenceInventory1";
-            this.filterBand2.VisibleIndex = 1;
-            this.filterBand2.Width = 375;
+            this.lineCountBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineCountBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineCountBand.Caption = "ספירה וניהול מלאי יעד";
+            this.lineCountBand.Columns.Add(this.lineActualColumn);
+            this.lineCountBand.Columns.Add(this.linePriceColumn);
+            this.lineCountBand.Columns.Add(this.lineDifferenceColumn);
+            this.lineCountBand.Columns.Add(this.lineNotesColumn);
+            this.lineCountBand.Name = "gcCountingAndDifferenceInventory1";
+            this.lineCountBand.VisibleIndex = 1;
+            this.lineCountBand.Width = 375;
             // 
-            // detailColumn6
+            // lineActualColumn
             // 
-            this.detailColumn6.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.detailColumn6.AppearanceHeader.Options.UseFont = true;
-            this.detailColumn6.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn6.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn6.Caption = "פועל";
-            this.detailColumn6.DisplayFormat.FormatString = "{0:n3}";
-            this.detailColumn6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.detailColumn6.FieldName = "praAmount";
-            this.detailColumn6.Name = "gcActualL";
-            this.detailColumn6.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.lineActualColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lineActualColumn.AppearanceHeader.Options.UseFont = true;
+            this.lineActualColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineActualColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineActualColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineActualColumn.Caption = "פועל";
+            this.lineActualColumn.DisplayFormat.FormatString = "{0:n3}";
+            this.lineActualColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.lineActualColumn.FieldName = "praAmount";
+            this.lineActualColumn.Name = "gcActualL";
+            this.lineActualColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", "{0:n3}")});
-            this.detailColumn6.Visible = true;
-            this.detailColumn6.Width = 100;
+            this.lineActualColumn.Visible = true;
+            this.lineActualColumn.Width = 100;
             // 
-            // detailColumn7
+            // linePriceColumn
             // 
-            this.detailColumn7.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn7.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn7.Caption = "יחידה";
-            this.detailColumn7.DisplayFormat.FormatString = "n2";
-            this.detailColumn7.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.detailColumn7.FieldName = "_price";
-            this.detailColumn7.Name = "gcMeasureUnitL";
-            this.detailColumn7.OptionsColumn.AllowEdit = false;
-            this.detailColumn7.Visible = true;
+            this.linePriceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.linePriceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.linePriceColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.linePriceColumn.Caption = "יחידה";
+            this.linePriceColumn.DisplayFormat.FormatString = "n2";
+            this.linePriceColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.linePriceColumn.FieldName = "_price";
+            this.linePriceColumn.Name = "gcMeasureUnitL";
+            this.linePriceColumn.OptionsColumn.AllowEdit = false;
+            this.linePriceColumn.Visible = true;
             // 
-            // detailColumn8
+            // lineDifferenceColumn
             // 
-            this.detailColumn8.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn8.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn8.Caption = "הפרש";
-            this.detailColumn8.DisplayFormat.FormatString = "n2";
-            this.detailColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.detailColumn8.FieldName = "gccountingdif";
-            this.detailColumn8.Name = "gcExpectedL";
-            this.detailColumn8.OptionsColumn.AllowEdit = false;
-            this.detailColumn8.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.lineDifferenceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineDifferenceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineDifferenceColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineDifferenceColumn.Caption = "הפרש";
+            this.lineDifferenceColumn.DisplayFormat.FormatString = "n2";
+            this.lineDifferenceColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.lineDifferenceColumn.FieldName = "gccountingdif";
+            this.lineDifferenceColumn.Name = "gcExpectedL";
+            this.lineDifferenceColumn.OptionsColumn.AllowEdit = false;
+            this.lineDifferenceColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "gccountingdif", "{0:n2}")});
-            this.detailColumn8.Visible = true;
-            this.detailColumn8.Width = 100;
+            this.lineDifferenceColumn.Visible = true;
+            this.lineDifferenceColumn.Width = 100;
             // 
-            // detailColumn9
+            // lineNotesColumn
             // 
-            this.detailColumn9.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.detailColumn9.AppearanceHeader.Options.UseFont = true;
-            this.detailColumn9.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn9.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn9.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn9.Caption = "הערות";
-            this.detailColumn9.FieldName = "_elirb_notes";
-            this.detailColumn9.Name = "gcNotesL";
-            this.detailColumn9.Visible = true;
-            this.detailColumn9.Width = 100;
+            this.lineNotesColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lineNotesColumn.AppearanceHeader.Options.UseFont = true;
+            this.lineNotesColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineNotesColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineNotesColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineNotesColumn.Caption = "הערות";
+            this.lineNotesColumn.FieldName = "_elirb_notes";
+            this.lineNotesColumn.Name = "gcNotesL";
+            this.lineNotesColumn.Visible = true;
+            this.lineNotesColumn.Width = 100;
             // 
-            // filterBand3
+            // lineCostBand
             // 
-            this.filterBand3.Columns.Add(this.detailColumn10);
-            this.filterBand3.Columns.Add(this.detailColumn11);
-            this.filterBand3.Name = "gcCostAndPrice";
-            this.filterBand3.VisibleIndex = 2;
-            this.filterBand3.Width = 200;
+            this.lineCostBand.Columns.Add(this.lineStockSettingsColumn);
+            this.lineCostBand.Columns.Add(this.lineResponsibleColumn);
+            this.lineCostBand.Name = "gcCostAndPrice";
+            this.lineCostBand.VisibleIndex = 2;
+            this.lineCostBand.Width = 200;
             // 
-            // detailColumn10
+            // lineStockSettingsColumn
             // 
-            this.detailColumn10.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.detailColumn10.AppearanceCell.Options.UseBackColor = true;
-            this.detailColumn10.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn10.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn10.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn10.Caption = "הגדרות מלאי";
-            this.detailColumn10.FieldName = "xacname";
-            this.detailColumn10.Name = "gcUnitCostL";
-            this.detailColumn10.Visible = true;
-            this.detailColumn10.Width = 100;
+            this.lineStockSettingsColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.lineStockSettingsColumn.AppearanceCell.Options.UseBackColor = true;
+            this.lineStockSettingsColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineStockSettingsColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineStockSettingsColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineStockSettingsColumn.Caption = "הגדרות מלאי";
+            this.lineStockSettingsColumn.FieldName = "xacname";
+            this.lineStockSettingsColumn.Name = "gcUnitCostL";
+            this.lineStockSettingsColumn.Visible = true;
+            this.lineStockSettingsColumn.Width = 100;
             // 
-            // detailColumn11
+            // lineResponsibleColumn
             // 
-            this.detailColumn11.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.detailColumn11.AppearanceCell.Options.UseBackColor = true;
-            this.detailColumn11.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn11.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn11.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn11.Caption = "אחראי לספירה ";
-            this.detailColumn11.FieldName = "ControlName";
-            this.detailColumn11.Name = "gcUnitPriceL";
-            this.detailColumn11.Visible = true;
-            this.detailColumn11.Width = 100;
+            this.lineResponsibleColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.lineResponsibleColumn.AppearanceCell.Options.UseBackColor = true;
+            this.lineResponsibleColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineResponsibleColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineResponsibleColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineResponsibleColumn.Caption = "אחראי לספירה ";
+            this.lineResponsibleColumn.FieldName = "ControlName";
+            this.lineResponsibleColumn.Name = "gcUnitPriceL";
+            this.lineResponsibleColumn.Visible = true;
+            this.lineResponsibleColumn.Width = 100;
             // 
-            // filterBand4
+            // lineAccountsBand
             // 
-            this.filterBand4.Caption = "בחשבונות המקומיים";
-            this.filterBand4.Columns.Add(this.detailColumn12);
-            this.filterBand4.Columns.Add(this.detailColumn13);
-            this.filterBand4.Name = "gcLocalAccounts";
-            this.filterBand4.VisibleIndex = 3;
-            this.filterBand4.Width = 150;
+            this.lineAccountsBand.Caption = "בחשבונות המקומיים";
+            this.lineAccountsBand.Columns.Add(this.lineProfitCentreColumn);
+            this.lineAccountsBand.Columns.Add(this.lineAssetColumn);
+            this.lineAccountsBand.Name = "gcLocalAccounts";
+            this.lineAccountsBand.VisibleIndex = 3;
+            this.lineAccountsBand.Width = 150;
             // 
-            // detailColumn12
+            // lineProfitCentreColumn
             // 
-            this.detailColumn12.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn12.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn12.Caption = "מרכז רווח";
-            this.detailColumn12.FieldName = "AdhonProfitCentreName";
-            this.detailColumn12.Name = "gcProfitcentreL";
-            this.detailColumn12.Visible = true;
+            this.lineProfitCentreColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineProfitCentreColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineProfitCentreColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineProfitCentreColumn.Caption = "מרכז רווח";
+            this.lineProfitCentreColumn.FieldName = "AdhonProfitCentreName";
+            this.lineProfitCentreColumn.Name = "gcProfitcentreL";
+            this.lineProfitCentreColumn.Visible = true;
             // 
-            // detailColumn13
+            // lineAssetColumn
             // 
-            this.detailColumn13.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn13.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn13.Caption = "מזהה נכס";
-            this.detailColumn13.FieldName = "AdhonPropertyName";
-            this.detailColumn13.Name = "gcAssetL";
-            this.detailColumn13.Visible = true;
+            this.lineAssetColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineAssetColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineAssetColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineAssetColumn.Caption = "מזהה נכס";
+            this.lineAssetColumn.FieldName = "AdhonPropertyName";
+            this.lineAssetColumn.Name = "gcAssetL";
+            this.lineAssetColumn.Visible = true;
             // 
-            // filterBand5
+            // lineStockManagementBand
             // 
-            this.filterBand5.Columns.Add(this.detailColumn14);
-            this.filterBand5.Columns.Add(this.detailColumn15);
-            this.filterBand5.Name = "gcStockManagement";
-            this.filterBand5.VisibleIndex = 4;
-            this.filterBand5.Width = 200;
+            this.lineStockManagementBand.Columns.Add(this.lineEmployeeColumn);
+            this.lineStockManagementBand.Columns.Add(this.lineCriticalColumn);
+            this.lineStockManagementBand.Name = "gcStockManagement";
+            this.lineStockManagementBand.VisibleIndex = 4;
+            this.lineStockManagementBand.Width = 200;
             // 
-            // detailColumn14
+            // lineEmployeeColumn
             // 
-            this.detailColumn14.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn14.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn14.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn14.Caption = "עובד ניהול מלאי";
-            this.detailColumn14.FieldName = "AdhonEmployeeName";
-            this.detailColumn14.Name = "gcEmployeeL";
-            this.detailColumn14.Visible = true;
-            this.detailColumn14.Width = 100;
+            this.lineEmployeeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineEmployeeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineEmployeeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineEmployeeColumn.Caption = "עובד ניהול מלאי";
+            this.lineEmployeeColumn.FieldName = "AdhonEmployeeName";
+            this.lineEmployeeColumn.Name = "gcEmployeeL";
+            this.lineEmployeeColumn.Visible = true;
+            this.lineEmployeeColumn.Width = 100;
             // 
-            // detailColumn15
+            // lineCriticalColumn
             // 
-            this.detailColumn15.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn15.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn15.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn15.Caption = "תקין";
-            this.detailColumn15.DisplayFormat.FormatString = "n2";
-            this.detailColumn15.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.detailColumn15.FieldName = "prpCritical";
-            this.detailColumn15.Name = "gcControlNameL";
-            this.detailColumn15.Visible = true;
-            this.detailColumn15.Width = 100;
+            this.lineCriticalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineCriticalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineCriticalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineCriticalColumn.Caption = "תקין";
+            this.lineCriticalColumn.DisplayFormat.FormatString = "n2";
+            this.lineCriticalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.lineCriticalColumn.FieldName = "prpCritical";
+            this.lineCriticalColumn.Name = "gcControlNameL";
+            this.lineCriticalColumn.Visible = true;
+            this.lineCriticalColumn.Width = 100;
             // 
             // bandSeriesDetails
             // 
             this.bandSeriesDetails.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSeriesDetails.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSeriesDetails.Caption = "מלאי מצוי";
-            this.bandSeriesDetails.Columns.Add(this.detailColumn16);
-            this.bandSeriesDetails.Columns.Add(this.detailColumn17);
+            this.bandSeriesDetails.Columns.Add(this.lineStockQtyColumn);
+            this.bandSeriesDetails.Columns.Add(this.lineStockCostColumn);
             this.bandSeriesDetails.Name = "gcWarehouseBalance";
             this.bandSeriesDetails.VisibleIndex = 5;
             this.bandSeriesDetails.Width = 150;
             // 
-            // detailColumn16
+            // lineStockQtyColumn
             // 
-            this.detailColumn16.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn16.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn16.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn16.Caption = "מלאי מצוי";
-            this.detailColumn16.FieldName = "prpQty";
-            this.detailColumn16.Name = "gcProductStoreQtyL";
-            this.detailColumn16.Visible = true;
+            this.lineStockQtyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineStockQtyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineStockQtyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineStockQtyColumn.Caption = "מלאי מצוי";
+            this.lineStockQtyColumn.FieldName = "prpQty";
+            this.lineStockQtyColumn.Name = "gcProductStoreQtyL";
+            this.lineStockQtyColumn.Visible = true;
             // 
-            // detailColumn17
+            // lineStockCostColumn
             // 
-            this.detailColumn17.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn17.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn17.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn17.Caption = "עלות";
-            this.detailColumn17.DisplayFormat.FormatString = "n2";
-            this.detailColumn17.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.detailColumn17.FieldName = "prpCost";
-            this.detailColumn17.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
-            this.detailColumn17.Name = "gcProductStoreCostL";
-            this.detailColumn17.Visible = true;
+            this.lineStockCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineStockCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineStockCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineStockCostColumn.Caption = "עלות";
+            this.lineStockCostColumn.DisplayFormat.FormatString = "n2";
+            this.lineStockCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.lineStockCostColumn.FieldName = "prpCost";
+            this.lineStockCostColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.lineStockCostColumn.Name = "gcProductStoreCostL";
+            this.lineStockCostColumn.Visible = true;
             // 
-            // filterBand7
+            // lineFactorsBand
             // 
-            this.filterBand7.Caption = "מקדמים";
-            this.filterBand7.Columns.Add(this.detailColumn18);
-            this.filterBand7.Columns.Add(this.filterColumn);
-            this.filterBand7.Name = "gcFactors";
-            this.filterBand7.VisibleIndex = 6;
-            this.filterBand7.Width = 210;
+            this.lineFactorsBand.Caption = "מקדמים";
+            this.lineFactorsBand.Columns.Add(this.lineMeasureFactorColumn);
+            this.lineFactorsBand.Columns.Add(this.lineMeasureRelationColumn);
+            this.lineFactorsBand.Name = "gcFactors";
+            this.lineFactorsBand.VisibleIndex = 6;
+            this.lineFactorsBand.Width = 210;
             // 
-            // detailColumn18
+            // lineMeasureFactorColumn
             // 
-            this.detailColumn18.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.detailColumn18.AppearanceCell.Options.UseBackColor = true;
-            this.detailColumn18.AppearanceHeader.Options.UseTextOptions = true;
-            this.detailColumn18.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.detailColumn18.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.detailColumn18.Caption = "מקדמי מידה";
-            this.detailColumn18.DisplayFormat.FormatString = "n2";
-            this.detailColumn18.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.detailColumn18.FieldName = "_umfactor";
-            this.detailColumn18.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
-            this.detailColumn18.Name = "gcMeasureFactorL";
-            this.detailColumn18.Visible = true;
-            this.detailColumn18.Width = 110;
+            this.lineMeasureFactorColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lineMeasureFactorColumn.AppearanceCell.Options.UseBackColor = true;
+            this.lineMeasureFactorColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineMeasureFactorColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineMeasureFactorColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineMeasureFactorColumn.Caption = "מקדמי מידה";
+            this.lineMeasureFactorColumn.DisplayFormat.FormatString = "n2";
+            this.lineMeasureFactorColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.lineMeasureFactorColumn.FieldName = "_umfactor";
+            this.lineMeasureFactorColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.lineMeasureFactorColumn.Name = "gcMeasureFactorL";
+            this.lineMeasureFactorColumn.Visible = true;
+            this.lineMeasureFactorColumn.Width = 110;
             // 
-            // filterColumn
+            // lineMeasureRelationColumn
             // 
-            this.filterColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.filterColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.filterColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.filterColumn.Caption = "יחסים בין יחידות מידה";
-            this.filterColumn.FieldName = "_umrel";
-            this.filterColumn.Name = "gcMeasureProportion";
-            this.filterColumn.Visible = true;
-            this.filterColumn.Width = 100;
+            this.lineMeasureRelationColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineMeasureRelationColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineMeasureRelationColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lineMeasureRelationColumn.Caption = "יחסים בין יחידות מידה";
+            this.lineMeasureRelationColumn.FieldName = "_umrel";
+            this.lineMeasureRelationColumn.Name = "gcMeasureProportion";
+            this.lineMeasureRelationColumn.Visible = true;
+            this.lineMeasureRelationColumn.Width = 100;
             // 
-            // secondPanel
+            // linesButtonPanel
             // 
-            this.secondPanel.Controls.Add(this.btnSyncDm);
-            this.secondPanel.Controls.Add(this.exportButton);
-            this.secondPanel.Controls.Add(this.cancelButton);
-            this.secondPanel.Controls.Add(this.btnAddItems);
-            this.secondPanel.Controls.Add(this.btnRemoveItems);
-            this.secondPanel.Controls.Add(this.btnClearLines);
-            this.secondPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.secondPanel.Location = new System.Drawing.Point(0, 354);
-            this.secondPanel.Name = "panelControl2";
-            this.secondPanel.Size = new System.Drawing.Size(936, 41);
-            this.secondPanel.TabIndex = 19;
+            this.linesButtonPanel.Controls.Add(this.btnCardWeight);
+            this.linesButtonPanel.Controls.Add(this.btnExportLines);
+            this.linesButtonPanel.Controls.Add(this.btnReloadLines);
+            this.linesButtonPanel.Controls.Add(this.btnEditLine);
+            this.linesButtonPanel.Controls.Add(this.btnAddLine);
+            this.linesButtonPanel.Controls.Add(this.btnDeleteLine);
+            this.linesButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.linesButtonPanel.Location = new System.Drawing.Point(0, 354);
+            this.linesButtonPanel.Name = "panelControl2";
+            this.linesButtonPanel.Size = new System.Drawing.Size(936, 41);
+            this.linesButtonPanel.TabIndex = 19;
             // 
-            // btnSyncDm
+            // btnCardWeight
             // 
-            this.btnSyncDm.Location = new System.Drawing.Point(305, 9);
-            this.btnSyncDm.Name = "btPrintOfVoucher";
-            this.btnSyncDm.Size = new System.Drawing.Size(145, 23);
-            this.btnSyncDm.TabIndex = 59;
-            this.btnSyncDm.Text = "הדפסת תעודת ספירה";
-            this.btnSyncDm.ToolTip = "הדפסת תעודת ספירה\r\n\r\nהערה:\r\nשורות המסומנות עם בדיקה בעמודת \"ספירה יתרה פחת\" מעודכנות ";
-            this.btnSyncDm.Visible = false;
-            this.btnSyncDm.Click += OpenCardWeightForm;
+            this.btnCardWeight.Location = new System.Drawing.Point(305, 9);
+            this.btnCardWeight.Name = "btPrintOfVoucher";
+            this.btnCardWeight.Size = new System.Drawing.Size(145, 23);
+            this.btnCardWeight.TabIndex = 59;
+            this.btnCardWeight.Text = "הדפסת תעודת ספירה";
+            this.btnCardWeight.ToolTip = "הדפסת תעודת ספירה\r\n\r\nהערה:\r\nשורות המסומנות עם בדיקה בעמודת \"ספירה יתרה פחת\" מעודכנות ";
+            this.btnCardWeight.Visible = false;
+            this.btnCardWeight.Click += OpenCardWeightForm;
             // 
-            // exportButton
+            // btnExportLines
             // 
-            this.exportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.exportButton.Location = new System.Drawing.Point(774, 9);
-            this.exportButton.Name = "btGo";
-            this.exportButton.Size = new System.Drawing.Size(25, 23);
-            this.exportButton.TabIndex = 58;
-            this.exportButton.Click += ExportToExcel2;
+            this.btnExportLines.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExportLines.Location = new System.Drawing.Point(774, 9);
+            this.btnExportLines.Name = "btGo";
+            this.btnExportLines.Size = new System.Drawing.Size(25, 23);
+            this.btnExportLines.TabIndex = 58;
+            this.btnExportLines.Click += ExportLinesToExcel;
             // 
-            // cancelButton
+            // btnReloadLines
             // 
-            this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cancelButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.cancelButton.Location = new System.Drawing.Point(802, 9);
-            this.cancelButton.Name = "btHidden1";
-            this.cancelButton.Size = new System.Drawing.Size(126, 23);
-            this.cancelButton.TabIndex = 57;
-            this.cancelButton.Text = "שיוך מוצר במערכת";
-            this.cancelButton.ToolTip = "שיוך ברקוד לפריט בהתאם לברקוד";
-            this.cancelButton.Click += OnReloadClick;
+            this.btnReloadLines.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnReloadLines.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnReloadLines.Location = new System.Drawing.Point(802, 9);
+            this.btnReloadLines.Name = "btHidden1";
+            this.btnReloadLines.Size = new System.Drawing.Size(126, 23);
+            this.btnReloadLines.TabIndex = 57;
+            this.btnReloadLines.Text = "שיוך מוצר במערכת";
+            this.btnReloadLines.ToolTip = "שיוך ברקוד לפריט בהתאם לברקוד";
+            this.btnReloadLines.Click += OnReloadClick;
             // 
-            // btnAddItems
+            // btnEditLine
             // 
-            this.btnAddItems.Location = new System.Drawing.Point(157, 9);
-            this.btnAddItems.Name = "btRecount";
-            this.btnAddItems.Size = new System.Drawing.Size(71, 23);
-            this.btnAddItems.TabIndex = 56;
-            this.btnAddItems.Text = "ספירה חוזרת";
-            this.btnAddItems.Click += EditLineBarcode;
+            this.btnEditLine.Location = new System.Drawing.Point(157, 9);
+            this.btnEditLine.Name = "btRecount";
+            this.btnEditLine.Size = new System.Drawing.Size(71, 23);
+            this.btnEditLine.TabIndex = 56;
+            this.btnEditLine.Text = "ספירה חוזרת";
+            this.btnEditLine.Click += EditLineBarcode;
             // 
-            // btnRemoveItems
+            // btnAddLine
             // 
-            this.btnRemoveItems.Location = new System.Drawing.Point(9, 9);
-            this.btnRemoveItems.Name = "btSelectAll";
-            this.btnRemoveItems.Size = new System.Drawing.Size(145, 23);
-            this.btnRemoveItems.TabIndex = 55;
-            this.btnRemoveItems.Text = "בחירת כל השורות";
-            this.btnRemoveItems.Click += OpenReadBarcode;
+            this.btnAddLine.Location = new System.Drawing.Point(9, 9);
+            this.btnAddLine.Name = "btSelectAll";
+            this.btnAddLine.Size = new System.Drawing.Size(145, 23);
+            this.btnAddLine.TabIndex = 55;
+            this.btnAddLine.Text = "בחירת כל השורות";
+            this.btnAddLine.Click += OpenReadBarcode;
             // 
-            // btnClearLines
+            // btnDeleteLine
             // 
-            this.btnClearLines.Location = new System.Drawing.Point(231, 9);
-            this.btnClearLines.Name = "btUncount";
-            this.btnClearLines.Size = new System.Drawing.Size(71, 23);
-            this.btnClearLines.TabIndex = 54;
-            this.btnClearLines.Text = "לא נספר";
-            this.btnClearLines.Click += DeleteLine;
+            this.btnDeleteLine.Location = new System.Drawing.Point(231, 9);
+            this.btnDeleteLine.Name = "btUncount";
+            this.btnDeleteLine.Size = new System.Drawing.Size(71, 23);
+            this.btnDeleteLine.TabIndex = 54;
+            this.btnDeleteLine.Text = "לא נספר";
+            this.btnDeleteLine.Click += DeleteLine;
             // 
-            // ErrorTabPage
+            // distributionTabPage
             // 
-            this.ErrorTabPage.Controls.Add(this.optionsGroup);
-            this.ErrorTabPage.Controls.Add(this.amountLabel9);
-            this.ErrorTabPage.Controls.Add(this.fromDateEdit);
-            this.ErrorTabPage.Controls.Add(this.dateLabel1);
-            this.ErrorTabPage.Controls.Add(this.btnApproveBatch);
-            this.ErrorTabPage.Controls.Add(this.amountLabel10);
-            this.ErrorTabPage.Controls.Add(this.amountEdit6);
-            this.ErrorTabPage.Controls.Add(this.amountLabel11);
-            this.ErrorTabPage.Controls.Add(this.amountLabel12);
-            this.ErrorTabPage.Controls.Add(this.amountEdit7);
-            this.ErrorTabPage.Controls.Add(this.amountLabel13);
-            this.ErrorTabPage.Controls.Add(this.amountEdit8);
-            this.ErrorTabPage.Controls.Add(this.amountLabel14);
-            this.ErrorTabPage.Controls.Add(this.amountEdit9);
-            this.ErrorTabPage.Controls.Add(this.amountLabel15);
-            this.ErrorTabPage.Controls.Add(this.amountEdit10);
-            this.ErrorTabPage.Controls.Add(this.amountLabel16);
-            this.ErrorTabPage.Controls.Add(this.amountEdit11);
-            this.ErrorTabPage.Controls.Add(this.amountLabel17);
-            this.ErrorTabPage.Controls.Add(this.amountEdit12);
-            this.ErrorTabPage.Controls.Add(this.amountLabel18);
-            this.ErrorTabPage.Controls.Add(this.amountEdit13);
-            this.ErrorTabPage.Controls.Add(this.amountLabel19);
-            this.ErrorTabPage.Controls.Add(this.amountEdit14);
-            this.ErrorTabPage.Controls.Add(this.amountLabel20);
-            this.ErrorTabPage.Controls.Add(this.amountEdit15);
-            this.ErrorTabPage.Controls.Add(this.amountLabel21);
-            this.ErrorTabPage.Controls.Add(this.amountEdit16);
-            this.ErrorTabPage.Name = "tabGuarantee";
-            this.ErrorTabPage.Size = new System.Drawing.Size(936, 395);
-            this.ErrorTabPage.Text = "ניהול וחישוב ביטחונות";
+            this.distributionTabPage.Controls.Add(this.optionsGroup);
+            this.distributionTabPage.Controls.Add(this.amountLabel9);
+            this.distributionTabPage.Controls.Add(this.weightDateEdit);
+            this.distributionTabPage.Controls.Add(this.dateLabel1);
+            this.distributionTabPage.Controls.Add(this.btnApproveBatch);
+            this.distributionTabPage.Controls.Add(this.amountLabel10);
+            this.distributionTabPage.Controls.Add(this.tareAndWeightEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel11);
+            this.distributionTabPage.Controls.Add(this.amountLabel12);
+            this.distributionTabPage.Controls.Add(this.transportEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel13);
+            this.distributionTabPage.Controls.Add(this.feeEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel14);
+            this.distributionTabPage.Controls.Add(this.netEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel15);
+            this.distributionTabPage.Controls.Add(this.discountEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel16);
+            this.distributionTabPage.Controls.Add(this.grossEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel17);
+            this.distributionTabPage.Controls.Add(this.vatEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel18);
+            this.distributionTabPage.Controls.Add(this.feePercentEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel19);
+            this.distributionTabPage.Controls.Add(this.vatPercentEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel20);
+            this.distributionTabPage.Controls.Add(this.amountDepEdit);
+            this.distributionTabPage.Controls.Add(this.amountLabel21);
+            this.distributionTabPage.Controls.Add(this.amountTotalEdit);
+            this.distributionTabPage.Name = "tabGuarantee";
+            this.distributionTabPage.Size = new System.Drawing.Size(936, 395);
+            this.distributionTabPage.Text = "ניהול וחישוב ביטחונות";
             // 
             // optionsGroup
             // 
-            this.optionsGroup.Controls.Add(this.contextPanel);
-            this.optionsGroup.Controls.Add(this.applyButton);
+            this.optionsGroup.Controls.Add(this.distributionPanel);
+            this.optionsGroup.Controls.Add(this.btnSaveDistribution);
             this.optionsGroup.Controls.Add(this.LocationEdit);
             this.optionsGroup.Controls.Add(this.ItemEdit);
             this.optionsGroup.Controls.Add(this.sourceLabel);
             this.optionsGroup.Controls.Add(this.targetLabel);
-            this.optionsGroup.Controls.Add(this.amountEdit1);
+            this.optionsGroup.Controls.Add(this.tareEdit);
             this.optionsGroup.Controls.Add(this.amountLabel2);
             this.optionsGroup.Controls.Add(this.amountLabel3);
             this.optionsGroup.Controls.Add(this.TotalEdit);
-            this.optionsGroup.Controls.Add(this.amountEdit3);
+            this.optionsGroup.Controls.Add(this.weightEdit);
             this.optionsGroup.Controls.Add(this.amountLabel4);
             this.optionsGroup.Controls.Add(this.amountLabel5);
             this.optionsGroup.Controls.Add(this.amountLabel6);
@@ -1407,17 +1407,17 @@ namespace Sto_Counting
             this.optionsGroup.TabStop = false;
             this.optionsGroup.Text = "חישוב צפי ביטחונות";
             // 
-            // contextPanel
+            // distributionPanel
             // 
-            this.contextPanel.Controls.Add(this.amountLabel1);
-            this.contextPanel.Controls.Add(this.thirdGrid);
-            this.contextPanel.Controls.Add(this.closeButton);
-            this.contextPanel.Controls.Add(this.resetButton);
-            this.contextPanel.Location = new System.Drawing.Point(502, 16);
-            this.contextPanel.Name = "panelControl6";
-            this.contextPanel.Size = new System.Drawing.Size(293, 164);
-            this.contextPanel.TabIndex = 120;
-            this.contextPanel.Visible = false;
+            this.distributionPanel.Controls.Add(this.amountLabel1);
+            this.distributionPanel.Controls.Add(this.distributionGrid);
+            this.distributionPanel.Controls.Add(this.btnAddBalanceRow);
+            this.distributionPanel.Controls.Add(this.btnDeleteRow);
+            this.distributionPanel.Location = new System.Drawing.Point(502, 16);
+            this.distributionPanel.Name = "panelControl6";
+            this.distributionPanel.Size = new System.Drawing.Size(293, 164);
+            this.distributionPanel.TabIndex = 120;
+            this.distributionPanel.Visible = false;
             // 
             // amountLabel1
             // 
@@ -1427,123 +1427,123 @@ namespace Sto_Counting
             this.amountLabel1.TabIndex = 108;
             this.amountLabel1.Text = "הצג כמויות רק עבור המערכות הנבחרות";
             // 
-            // thirdGrid
+            // distributionGrid
             // 
-            this.thirdGrid.Location = new System.Drawing.Point(9, 25);
-            this.thirdGrid.MainView = this.ItemsGridView;
-            this.thirdGrid.Name = "grCustomers";
-            this.thirdGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.thirdCalcRepository,
-            this.thirdLookUpRepository});
-            this.thirdGrid.Size = new System.Drawing.Size(274, 104);
-            this.thirdGrid.TabIndex = 111;
-            this.thirdGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.ItemsGridView});
+            this.distributionGrid.Location = new System.Drawing.Point(9, 25);
+            this.distributionGrid.MainView = this.distributionGridView;
+            this.distributionGrid.Name = "grCustomers";
+            this.distributionGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.amountCalcRepository,
+            this.itemLookUpRepository});
+            this.distributionGrid.Size = new System.Drawing.Size(274, 104);
+            this.distributionGrid.TabIndex = 111;
+            this.distributionGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.distributionGridView});
             // 
-            // ItemsGridView
+            // distributionGridView
             // 
-            this.ItemsGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.thirdColumn1,
-            this.thirdColumn2});
-            this.ItemsGridView.GridControl = this.thirdGrid;
-            this.ItemsGridView.Name = "gvCustomer";
-            this.ItemsGridView.OptionsView.ColumnAutoWidth = false;
-            this.ItemsGridView.OptionsView.ShowGroupPanel = false;
-            this.ItemsGridView.OptionsView.ShowIndicator = false;
-            this.ItemsGridView.ShownEditor += CloseEditorIfEmpty;
-            this.ItemsGridView.FocusedColumnChanged += OnFocusedColumnChanged;
+            this.distributionGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.itemColumn,
+            this.amountColumn});
+            this.distributionGridView.GridControl = this.distributionGrid;
+            this.distributionGridView.Name = "gvCustomer";
+            this.distributionGridView.OptionsView.ColumnAutoWidth = false;
+            this.distributionGridView.OptionsView.ShowGroupPanel = false;
+            this.distributionGridView.OptionsView.ShowIndicator = false;
+            this.distributionGridView.ShownEditor += CloseEditorIfEmpty;
+            this.distributionGridView.FocusedColumnChanged += OnFocusedColumnChanged;
             // 
-            // thirdColumn1
+            // itemColumn
             // 
-            this.thirdColumn1.AppearanceHeader.Options.UseTextOptions = true;
-            this.thirdColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.thirdColumn1.Caption = "מערכות";
-            this.thirdColumn1.ColumnEdit = this.thirdLookUpRepository;
-            this.thirdColumn1.FieldName = "_attributename";
-            this.thirdColumn1.Name = "gcSelectedSystem";
-            this.thirdColumn1.OptionsColumn.AllowMove = false;
-            this.thirdColumn1.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.thirdColumn1.OptionsFilter.AllowAutoFilter = false;
-            this.thirdColumn1.OptionsFilter.AllowFilter = false;
-            this.thirdColumn1.Visible = true;
-            this.thirdColumn1.VisibleIndex = 0;
-            this.thirdColumn1.Width = 150;
+            this.itemColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.itemColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.itemColumn.Caption = "מערכות";
+            this.itemColumn.ColumnEdit = this.itemLookUpRepository;
+            this.itemColumn.FieldName = "_attributename";
+            this.itemColumn.Name = "gcSelectedSystem";
+            this.itemColumn.OptionsColumn.AllowMove = false;
+            this.itemColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.itemColumn.OptionsFilter.AllowAutoFilter = false;
+            this.itemColumn.OptionsFilter.AllowFilter = false;
+            this.itemColumn.Visible = true;
+            this.itemColumn.VisibleIndex = 0;
+            this.itemColumn.Width = 150;
             // 
-            // thirdLookUpRepository
+            // itemLookUpRepository
             // 
-            this.thirdLookUpRepository.AutoHeight = false;
-            this.thirdLookUpRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.itemLookUpRepository.AutoHeight = false;
+            this.itemLookUpRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.thirdLookUpRepository.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            this.itemLookUpRepository.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("_description", 150, "מערכת"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("_storename", 80, "מחסן"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("_productcode", 50, "מק״ט"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("_suppliername", 100, "יצרן")});
-            this.thirdLookUpRepository.DisplayMember = "_description";
-            this.thirdLookUpRepository.Name = "riLookUpEdit2";
-            this.thirdLookUpRepository.NullText = "";
-            this.thirdLookUpRepository.PopupWidth = 380;
-            this.thirdLookUpRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
-            this.thirdLookUpRepository.ValueMember = "_tablekey";
+            this.itemLookUpRepository.DisplayMember = "_description";
+            this.itemLookUpRepository.Name = "riLookUpEdit2";
+            this.itemLookUpRepository.NullText = "";
+            this.itemLookUpRepository.PopupWidth = 380;
+            this.itemLookUpRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            this.itemLookUpRepository.ValueMember = "_tablekey";
             // 
-            // thirdColumn2
+            // amountColumn
             // 
-            this.thirdColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.thirdColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.thirdColumn2.Caption = "אחוזים";
-            this.thirdColumn2.ColumnEdit = this.thirdCalcRepository;
-            this.thirdColumn2.DisplayFormat.FormatString = "n1";
-            this.thirdColumn2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.thirdColumn2.FieldName = "_cvp";
-            this.thirdColumn2.Name = "gcPercentSum";
-            this.thirdColumn2.OptionsColumn.AllowMove = false;
-            this.thirdColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.thirdColumn2.OptionsFilter.AllowAutoFilter = false;
-            this.thirdColumn2.OptionsFilter.AllowFilter = false;
-            this.thirdColumn2.Visible = true;
-            this.thirdColumn2.VisibleIndex = 1;
-            this.thirdColumn2.Width = 100;
+            this.amountColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.amountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.amountColumn.Caption = "אחוזים";
+            this.amountColumn.ColumnEdit = this.amountCalcRepository;
+            this.amountColumn.DisplayFormat.FormatString = "n1";
+            this.amountColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountColumn.FieldName = "_cvp";
+            this.amountColumn.Name = "gcPercentSum";
+            this.amountColumn.OptionsColumn.AllowMove = false;
+            this.amountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.amountColumn.OptionsFilter.AllowAutoFilter = false;
+            this.amountColumn.OptionsFilter.AllowFilter = false;
+            this.amountColumn.Visible = true;
+            this.amountColumn.VisibleIndex = 1;
+            this.amountColumn.Width = 100;
             // 
-            // thirdCalcRepository
+            // amountCalcRepository
             // 
-            this.thirdCalcRepository.AutoHeight = false;
-            this.thirdCalcRepository.DisplayFormat.FormatString = "n1";
-            this.thirdCalcRepository.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.thirdCalcRepository.EditFormat.FormatString = "n2";
-            this.thirdCalcRepository.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.thirdCalcRepository.Mask.EditMask = "n2";
-            this.thirdCalcRepository.Name = "riSuggestedPercent";
-            this.thirdCalcRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.thirdCalcRepository.EditValueChanging += OnGridValueChanging;
+            this.amountCalcRepository.AutoHeight = false;
+            this.amountCalcRepository.DisplayFormat.FormatString = "n1";
+            this.amountCalcRepository.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountCalcRepository.EditFormat.FormatString = "n2";
+            this.amountCalcRepository.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.amountCalcRepository.Mask.EditMask = "n2";
+            this.amountCalcRepository.Name = "riSuggestedPercent";
+            this.amountCalcRepository.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.amountCalcRepository.EditValueChanging += OnGridValueChanging;
             // 
-            // closeButton
+            // btnAddBalanceRow
             // 
-            this.closeButton.Location = new System.Drawing.Point(9, 132);
-            this.closeButton.Name = "btSelectAllSystems";
-            this.closeButton.Size = new System.Drawing.Size(25, 23);
-            this.closeButton.TabIndex = 112;
-            this.closeButton.Text = "Du";
-            this.closeButton.Click += AddBalanceRow;
+            this.btnAddBalanceRow.Location = new System.Drawing.Point(9, 132);
+            this.btnAddBalanceRow.Name = "btSelectAllSystems";
+            this.btnAddBalanceRow.Size = new System.Drawing.Size(25, 23);
+            this.btnAddBalanceRow.TabIndex = 112;
+            this.btnAddBalanceRow.Text = "Du";
+            this.btnAddBalanceRow.Click += AddBalanceRow;
             // 
-            // resetButton
+            // btnDeleteRow
             // 
-            this.resetButton.Location = new System.Drawing.Point(37, 132);
-            this.resetButton.Name = "btUncheckAllSystems";
-            this.resetButton.Size = new System.Drawing.Size(25, 23);
-            this.resetButton.TabIndex = 113;
-            this.resetButton.Text = "Un";
-            this.resetButton.Click += OnDeleteRowClick;
+            this.btnDeleteRow.Location = new System.Drawing.Point(37, 132);
+            this.btnDeleteRow.Name = "btUncheckAllSystems";
+            this.btnDeleteRow.Size = new System.Drawing.Size(25, 23);
+            this.btnDeleteRow.TabIndex = 113;
+            this.btnDeleteRow.Text = "Un";
+            this.btnDeleteRow.Click += OnDeleteRowClick;
             // 
-            // applyButton
+            // btnSaveDistribution
             // 
-            this.applyButton.Image = ((System.Drawing.Image)(resources.GetObject("qm.Image")));
-            this.applyButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
-            this.applyButton.Location = new System.Drawing.Point(801, 23);
-            this.applyButton.Name = "btShowMoreInformation";
-            this.applyButton.Size = new System.Drawing.Size(76, 150);
-            this.applyButton.TabIndex = 119;
-            this.applyButton.Text = "הצג מידע נוסף";
-            this.applyButton.Click += OnSaveClick2;
+            this.btnSaveDistribution.Image = ((System.Drawing.Image)(resources.GetObject("qm.Image")));
+            this.btnSaveDistribution.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
+            this.btnSaveDistribution.Location = new System.Drawing.Point(801, 23);
+            this.btnSaveDistribution.Name = "btShowMoreInformation";
+            this.btnSaveDistribution.Size = new System.Drawing.Size(76, 150);
+            this.btnSaveDistribution.TabIndex = 119;
+            this.btnSaveDistribution.Text = "הצג מידע נוסף";
+            this.btnSaveDistribution.Click += OnSaveDistributionClick;
             // 
             // LocationEdit
             // 
@@ -1605,27 +1605,27 @@ namespace Sto_Counting
             this.targetLabel.Text = "גהש";
             this.targetLabel.Visible = false;
             // 
-            // amountEdit1
+            // tareEdit
             // 
-            this.amountEdit1.EditValue = new decimal(new int[] {
+            this.tareEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit1.Location = new System.Drawing.Point(130, 20);
-            this.amountEdit1.Name = "bteWarehouseResult";
-            this.amountEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit1.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit1.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit1.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit1.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit1.Properties.Mask.EditMask = "n2";
-            this.amountEdit1.Properties.ReadOnly = true;
-            this.amountEdit1.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit1.Size = new System.Drawing.Size(120, 20);
-            this.amountEdit1.TabIndex = 5;
-            this.amountEdit1.EditValueChanged += OnRevenueFieldsChanged;
+            this.tareEdit.Location = new System.Drawing.Point(130, 20);
+            this.tareEdit.Name = "bteWarehouseResult";
+            this.tareEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.tareEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.tareEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.tareEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.tareEdit.Properties.EditFormat.FormatString = "n2";
+            this.tareEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.tareEdit.Properties.Mask.EditMask = "n2";
+            this.tareEdit.Properties.ReadOnly = true;
+            this.tareEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.tareEdit.Size = new System.Drawing.Size(120, 20);
+            this.tareEdit.TabIndex = 5;
+            this.tareEdit.EditValueChanged += OnTareChanged;
             // 
             // amountLabel2
             // 
@@ -1665,27 +1665,27 @@ namespace Sto_Counting
             this.TotalEdit.Size = new System.Drawing.Size(120, 20);
             this.TotalEdit.TabIndex = 106;
             // 
-            // amountEdit3
+            // weightEdit
             // 
-            this.amountEdit3.EditValue = new decimal(new int[] {
+            this.weightEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit3.Location = new System.Drawing.Point(130, 42);
-            this.amountEdit3.Name = "bteControlResult";
-            this.amountEdit3.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit3.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit3.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit3.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit3.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit3.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit3.Properties.Mask.EditMask = "n2";
-            this.amountEdit3.Properties.ReadOnly = true;
-            this.amountEdit3.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit3.Size = new System.Drawing.Size(120, 20);
-            this.amountEdit3.TabIndex = 6;
-            this.amountEdit3.EditValueChanged += OnRevenueFieldsEdited;
+            this.weightEdit.Location = new System.Drawing.Point(130, 42);
+            this.weightEdit.Name = "bteControlResult";
+            this.weightEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.weightEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.weightEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.weightEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.weightEdit.Properties.EditFormat.FormatString = "n2";
+            this.weightEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.weightEdit.Properties.Mask.EditMask = "n2";
+            this.weightEdit.Properties.ReadOnly = true;
+            this.weightEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.weightEdit.Size = new System.Drawing.Size(120, 20);
+            this.weightEdit.TabIndex = 6;
+            this.weightEdit.EditValueChanged += OnWeightChanged;
             // 
             // amountLabel4
             // 
@@ -1735,7 +1735,7 @@ namespace Sto_Counting
             this.QuantityEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
             this.QuantityEdit.Size = new System.Drawing.Size(120, 20);
             this.QuantityEdit.TabIndex = 100;
-            this.QuantityEdit.EditValueChanged += OnDueChanged;
+            this.QuantityEdit.EditValueChanged += OnQuantityChanged;
             // 
             // amountLabel7
             // 
@@ -1776,7 +1776,7 @@ namespace Sto_Counting
             this.AmountEdit.Size = new System.Drawing.Size(120, 20);
             this.AmountEdit.TabIndex = 101;
             this.AmountEdit.Visible = false;
-            this.AmountEdit.EditValueChanged += OnDiscountChanged;
+            this.AmountEdit.EditValueChanged += OnAmountChanged;
             // 
             // amountLabel9
             // 
@@ -1787,26 +1787,26 @@ namespace Sto_Counting
             this.amountLabel9.TabIndex = 135;
             this.amountLabel9.Text = "-";
             // 
-            // fromDateEdit
+            // weightDateEdit
             // 
-            this.fromDateEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.fromDateEdit.EditValue = null;
-            this.fromDateEdit.Location = new System.Drawing.Point(782, 6);
-            this.fromDateEdit.Name = "deDate";
-            this.fromDateEdit.Properties.Appearance.BackColor = System.Drawing.Color.White;
-            this.fromDateEdit.Properties.Appearance.Options.UseBackColor = true;
-            this.fromDateEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.fromDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.weightDateEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.weightDateEdit.EditValue = null;
+            this.weightDateEdit.Location = new System.Drawing.Point(782, 6);
+            this.weightDateEdit.Name = "deDate";
+            this.weightDateEdit.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.weightDateEdit.Properties.Appearance.Options.UseBackColor = true;
+            this.weightDateEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.weightDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.fromDateEdit.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
-            this.fromDateEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.fromDateEdit.Properties.EditFormat.FormatString = "dd/MM/yyyy";
-            this.fromDateEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.fromDateEdit.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.fromDateEdit.Properties.ReadOnly = true;
-            this.fromDateEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.fromDateEdit.Size = new System.Drawing.Size(147, 18);
-            this.fromDateEdit.TabIndex = 134;
+            this.weightDateEdit.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.weightDateEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.weightDateEdit.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.weightDateEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.weightDateEdit.Properties.Mask.EditMask = "dd/MM/yyyy";
+            this.weightDateEdit.Properties.ReadOnly = true;
+            this.weightDateEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.weightDateEdit.Size = new System.Drawing.Size(147, 18);
+            this.weightDateEdit.TabIndex = 134;
             // 
             // dateLabel1
             // 
@@ -1824,7 +1824,7 @@ namespace Sto_Counting
             this.btnApproveBatch.Size = new System.Drawing.Size(147, 23);
             this.btnApproveBatch.TabIndex = 132;
             this.btnApproveBatch.Text = "חישוב טרום חידוש קובץ";
-            this.btnApproveBatch.Click += DeleteWithLoading;
+            this.btnApproveBatch.Click += OnApproveBatchClick;
             // 
             // amountLabel10
             // 
@@ -1834,26 +1834,26 @@ namespace Sto_Counting
             this.amountLabel10.TabIndex = 131;
             this.amountLabel10.Text = "צפי בביטחונות";
             // 
-            // amountEdit6
+            // tareAndWeightEdit
             // 
-            this.amountEdit6.EditValue = new decimal(new int[] {
+            this.tareAndWeightEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit6.Location = new System.Drawing.Point(114, 176);
-            this.amountEdit6.Name = "bteGuarantysSugestion";
-            this.amountEdit6.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit6.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit6.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit6.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit6.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit6.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit6.Properties.Mask.EditMask = "n2";
-            this.amountEdit6.Properties.ReadOnly = true;
-            this.amountEdit6.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit6.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit6.TabIndex = 114;
+            this.tareAndWeightEdit.Location = new System.Drawing.Point(114, 176);
+            this.tareAndWeightEdit.Name = "bteGuarantysSugestion";
+            this.tareAndWeightEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.tareAndWeightEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.tareAndWeightEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.tareAndWeightEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.tareAndWeightEdit.Properties.EditFormat.FormatString = "n2";
+            this.tareAndWeightEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.tareAndWeightEdit.Properties.Mask.EditMask = "n2";
+            this.tareAndWeightEdit.Properties.ReadOnly = true;
+            this.tareAndWeightEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.tareAndWeightEdit.Size = new System.Drawing.Size(147, 20);
+            this.tareAndWeightEdit.TabIndex = 114;
             // 
             // amountLabel11
             // 
@@ -1872,26 +1872,26 @@ namespace Sto_Counting
             this.amountLabel12.TabIndex = 129;
             this.amountLabel12.Text = "חישוב על בסיס";
             // 
-            // amountEdit7
+            // transportEdit
             // 
-            this.amountEdit7.EditValue = new decimal(new int[] {
+            this.transportEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit7.Location = new System.Drawing.Point(114, 154);
-            this.amountEdit7.Name = "bteGuarantysBase";
-            this.amountEdit7.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit7.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit7.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit7.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit7.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit7.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit7.Properties.Mask.EditMask = "n2";
-            this.amountEdit7.Properties.ReadOnly = true;
-            this.amountEdit7.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit7.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit7.TabIndex = 113;
+            this.transportEdit.Location = new System.Drawing.Point(114, 154);
+            this.transportEdit.Name = "bteGuarantysBase";
+            this.transportEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.transportEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.transportEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.transportEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.transportEdit.Properties.EditFormat.FormatString = "n2";
+            this.transportEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.transportEdit.Properties.Mask.EditMask = "n2";
+            this.transportEdit.Properties.ReadOnly = true;
+            this.transportEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.transportEdit.Size = new System.Drawing.Size(147, 20);
+            this.transportEdit.TabIndex = 113;
             // 
             // amountLabel13
             // 
@@ -1901,26 +1901,26 @@ namespace Sto_Counting
             this.amountLabel13.TabIndex = 128;
             this.amountLabel13.Text = "ריבוי:";
             // 
-            // amountEdit8
+            // feeEdit
             // 
-            this.amountEdit8.EditValue = new decimal(new int[] {
+            this.feeEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit8.Location = new System.Drawing.Point(769, 110);
-            this.amountEdit8.Name = "bteMultiply";
-            this.amountEdit8.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit8.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit8.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit8.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit8.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit8.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit8.Properties.Mask.EditMask = "n2";
-            this.amountEdit8.Properties.ReadOnly = true;
-            this.amountEdit8.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit8.Size = new System.Drawing.Size(98, 20);
-            this.amountEdit8.TabIndex = 119;
+            this.feeEdit.Location = new System.Drawing.Point(769, 110);
+            this.feeEdit.Name = "bteMultiply";
+            this.feeEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.feeEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.feeEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.feeEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.feeEdit.Properties.EditFormat.FormatString = "n2";
+            this.feeEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.feeEdit.Properties.Mask.EditMask = "n2";
+            this.feeEdit.Properties.ReadOnly = true;
+            this.feeEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.feeEdit.Size = new System.Drawing.Size(98, 20);
+            this.feeEdit.TabIndex = 119;
             // 
             // amountLabel14
             // 
@@ -1930,26 +1930,26 @@ namespace Sto_Counting
             this.amountLabel14.TabIndex = 127;
             this.amountLabel14.Text = "צפי השתתפויות:";
             // 
-            // amountEdit9
+            // netEdit
             // 
-            this.amountEdit9.EditValue = new decimal(new int[] {
+            this.netEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit9.Location = new System.Drawing.Point(619, 110);
-            this.amountEdit9.Name = "bteGuarantysSystemParticipationSugestion";
-            this.amountEdit9.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit9.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit9.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit9.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit9.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit9.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit9.Properties.Mask.EditMask = "n2";
-            this.amountEdit9.Properties.ReadOnly = true;
-            this.amountEdit9.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit9.Size = new System.Drawing.Size(98, 20);
-            this.amountEdit9.TabIndex = 118;
+            this.netEdit.Location = new System.Drawing.Point(619, 110);
+            this.netEdit.Name = "bteGuarantysSystemParticipationSugestion";
+            this.netEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.netEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.netEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.netEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.netEdit.Properties.EditFormat.FormatString = "n2";
+            this.netEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.netEdit.Properties.Mask.EditMask = "n2";
+            this.netEdit.Properties.ReadOnly = true;
+            this.netEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.netEdit.Size = new System.Drawing.Size(98, 20);
+            this.netEdit.TabIndex = 118;
             // 
             // amountLabel15
             // 
@@ -1959,26 +1959,26 @@ namespace Sto_Counting
             this.amountLabel15.TabIndex = 126;
             this.amountLabel15.Text = "מעודכן לאחר כל ייצוא ליומן מכירות";
             // 
-            // amountEdit10
+            // discountEdit
             // 
-            this.amountEdit10.EditValue = new decimal(new int[] {
+            this.discountEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit10.Location = new System.Drawing.Point(423, 132);
-            this.amountEdit10.Name = "bteCustomerResult";
-            this.amountEdit10.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit10.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit10.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit10.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit10.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit10.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit10.Properties.Mask.EditMask = "n2";
-            this.amountEdit10.Properties.ReadOnly = true;
-            this.amountEdit10.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit10.Size = new System.Drawing.Size(98, 20);
-            this.amountEdit10.TabIndex = 117;
+            this.discountEdit.Location = new System.Drawing.Point(423, 132);
+            this.discountEdit.Name = "bteCustomerResult";
+            this.discountEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.discountEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.discountEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.discountEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.discountEdit.Properties.EditFormat.FormatString = "n2";
+            this.discountEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.discountEdit.Properties.Mask.EditMask = "n2";
+            this.discountEdit.Properties.ReadOnly = true;
+            this.discountEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.discountEdit.Size = new System.Drawing.Size(98, 20);
+            this.discountEdit.TabIndex = 117;
             // 
             // amountLabel16
             // 
@@ -1988,26 +1988,26 @@ namespace Sto_Counting
             this.amountLabel16.TabIndex = 125;
             this.amountLabel16.Text = "יתרת למשלוח להשתתפות";
             // 
-            // amountEdit11
+            // grossEdit
             // 
-            this.amountEdit11.EditValue = new decimal(new int[] {
+            this.grossEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit11.Location = new System.Drawing.Point(423, 110);
-            this.amountEdit11.Name = "bteGuarantysUnshippedSugestion";
-            this.amountEdit11.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit11.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit11.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit11.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit11.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit11.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit11.Properties.Mask.EditMask = "n2";
-            this.amountEdit11.Properties.ReadOnly = true;
-            this.amountEdit11.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit11.Size = new System.Drawing.Size(98, 20);
-            this.amountEdit11.TabIndex = 116;
+            this.grossEdit.Location = new System.Drawing.Point(423, 110);
+            this.grossEdit.Name = "bteGuarantysUnshippedSugestion";
+            this.grossEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.grossEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.grossEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.grossEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.grossEdit.Properties.EditFormat.FormatString = "n2";
+            this.grossEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.grossEdit.Properties.Mask.EditMask = "n2";
+            this.grossEdit.Properties.ReadOnly = true;
+            this.grossEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.grossEdit.Size = new System.Drawing.Size(98, 20);
+            this.grossEdit.TabIndex = 116;
             // 
             // amountLabel17
             // 
@@ -2017,26 +2017,26 @@ namespace Sto_Counting
             this.amountLabel17.TabIndex = 124;
             this.amountLabel17.Text = "יתרת ליומן  להשתתפות";
             // 
-            // amountEdit12
+            // vatEdit
             // 
-            this.amountEdit12.EditValue = new decimal(new int[] {
+            this.vatEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit12.Location = new System.Drawing.Point(423, 88);
-            this.amountEdit12.Name = "bteGuarantysInJournalSugestion";
-            this.amountEdit12.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit12.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit12.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit12.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit12.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit12.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit12.Properties.Mask.EditMask = "n2";
-            this.amountEdit12.Properties.ReadOnly = true;
-            this.amountEdit12.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit12.Size = new System.Drawing.Size(98, 20);
-            this.amountEdit12.TabIndex = 115;
+            this.vatEdit.Location = new System.Drawing.Point(423, 88);
+            this.vatEdit.Name = "bteGuarantysInJournalSugestion";
+            this.vatEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.vatEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.vatEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.vatEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.vatEdit.Properties.EditFormat.FormatString = "n2";
+            this.vatEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.vatEdit.Properties.Mask.EditMask = "n2";
+            this.vatEdit.Properties.ReadOnly = true;
+            this.vatEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.vatEdit.Size = new System.Drawing.Size(98, 20);
+            this.vatEdit.TabIndex = 115;
             // 
             // amountLabel18
             // 
@@ -2046,26 +2046,26 @@ namespace Sto_Counting
             this.amountLabel18.TabIndex = 123;
             this.amountLabel18.Text = "חישוב על בסיס גסלון";
             // 
-            // amountEdit13
+            // feePercentEdit
             // 
-            this.amountEdit13.EditValue = new decimal(new int[] {
+            this.feePercentEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit13.Location = new System.Drawing.Point(114, 132);
-            this.amountEdit13.Name = "bteGuarantysBaseGasVoucher";
-            this.amountEdit13.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit13.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit13.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit13.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit13.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit13.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit13.Properties.Mask.EditMask = "n2";
-            this.amountEdit13.Properties.ReadOnly = true;
-            this.amountEdit13.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit13.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit13.TabIndex = 112;
+            this.feePercentEdit.Location = new System.Drawing.Point(114, 132);
+            this.feePercentEdit.Name = "bteGuarantysBaseGasVoucher";
+            this.feePercentEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.feePercentEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.feePercentEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.feePercentEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.feePercentEdit.Properties.EditFormat.FormatString = "n2";
+            this.feePercentEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.feePercentEdit.Properties.Mask.EditMask = "n2";
+            this.feePercentEdit.Properties.ReadOnly = true;
+            this.feePercentEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.feePercentEdit.Size = new System.Drawing.Size(147, 20);
+            this.feePercentEdit.TabIndex = 112;
             // 
             // amountLabel19
             // 
@@ -2075,26 +2075,26 @@ namespace Sto_Counting
             this.amountLabel19.TabIndex = 122;
             this.amountLabel19.Text = "מטבע חוץ";
             // 
-            // amountEdit14
+            // vatPercentEdit
             // 
-            this.amountEdit14.EditValue = new decimal(new int[] {
+            this.vatPercentEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit14.Location = new System.Drawing.Point(114, 110);
-            this.amountEdit14.Name = "bteGuarantySomeSeriesBase";
-            this.amountEdit14.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit14.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit14.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit14.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit14.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit14.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit14.Properties.Mask.EditMask = "n2";
-            this.amountEdit14.Properties.ReadOnly = true;
-            this.amountEdit14.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit14.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit14.TabIndex = 111;
+            this.vatPercentEdit.Location = new System.Drawing.Point(114, 110);
+            this.vatPercentEdit.Name = "bteGuarantySomeSeriesBase";
+            this.vatPercentEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.vatPercentEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.vatPercentEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.vatPercentEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.vatPercentEdit.Properties.EditFormat.FormatString = "n2";
+            this.vatPercentEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.vatPercentEdit.Properties.Mask.EditMask = "n2";
+            this.vatPercentEdit.Properties.ReadOnly = true;
+            this.vatPercentEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.vatPercentEdit.Size = new System.Drawing.Size(147, 20);
+            this.vatPercentEdit.TabIndex = 111;
             // 
             // amountLabel20
             // 
@@ -2104,26 +2104,26 @@ namespace Sto_Counting
             this.amountLabel20.TabIndex = 121;
             this.amountLabel20.Text = "מק״ט ission";
             // 
-            // amountEdit15
+            // amountDepEdit
             // 
-            this.amountEdit15.EditValue = new decimal(new int[] {
+            this.amountDepEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit15.Location = new System.Drawing.Point(114, 88);
-            this.amountEdit15.Name = "bteGuarantySomeSeriesBaseExcludeSeries";
-            this.amountEdit15.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit15.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit15.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit15.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit15.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit15.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit15.Properties.Mask.EditMask = "n2";
-            this.amountEdit15.Properties.ReadOnly = true;
-            this.amountEdit15.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit15.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit15.TabIndex = 110;
+            this.amountDepEdit.Location = new System.Drawing.Point(114, 88);
+            this.amountDepEdit.Name = "bteGuarantySomeSeriesBaseExcludeSeries";
+            this.amountDepEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.amountDepEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.amountDepEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.amountDepEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountDepEdit.Properties.EditFormat.FormatString = "n2";
+            this.amountDepEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountDepEdit.Properties.Mask.EditMask = "n2";
+            this.amountDepEdit.Properties.ReadOnly = true;
+            this.amountDepEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.amountDepEdit.Size = new System.Drawing.Size(147, 20);
+            this.amountDepEdit.TabIndex = 110;
             // 
             // amountLabel21
             // 
@@ -2133,358 +2133,358 @@ namespace Sto_Counting
             this.amountLabel21.TabIndex = 120;
             this.amountLabel21.Text = "צבירת יתרה מוצר";
             // 
-            // amountEdit16
+            // amountTotalEdit
             // 
-            this.amountEdit16.EditValue = new decimal(new int[] {
+            this.amountTotalEdit.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.amountEdit16.Location = new System.Drawing.Point(114, 66);
-            this.amountEdit16.Name = "bteGuarantySingleSeries";
-            this.amountEdit16.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.amountEdit16.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.amountEdit16.Properties.DisplayFormat.FormatString = "n2";
-            this.amountEdit16.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit16.Properties.EditFormat.FormatString = "n2";
-            this.amountEdit16.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.amountEdit16.Properties.Mask.EditMask = "n2";
-            this.amountEdit16.Properties.ReadOnly = true;
-            this.amountEdit16.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
-            this.amountEdit16.Size = new System.Drawing.Size(147, 20);
-            this.amountEdit16.TabIndex = 109;
+            this.amountTotalEdit.Location = new System.Drawing.Point(114, 66);
+            this.amountTotalEdit.Name = "bteGuarantySingleSeries";
+            this.amountTotalEdit.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.amountTotalEdit.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.amountTotalEdit.Properties.DisplayFormat.FormatString = "n2";
+            this.amountTotalEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountTotalEdit.Properties.EditFormat.FormatString = "n2";
+            this.amountTotalEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.amountTotalEdit.Properties.Mask.EditMask = "n2";
+            this.amountTotalEdit.Properties.ReadOnly = true;
+            this.amountTotalEdit.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
+            this.amountTotalEdit.Size = new System.Drawing.Size(147, 20);
+            this.amountTotalEdit.TabIndex = 109;
             // 
-            // fourthTabPage
+            // excludedTabPage
             // 
-            this.fourthTabPage.Controls.Add(this.DataGrid);
-            this.fourthTabPage.Controls.Add(this.footerPanel);
-            this.fourthTabPage.Name = "tabWarehouseExcludesItem";
-            this.fourthTabPage.Size = new System.Drawing.Size(936, 395);
-            this.fourthTabPage.Text = "דוח מוצרים המוחרגים מניהול מלאי";
+            this.excludedTabPage.Controls.Add(this.excludedGrid);
+            this.excludedTabPage.Controls.Add(this.footerPanel);
+            this.excludedTabPage.Name = "tabWarehouseExcludesItem";
+            this.excludedTabPage.Size = new System.Drawing.Size(936, 395);
+            this.excludedTabPage.Text = "דוח מוצרים המוחרגים מניהול מלאי";
             // 
-            // DataGrid
+            // excludedGrid
             // 
-            this.DataGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.DataGrid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.Edit.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.First.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.Last.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.Next.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.NextPage.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.Prev.Visible = false;
-            this.DataGrid.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
-            this.DataGrid.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.None;
-            this.DataGrid.Location = new System.Drawing.Point(0, 41);
-            this.DataGrid.MainView = this.fourthGridView;
-            this.DataGrid.Name = "grWarehouseExcludesItem";
-            this.DataGrid.Size = new System.Drawing.Size(936, 354);
-            this.DataGrid.TabIndex = 22;
-            this.DataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.fourthGridView});
+            this.excludedGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.excludedGrid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.First.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.Last.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.Next.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.NextPage.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.Prev.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
+            this.excludedGrid.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.None;
+            this.excludedGrid.Location = new System.Drawing.Point(0, 41);
+            this.excludedGrid.MainView = this.excludedGridView;
+            this.excludedGrid.Name = "grWarehouseExcludesItem";
+            this.excludedGrid.Size = new System.Drawing.Size(936, 354);
+            this.excludedGrid.TabIndex = 22;
+            this.excludedGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.excludedGridView});
             // 
-            // fourthGridView
+            // excludedGridView
             // 
-            this.fourthGridView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
-            this.fourthBand1,
-            this.fourthBand2,
-            this.fourthBand3,
-            this.fourthBand4,
-            this.fourthBand5});
-            this.fourthGridView.ColumnPanelRowHeight = 55;
-            this.fourthGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
-            this.fourthColumn1,
-            this.fourthColumn2,
-            this.fourthColumn3,
-            this.fourthColumn4,
-            this.fourthColumn5,
-            this.fourthColumn6,
-            this.fourthColumn7,
-            this.fourthColumn8,
-            this.fourthColumn9,
-            this.fourthColumn10,
-            this.fourthColumn12,
-            this.fourthColumn13,
-            this.fourthColumn11,
-            this.fourthColumn14,
-            this.fourthColumn15});
-            this.fourthGridView.GridControl = this.DataGrid;
-            this.fourthGridView.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", this.fourthColumn7, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", this.fourthColumn8, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", this.fourthColumn9, "{0}"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prgCost", this.fourthColumn10, "{0}")});
-            this.fourthGridView.Name = "gvWarehouseExcludesItem";
-            this.fourthGridView.OptionsBehavior.Editable = false;
-            this.fourthGridView.OptionsPrint.AutoWidth = false;
-            this.fourthGridView.OptionsView.ColumnAutoWidth = false;
-            this.fourthGridView.OptionsView.ShowAutoFilterRow = true;
-            this.fourthGridView.OptionsView.ShowFooter = true;
-            this.fourthGridView.OptionsView.ShowGroupPanel = false;
+            this.excludedGridView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.excludedProductBand,
+            this.excludedCountBand,
+            this.excludedBalanceBand,
+            this.excludedWarehouseBand,
+            this.excludedStockManagementBand});
+            this.excludedGridView.ColumnPanelRowHeight = 55;
+            this.excludedGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.excludedCodeColumn,
+            this.excludedBarcodeColumn,
+            this.excludedNameColumn,
+            this.excludedSupplierColumn,
+            this.excludedPriceColumn,
+            this.excludedCurrencyColumn,
+            this.excludedExpectedColumn,
+            this.excludedActualColumn,
+            this.excludedUnitCostColumn,
+            this.excludedTotalCostColumn,
+            this.excludedStockQtyColumn,
+            this.excludedStockCostColumn,
+            this.excludedCriticalColumn,
+            this.excludedStockSettingsColumn,
+            this.excludedResponsibleColumn});
+            this.excludedGridView.GridControl = this.excludedGrid;
+            this.excludedGridView.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", this.excludedExpectedColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", this.excludedActualColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", this.excludedUnitCostColumn, "{0}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prgCost", this.excludedTotalCostColumn, "{0}")});
+            this.excludedGridView.Name = "gvWarehouseExcludesItem";
+            this.excludedGridView.OptionsBehavior.Editable = false;
+            this.excludedGridView.OptionsPrint.AutoWidth = false;
+            this.excludedGridView.OptionsView.ColumnAutoWidth = false;
+            this.excludedGridView.OptionsView.ShowAutoFilterRow = true;
+            this.excludedGridView.OptionsView.ShowFooter = true;
+            this.excludedGridView.OptionsView.ShowGroupPanel = false;
             // 
-            // fourthBand1
+            // excludedProductBand
             // 
-            this.fourthBand1.Columns.Add(this.fourthColumn1);
-            this.fourthBand1.Columns.Add(this.fourthColumn2);
-            this.fourthBand1.Columns.Add(this.fourthColumn3);
-            this.fourthBand1.Columns.Add(this.fourthColumn4);
-            this.fourthBand1.Columns.Add(this.fourthColumn5);
-            this.fourthBand1.Columns.Add(this.fourthColumn6);
-            this.fourthBand1.Name = "gbProduct2";
-            this.fourthBand1.VisibleIndex = 0;
-            this.fourthBand1.Width = 530;
+            this.excludedProductBand.Columns.Add(this.excludedCodeColumn);
+            this.excludedProductBand.Columns.Add(this.excludedBarcodeColumn);
+            this.excludedProductBand.Columns.Add(this.excludedNameColumn);
+            this.excludedProductBand.Columns.Add(this.excludedSupplierColumn);
+            this.excludedProductBand.Columns.Add(this.excludedPriceColumn);
+            this.excludedProductBand.Columns.Add(this.excludedCurrencyColumn);
+            this.excludedProductBand.Name = "gbProduct2";
+            this.excludedProductBand.VisibleIndex = 0;
+            this.excludedProductBand.Width = 530;
             // 
-            // fourthColumn1
+            // excludedCodeColumn
             // 
-            this.fourthColumn1.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.fourthColumn1.AppearanceCell.Options.UseBackColor = true;
-            this.fourthColumn1.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn1.Caption = "קוד מוצר";
-            this.fourthColumn1.FieldName = "prgProduct";
-            this.fourthColumn1.Name = "gcProduct2";
-            this.fourthColumn1.OptionsColumn.AllowEdit = false;
-            this.fourthColumn1.Visible = true;
-            this.fourthColumn1.Width = 90;
+            this.excludedCodeColumn.AppearanceCell.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.excludedCodeColumn.AppearanceCell.Options.UseBackColor = true;
+            this.excludedCodeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedCodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedCodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedCodeColumn.Caption = "קוד מוצר";
+            this.excludedCodeColumn.FieldName = "prgProduct";
+            this.excludedCodeColumn.Name = "gcProduct2";
+            this.excludedCodeColumn.OptionsColumn.AllowEdit = false;
+            this.excludedCodeColumn.Visible = true;
+            this.excludedCodeColumn.Width = 90;
             // 
-            // fourthColumn2
+            // excludedBarcodeColumn
             // 
-            this.fourthColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn2.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn2.Caption = "ברקוד מוצר";
-            this.fourthColumn2.FieldName = "_barcode";
-            this.fourthColumn2.Name = "gcBarcode2";
-            this.fourthColumn2.OptionsColumn.AllowEdit = false;
-            this.fourthColumn2.Visible = true;
+            this.excludedBarcodeColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedBarcodeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedBarcodeColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedBarcodeColumn.Caption = "ברקוד מוצר";
+            this.excludedBarcodeColumn.FieldName = "_barcode";
+            this.excludedBarcodeColumn.Name = "gcBarcode2";
+            this.excludedBarcodeColumn.OptionsColumn.AllowEdit = false;
+            this.excludedBarcodeColumn.Visible = true;
             // 
-            // fourthColumn3
+            // excludedNameColumn
             // 
-            this.fourthColumn3.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn3.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn3.Caption = "שם מוצר";
-            this.fourthColumn3.FieldName = "_description";
-            this.fourthColumn3.Name = "gcDescription1";
-            this.fourthColumn3.OptionsColumn.AllowEdit = false;
-            this.fourthColumn3.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.excludedNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedNameColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedNameColumn.Caption = "שם מוצר";
+            this.excludedNameColumn.FieldName = "_description";
+            this.excludedNameColumn.Name = "gcDescription1";
+            this.excludedNameColumn.OptionsColumn.AllowEdit = false;
+            this.excludedNameColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "_description", "{0} מוצרים")});
-            this.fourthColumn3.Visible = true;
-            this.fourthColumn3.Width = 100;
+            this.excludedNameColumn.Visible = true;
+            this.excludedNameColumn.Width = 100;
             // 
-            // fourthColumn4
+            // excludedSupplierColumn
             // 
-            this.fourthColumn4.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn4.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn4.Caption = "יצרן";
-            this.fourthColumn4.FieldName = "_suppliername";
-            this.fourthColumn4.Name = "gcSupplierName2";
-            this.fourthColumn4.OptionsColumn.AllowEdit = false;
-            this.fourthColumn4.Visible = true;
-            this.fourthColumn4.Width = 150;
+            this.excludedSupplierColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedSupplierColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedSupplierColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedSupplierColumn.Caption = "יצרן";
+            this.excludedSupplierColumn.FieldName = "_suppliername";
+            this.excludedSupplierColumn.Name = "gcSupplierName2";
+            this.excludedSupplierColumn.OptionsColumn.AllowEdit = false;
+            this.excludedSupplierColumn.Visible = true;
+            this.excludedSupplierColumn.Width = 150;
             // 
-            // fourthColumn5
+            // excludedPriceColumn
             // 
-            this.fourthColumn5.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn5.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn5.Caption = "מחיר";
-            this.fourthColumn5.DisplayFormat.FormatString = "n2";
-            this.fourthColumn5.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn5.FieldName = "_price";
-            this.fourthColumn5.Name = "gcPrice2";
-            this.fourthColumn5.OptionsColumn.AllowEdit = false;
-            this.fourthColumn5.Visible = true;
+            this.excludedPriceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedPriceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedPriceColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedPriceColumn.Caption = "מחיר";
+            this.excludedPriceColumn.DisplayFormat.FormatString = "n2";
+            this.excludedPriceColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedPriceColumn.FieldName = "_price";
+            this.excludedPriceColumn.Name = "gcPrice2";
+            this.excludedPriceColumn.OptionsColumn.AllowEdit = false;
+            this.excludedPriceColumn.Visible = true;
             // 
-            // fourthColumn6
+            // excludedCurrencyColumn
             // 
-            this.fourthColumn6.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn6.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn6.Caption = "מטבע";
-            this.fourthColumn6.FieldName = "_currencyname";
-            this.fourthColumn6.Name = "gcCurrency1";
-            this.fourthColumn6.OptionsColumn.AllowEdit = false;
-            this.fourthColumn6.Visible = true;
-            this.fourthColumn6.Width = 40;
+            this.excludedCurrencyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedCurrencyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedCurrencyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedCurrencyColumn.Caption = "מטבע";
+            this.excludedCurrencyColumn.FieldName = "_currencyname";
+            this.excludedCurrencyColumn.Name = "gcCurrency1";
+            this.excludedCurrencyColumn.OptionsColumn.AllowEdit = false;
+            this.excludedCurrencyColumn.Visible = true;
+            this.excludedCurrencyColumn.Width = 40;
             // 
-            // fourthBand2
+            // excludedCountBand
             // 
-            this.fourthBand2.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthBand2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthBand2.Caption = "ספירה וניהול מלאי יעד";
-            this.fourthBand2.Columns.Add(this.fourthColumn7);
-            this.fourthBand2.Columns.Add(this.fourthColumn8);
-            this.fourthBand2.Name = "gbWarehouse1";
-            this.fourthBand2.VisibleIndex = 1;
-            this.fourthBand2.Width = 175;
+            this.excludedCountBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedCountBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedCountBand.Caption = "ספירה וניהול מלאי יעד";
+            this.excludedCountBand.Columns.Add(this.excludedExpectedColumn);
+            this.excludedCountBand.Columns.Add(this.excludedActualColumn);
+            this.excludedCountBand.Name = "gbWarehouse1";
+            this.excludedCountBand.VisibleIndex = 1;
+            this.excludedCountBand.Width = 175;
             // 
-            // fourthColumn7
+            // excludedExpectedColumn
             // 
-            this.fourthColumn7.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn7.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn7.Caption = "יתרה צפויה בביטחונות";
-            this.fourthColumn7.DisplayFormat.FormatString = "n2";
-            this.fourthColumn7.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn7.FieldName = "praExpected";
-            this.fourthColumn7.Name = "gcExpected";
-            this.fourthColumn7.OptionsColumn.AllowEdit = false;
-            this.fourthColumn7.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.excludedExpectedColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedExpectedColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedExpectedColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedExpectedColumn.Caption = "יתרה צפויה בביטחונות";
+            this.excludedExpectedColumn.DisplayFormat.FormatString = "n2";
+            this.excludedExpectedColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedExpectedColumn.FieldName = "praExpected";
+            this.excludedExpectedColumn.Name = "gcExpected";
+            this.excludedExpectedColumn.OptionsColumn.AllowEdit = false;
+            this.excludedExpectedColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praExpected", "{0}")});
-            this.fourthColumn7.Visible = true;
-            this.fourthColumn7.Width = 100;
+            this.excludedExpectedColumn.Visible = true;
+            this.excludedExpectedColumn.Width = 100;
             // 
-            // fourthColumn8
+            // excludedActualColumn
             // 
-            this.fourthColumn8.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.fourthColumn8.AppearanceHeader.Options.UseFont = true;
-            this.fourthColumn8.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn8.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn8.Caption = "פועל";
-            this.fourthColumn8.DisplayFormat.FormatString = "{0:n3}";
-            this.fourthColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn8.FieldName = "praAmount";
-            this.fourthColumn8.Name = "gcAmount";
-            this.fourthColumn8.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.excludedActualColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.excludedActualColumn.AppearanceHeader.Options.UseFont = true;
+            this.excludedActualColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedActualColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedActualColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedActualColumn.Caption = "פועל";
+            this.excludedActualColumn.DisplayFormat.FormatString = "{0:n3}";
+            this.excludedActualColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedActualColumn.FieldName = "praAmount";
+            this.excludedActualColumn.Name = "gcAmount";
+            this.excludedActualColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praAmount", "{0:n3}")});
-            this.fourthColumn8.Visible = true;
+            this.excludedActualColumn.Visible = true;
             // 
-            // fourthBand3
+            // excludedBalanceBand
             // 
-            this.fourthBand3.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthBand3.Caption = "מאזן מולבד";
-            this.fourthBand3.Columns.Add(this.fourthColumn9);
-            this.fourthBand3.Columns.Add(this.fourthColumn10);
-            this.fourthBand3.Name = "gbStock1";
-            this.fourthBand3.VisibleIndex = 2;
-            this.fourthBand3.Width = 175;
+            this.excludedBalanceBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedBalanceBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedBalanceBand.Caption = "מאזן מולבד";
+            this.excludedBalanceBand.Columns.Add(this.excludedUnitCostColumn);
+            this.excludedBalanceBand.Columns.Add(this.excludedTotalCostColumn);
+            this.excludedBalanceBand.Name = "gbStock1";
+            this.excludedBalanceBand.VisibleIndex = 2;
+            this.excludedBalanceBand.Width = 175;
             // 
-            // fourthColumn9
+            // excludedUnitCostColumn
             // 
-            this.fourthColumn9.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.fourthColumn9.AppearanceCell.Options.UseBackColor = true;
-            this.fourthColumn9.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn9.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn9.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn9.Caption = "עלות יחידה";
-            this.fourthColumn9.DisplayFormat.FormatString = "n2";
-            this.fourthColumn9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn9.FieldName = "praGroupCost";
-            this.fourthColumn9.Name = "gcUnitCost";
-            this.fourthColumn9.OptionsColumn.AllowEdit = false;
-            this.fourthColumn9.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.excludedUnitCostColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.excludedUnitCostColumn.AppearanceCell.Options.UseBackColor = true;
+            this.excludedUnitCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedUnitCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedUnitCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedUnitCostColumn.Caption = "עלות יחידה";
+            this.excludedUnitCostColumn.DisplayFormat.FormatString = "n2";
+            this.excludedUnitCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedUnitCostColumn.FieldName = "praGroupCost";
+            this.excludedUnitCostColumn.Name = "gcUnitCost";
+            this.excludedUnitCostColumn.OptionsColumn.AllowEdit = false;
+            this.excludedUnitCostColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "praGroupCost", "{0}")});
-            this.fourthColumn9.Visible = true;
+            this.excludedUnitCostColumn.Visible = true;
             // 
-            // fourthColumn10
+            // excludedTotalCostColumn
             // 
-            this.fourthColumn10.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.fourthColumn10.AppearanceCell.Options.UseBackColor = true;
-            this.fourthColumn10.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn10.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn10.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn10.Caption = "סה\"כ עלות";
-            this.fourthColumn10.DisplayFormat.FormatString = "n2";
-            this.fourthColumn10.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn10.FieldName = "prgCost";
-            this.fourthColumn10.Name = "gcCost1";
-            this.fourthColumn10.OptionsColumn.AllowEdit = false;
-            this.fourthColumn10.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            this.excludedTotalCostColumn.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.excludedTotalCostColumn.AppearanceCell.Options.UseBackColor = true;
+            this.excludedTotalCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedTotalCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedTotalCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedTotalCostColumn.Caption = "סה\"כ עלות";
+            this.excludedTotalCostColumn.DisplayFormat.FormatString = "n2";
+            this.excludedTotalCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedTotalCostColumn.FieldName = "prgCost";
+            this.excludedTotalCostColumn.Name = "gcCost1";
+            this.excludedTotalCostColumn.OptionsColumn.AllowEdit = false;
+            this.excludedTotalCostColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "prgCost", "{0:n2}")});
-            this.fourthColumn10.Visible = true;
-            this.fourthColumn10.Width = 100;
+            this.excludedTotalCostColumn.Visible = true;
+            this.excludedTotalCostColumn.Width = 100;
             // 
-            // fourthBand4
+            // excludedWarehouseBand
             // 
-            this.fourthBand4.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthBand4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthBand4.Caption = "מחסן";
-            this.fourthBand4.Columns.Add(this.fourthColumn11);
-            this.fourthBand4.Columns.Add(this.fourthColumn12);
-            this.fourthBand4.Columns.Add(this.fourthColumn13);
-            this.fourthBand4.Name = "gbWarehouse2";
-            this.fourthBand4.VisibleIndex = 3;
-            this.fourthBand4.Width = 250;
+            this.excludedWarehouseBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedWarehouseBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedWarehouseBand.Caption = "מחסן";
+            this.excludedWarehouseBand.Columns.Add(this.excludedCriticalColumn);
+            this.excludedWarehouseBand.Columns.Add(this.excludedStockQtyColumn);
+            this.excludedWarehouseBand.Columns.Add(this.excludedStockCostColumn);
+            this.excludedWarehouseBand.Name = "gbWarehouse2";
+            this.excludedWarehouseBand.VisibleIndex = 3;
+            this.excludedWarehouseBand.Width = 250;
             // 
-            // fourthColumn11
+            // excludedCriticalColumn
             // 
-            this.fourthColumn11.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn11.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn11.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn11.Caption = "תקין";
-            this.fourthColumn11.DisplayFormat.FormatString = "n2";
-            this.fourthColumn11.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.fourthColumn11.FieldName = "prpCritical";
-            this.fourthColumn11.Name = "gcCritical";
-            this.fourthColumn11.OptionsColumn.AllowEdit = false;
-            this.fourthColumn11.Visible = true;
-            this.fourthColumn11.Width = 100;
+            this.excludedCriticalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedCriticalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedCriticalColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedCriticalColumn.Caption = "תקין";
+            this.excludedCriticalColumn.DisplayFormat.FormatString = "n2";
+            this.excludedCriticalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.excludedCriticalColumn.FieldName = "prpCritical";
+            this.excludedCriticalColumn.Name = "gcCritical";
+            this.excludedCriticalColumn.OptionsColumn.AllowEdit = false;
+            this.excludedCriticalColumn.Visible = true;
+            this.excludedCriticalColumn.Width = 100;
             // 
-            // fourthColumn12
+            // excludedStockQtyColumn
             // 
-            this.fourthColumn12.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn12.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn12.Caption = "מלאי מצוי";
-            this.fourthColumn12.FieldName = "prpQty";
-            this.fourthColumn12.Name = "gcQuantity";
-            this.fourthColumn12.OptionsColumn.AllowEdit = false;
-            this.fourthColumn12.Visible = true;
+            this.excludedStockQtyColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedStockQtyColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedStockQtyColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedStockQtyColumn.Caption = "מלאי מצוי";
+            this.excludedStockQtyColumn.FieldName = "prpQty";
+            this.excludedStockQtyColumn.Name = "gcQuantity";
+            this.excludedStockQtyColumn.OptionsColumn.AllowEdit = false;
+            this.excludedStockQtyColumn.Visible = true;
             // 
-            // fourthColumn13
+            // excludedStockCostColumn
             // 
-            this.fourthColumn13.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn13.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn13.Caption = "עלות";
-            this.fourthColumn13.DisplayFormat.FormatString = "n2";
-            this.fourthColumn13.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.fourthColumn13.FieldName = "prpCost";
-            this.fourthColumn13.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
-            this.fourthColumn13.Name = "gcCost";
-            this.fourthColumn13.OptionsColumn.AllowEdit = false;
-            this.fourthColumn13.Visible = true;
+            this.excludedStockCostColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedStockCostColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedStockCostColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedStockCostColumn.Caption = "עלות";
+            this.excludedStockCostColumn.DisplayFormat.FormatString = "n2";
+            this.excludedStockCostColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.excludedStockCostColumn.FieldName = "prpCost";
+            this.excludedStockCostColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.excludedStockCostColumn.Name = "gcCost";
+            this.excludedStockCostColumn.OptionsColumn.AllowEdit = false;
+            this.excludedStockCostColumn.Visible = true;
             // 
-            // fourthBand5
+            // excludedStockManagementBand
             // 
-            this.fourthBand5.Columns.Add(this.fourthColumn14);
-            this.fourthBand5.Columns.Add(this.fourthColumn15);
-            this.fourthBand5.Name = "gcStockManagement1";
-            this.fourthBand5.VisibleIndex = 4;
-            this.fourthBand5.Width = 200;
+            this.excludedStockManagementBand.Columns.Add(this.excludedStockSettingsColumn);
+            this.excludedStockManagementBand.Columns.Add(this.excludedResponsibleColumn);
+            this.excludedStockManagementBand.Name = "gcStockManagement1";
+            this.excludedStockManagementBand.VisibleIndex = 4;
+            this.excludedStockManagementBand.Width = 200;
             // 
-            // fourthColumn14
+            // excludedStockSettingsColumn
             // 
-            this.fourthColumn14.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn14.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn14.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn14.Caption = "הגדרות מלאי";
-            this.fourthColumn14.FieldName = "xacname";
-            this.fourthColumn14.Name = "gcStockManagmentType";
-            this.fourthColumn14.OptionsColumn.AllowEdit = false;
-            this.fourthColumn14.Visible = true;
-            this.fourthColumn14.Width = 100;
+            this.excludedStockSettingsColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedStockSettingsColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedStockSettingsColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedStockSettingsColumn.Caption = "הגדרות מלאי";
+            this.excludedStockSettingsColumn.FieldName = "xacname";
+            this.excludedStockSettingsColumn.Name = "gcStockManagmentType";
+            this.excludedStockSettingsColumn.OptionsColumn.AllowEdit = false;
+            this.excludedStockSettingsColumn.Visible = true;
+            this.excludedStockSettingsColumn.Width = 100;
             // 
-            // fourthColumn15
+            // excludedResponsibleColumn
             // 
-            this.fourthColumn15.AppearanceHeader.Options.UseTextOptions = true;
-            this.fourthColumn15.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.fourthColumn15.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.fourthColumn15.Caption = "אחראי לספירה ";
-            this.fourthColumn15.FieldName = "ControlName";
-            this.fourthColumn15.Name = "gcEmployee";
-            this.fourthColumn15.OptionsColumn.AllowEdit = false;
-            this.fourthColumn15.Visible = true;
-            this.fourthColumn15.Width = 100;
+            this.excludedResponsibleColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.excludedResponsibleColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.excludedResponsibleColumn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.excludedResponsibleColumn.Caption = "אחראי לספירה ";
+            this.excludedResponsibleColumn.FieldName = "ControlName";
+            this.excludedResponsibleColumn.Name = "gcEmployee";
+            this.excludedResponsibleColumn.OptionsColumn.AllowEdit = false;
+            this.excludedResponsibleColumn.Visible = true;
+            this.excludedResponsibleColumn.Width = 100;
             // 
             // footerPanel
             // 
-            this.footerPanel.Controls.Add(this.exitButton);
-            this.footerPanel.Controls.Add(this.helpButton);
+            this.footerPanel.Controls.Add(this.btnLoadExcluded);
+            this.footerPanel.Controls.Add(this.btnExportExcluded);
             this.footerPanel.Controls.Add(this.footerLabel);
             this.footerPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.footerPanel.Location = new System.Drawing.Point(0, 0);
@@ -2492,24 +2492,24 @@ namespace Sto_Counting
             this.footerPanel.Size = new System.Drawing.Size(936, 41);
             this.footerPanel.TabIndex = 23;
             // 
-            // exitButton
+            // btnLoadExcluded
             // 
-            this.exitButton.Location = new System.Drawing.Point(11, 9);
-            this.exitButton.Name = "btPrintReport";
-            this.exitButton.Size = new System.Drawing.Size(97, 23);
-            this.exitButton.TabIndex = 60;
-            this.exitButton.Text = "הדפסת דוח";
-            this.exitButton.Click += OnLoadClick;
+            this.btnLoadExcluded.Location = new System.Drawing.Point(11, 9);
+            this.btnLoadExcluded.Name = "btPrintReport";
+            this.btnLoadExcluded.Size = new System.Drawing.Size(97, 23);
+            this.btnLoadExcluded.TabIndex = 60;
+            this.btnLoadExcluded.Text = "הדפסת דוח";
+            this.btnLoadExcluded.Click += OnLoadClick;
             // 
-            // helpButton
+            // btnExportExcluded
             // 
-            this.helpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.helpButton.Location = new System.Drawing.Point(903, 9);
-            this.helpButton.Name = "btSearch";
-            this.helpButton.Size = new System.Drawing.Size(25, 23);
-            this.helpButton.TabIndex = 58;
-            this.helpButton.ToolTip = "הגדרת פריטים";
-            this.helpButton.Click += OnExportClick;
+            this.btnExportExcluded.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExportExcluded.Location = new System.Drawing.Point(903, 9);
+            this.btnExportExcluded.Name = "btSearch";
+            this.btnExportExcluded.Size = new System.Drawing.Size(25, 23);
+            this.btnExportExcluded.TabIndex = 58;
+            this.btnExportExcluded.ToolTip = "הגדרת פריטים";
+            this.btnExportExcluded.Click += OnExportClick;
             // 
             // footerLabel
             // 
@@ -2520,25 +2520,25 @@ namespace Sto_Counting
             this.footerLabel.TabIndex = 59;
             this.footerLabel.Text = "הערה: בדוח זה מוצגים מוצרים המוגדרים כ\"מוצרים שאינם מנוהלים במלאי lanleren\"";
             // 
-            // linesPanel
+            // headerPanel
             // 
-            this.linesPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.linesPanel.Controls.Add(this.chIsShowUldApp);
-            this.linesPanel.Controls.Add(this.btChooseProductBy);
-            this.linesPanel.Controls.Add(this.chIsQtyHuvirah);
-            this.linesPanel.Controls.Add(this.deDate);
-            this.linesPanel.Controls.Add(this.cbIsFullDay);
-            this.linesPanel.Controls.Add(this.infoLabel);
-            this.linesPanel.Controls.Add(this.lookUpCounterpart);
-            this.linesPanel.Controls.Add(this.linesLabel);
-            this.linesPanel.Controls.Add(this.btnDeleteLine);
-            this.linesPanel.Controls.Add(this.bteWarehouse);
-            this.linesPanel.Controls.Add(this.titleLabel);
-            this.linesPanel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.linesPanel.Location = new System.Drawing.Point(0, 0);
-            this.linesPanel.Name = "panelControl3";
-            this.linesPanel.Size = new System.Drawing.Size(942, 43);
-            this.linesPanel.TabIndex = 18;
+            this.headerPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.headerPanel.Controls.Add(this.chIsShowUldApp);
+            this.headerPanel.Controls.Add(this.btChooseProductBy);
+            this.headerPanel.Controls.Add(this.chIsQtyHuvirah);
+            this.headerPanel.Controls.Add(this.deDate);
+            this.headerPanel.Controls.Add(this.cbIsFullDay);
+            this.headerPanel.Controls.Add(this.dateLabel);
+            this.headerPanel.Controls.Add(this.lookUpCounterpart);
+            this.headerPanel.Controls.Add(this.counterpartLabel);
+            this.headerPanel.Controls.Add(this.btnImportExcel);
+            this.headerPanel.Controls.Add(this.bteWarehouse);
+            this.headerPanel.Controls.Add(this.warehouseLabel);
+            this.headerPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headerPanel.Location = new System.Drawing.Point(0, 0);
+            this.headerPanel.Name = "panelControl3";
+            this.headerPanel.Size = new System.Drawing.Size(942, 43);
+            this.headerPanel.TabIndex = 18;
             // 
             // chIsShowUldApp
             // 
@@ -2605,13 +2605,13 @@ namespace Sto_Counting
             this.cbIsFullDay.TabIndex = 58;
             this.cbIsFullDay.SelectedIndexChanged += OnFullDayChanged;
             // 
-            // infoLabel
+            // dateLabel
             // 
-            this.infoLabel.Location = new System.Drawing.Point(240, 15);
-            this.infoLabel.Name = "labelControl2";
-            this.infoLabel.Size = new System.Drawing.Size(38, 13);
-            this.infoLabel.TabIndex = 57;
-            this.infoLabel.Text = "סוג ספירה";
+            this.dateLabel.Location = new System.Drawing.Point(240, 15);
+            this.dateLabel.Name = "labelControl2";
+            this.dateLabel.Size = new System.Drawing.Size(38, 13);
+            this.dateLabel.TabIndex = 57;
+            this.dateLabel.Text = "סוג ספירה";
             // 
             // lookUpCounterpart
             // 
@@ -2634,47 +2634,47 @@ namespace Sto_Counting
             this.lookUpCounterpart.Size = new System.Drawing.Size(171, 20);
             this.lookUpCounterpart.TabIndex = 54;
             this.lookUpCounterpart.ButtonClick += OnLookUpButtonPressed;
-            this.lookUpCounterpart.EditValueChanged += OnOgValueChanged;
+            this.lookUpCounterpart.EditValueChanged += OnCounterpartChanged;
             // 
-            // linesLabel
+            // counterpartLabel
             // 
-            this.linesLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.linesLabel.Location = new System.Drawing.Point(628, 15);
-            this.linesLabel.Name = "labelControl1";
-            this.linesLabel.Size = new System.Drawing.Size(96, 13);
-            this.linesLabel.TabIndex = 53;
-            this.linesLabel.Text = "סוג מסמך סחורה";
+            this.counterpartLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.counterpartLabel.Location = new System.Drawing.Point(628, 15);
+            this.counterpartLabel.Name = "labelControl1";
+            this.counterpartLabel.Size = new System.Drawing.Size(96, 13);
+            this.counterpartLabel.TabIndex = 53;
+            this.counterpartLabel.Text = "סוג מסמך סחורה";
             // 
-            // thirdPanel
+            // statusPanel
             // 
-            this.thirdPanel.Appearance.BackColor = System.Drawing.Color.White;
-            this.thirdPanel.Appearance.Options.UseBackColor = true;
-            this.thirdPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.thirdPanel.Controls.Add(this.btnRefreshBatch);
-            this.thirdPanel.Controls.Add(this.lblDocNumber);
-            this.thirdPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.thirdPanel.Location = new System.Drawing.Point(0, 466);
-            this.thirdPanel.Name = "panelControl4";
-            this.thirdPanel.Size = new System.Drawing.Size(942, 39);
-            this.thirdPanel.TabIndex = 54;
+            this.statusPanel.Appearance.BackColor = System.Drawing.Color.White;
+            this.statusPanel.Appearance.Options.UseBackColor = true;
+            this.statusPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.statusPanel.Controls.Add(this.btnConfirm);
+            this.statusPanel.Controls.Add(this.statusLabel);
+            this.statusPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.statusPanel.Location = new System.Drawing.Point(0, 466);
+            this.statusPanel.Name = "panelControl4";
+            this.statusPanel.Size = new System.Drawing.Size(942, 39);
+            this.statusPanel.TabIndex = 54;
             // 
             // flashTimer
             // 
             this.flashTimer.Tick += OnFlashTick;
             // 
-            // contextMenu
+            // linesContextMenu
             // 
-            this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.copyMenuItem});
-            this.contextMenu.Name = "cmBarcode";
-            this.contextMenu.Size = new System.Drawing.Size(212, 48);
+            this.linesContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lineHistoryMenuItem});
+            this.linesContextMenu.Name = "cmBarcode";
+            this.linesContextMenu.Size = new System.Drawing.Size(212, 48);
             // 
-            // copyMenuItem
+            // lineHistoryMenuItem
             // 
-            this.copyMenuItem.Name = "btInsertBarcode";
-            this.copyMenuItem.Size = new System.Drawing.Size(211, 22);
-            this.copyMenuItem.Text = "הגדרת מאפיין קבוצת יחידות מידה ";
-            this.copyMenuItem.Click += OpenLineHistory;
+            this.lineHistoryMenuItem.Name = "btInsertBarcode";
+            this.lineHistoryMenuItem.Size = new System.Drawing.Size(211, 22);
+            this.lineHistoryMenuItem.Text = "הגדרת מאפיין קבוצת יחידות מידה ";
+            this.lineHistoryMenuItem.Click += OpenLineHistory;
             // 
             // FManage
             // 
@@ -2682,8 +2682,8 @@ namespace Sto_Counting
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(942, 505);
             this.Controls.Add(this.mainTabControl);
-            this.Controls.Add(this.thirdPanel);
-            this.Controls.Add(this.linesPanel);
+            this.Controls.Add(this.statusPanel);
+            this.Controls.Add(this.headerPanel);
             this.Name = "FManage";
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -2696,63 +2696,63 @@ namespace Sto_Counting
             ((System.ComponentModel.ISupportInitialize)(this.bteWarehouse.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.totalRepository)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.quantityRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainTabControl)).EndInit();
             this.mainTabControl.ResumeLayout(false);
+            this.countTabPage.ResumeLayout(false);
             this.linesTabPage.ResumeLayout(false);
-            this.secondTabPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.secondGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linesGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLines)).EndInit();
-            this.secondPanel.ResumeLayout(false);
-            this.ErrorTabPage.ResumeLayout(false);
-            this.ErrorTabPage.PerformLayout();
+            this.linesButtonPanel.ResumeLayout(false);
+            this.distributionTabPage.ResumeLayout(false);
+            this.distributionTabPage.PerformLayout();
             this.optionsGroup.ResumeLayout(false);
             this.optionsGroup.PerformLayout();
-            this.contextPanel.ResumeLayout(false);
-            this.contextPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ItemsGridView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdLookUpRepository)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdCalcRepository)).EndInit();
+            this.distributionPanel.ResumeLayout(false);
+            this.distributionPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.distributionGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.distributionGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.itemLookUpRepository)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountCalcRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LocationEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ItemEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tareEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TotalEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.QuantityEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmountEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties.CalendarTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fromDateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit6.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit7.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit8.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit9.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit10.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit11.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit12.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit13.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit14.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit15.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountEdit16.Properties)).EndInit();
-            this.fourthTabPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DataGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fourthGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightDateEdit.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weightDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tareAndWeightEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transportEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.feeEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grossEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.feePercentEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatPercentEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountDepEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountTotalEdit.Properties)).EndInit();
+            this.excludedTabPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.excludedGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.excludedGridView)).EndInit();
             this.footerPanel.ResumeLayout(false);
             this.footerPanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.linesPanel)).EndInit();
-            this.linesPanel.ResumeLayout(false);
-            this.linesPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.headerPanel)).EndInit();
+            this.headerPanel.ResumeLayout(false);
+            this.headerPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chIsShowUldApp.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chIsQtyHuvirah.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbIsFullDay.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpCounterpart.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.thirdPanel)).EndInit();
-            this.thirdPanel.ResumeLayout(false);
-            this.thirdPanel.PerformLayout();
-            this.contextMenu.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.statusPanel)).EndInit();
+            this.statusPanel.ResumeLayout(false);
+            this.statusPanel.PerformLayout();
+            this.linesContextMenu.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

@@ -26,7 +26,7 @@ namespace Sto_Counting
 		#region 直接清点数量录入
 		private void OnFocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
 		{
-			ItemsGridView.UpdateCurrentRow();
+			distributionGridView.UpdateCurrentRow();
 		}
 		
 		void AddBalanceRow(object e, EventArgs sde)
@@ -44,30 +44,30 @@ namespace Sto_Counting
 			tmp_dr[StringTable.bz(1010940038)] = (TotalEdit.Value-number);
 			if (FormPlugin.NULL.Contains(CountData.Tables[CountTableName].Rows[CountData.Tables[CountTableName].Rows.Count-1][StringTable.bz(1010940145)]))
 			{
-				CountData.Tables[CountTableName].Rows.InsertAt(tmp_dr, ItemsGridView.RowCount-1);
-				ItemsGridView.FocusedRowHandle = ItemsGridView.RowCount-2;
+				CountData.Tables[CountTableName].Rows.InsertAt(tmp_dr, distributionGridView.RowCount-1);
+				distributionGridView.FocusedRowHandle = distributionGridView.RowCount-2;
 			}
 			else
 			{
 				CountData.Tables[CountTableName].Rows.Add(tmp_dr);
-				ItemsGridView.FocusedRowHandle = ItemsGridView.RowCount-1;
+				distributionGridView.FocusedRowHandle = distributionGridView.RowCount-1;
 			}
-			ItemsGridView.FocusedColumn = ItemsGridView.Columns[StringTable.bz(1010940145)];
-			ItemsGridView.ShowEditor();
+			distributionGridView.FocusedColumn = distributionGridView.Columns[StringTable.bz(1010940145)];
+			distributionGridView.ShowEditor();
 		}
 		
 		void OnDeleteRowClick(object e, EventArgs sde)
 		{
-			if (ItemsGridView.FocusedRowHandle < 0)
+			if (distributionGridView.FocusedRowHandle < 0)
 			{
 				return;
 			}
 
-			if (ItemsGridView.FocusedRowHandle==ItemsGridView.RowCount-1)
+			if (distributionGridView.FocusedRowHandle==distributionGridView.RowCount-1)
 			{
-				if (!FormPlugin.NULL.Contains(ItemsGridView.GetFocusedRowCellValue(StringTable.bz(1010940145))))
+				if (!FormPlugin.NULL.Contains(distributionGridView.GetFocusedRowCellValue(StringTable.bz(1010940145))))
 				{
-					ItemsGridView.SetRowCellValue(ItemsGridView.FocusedRowHandle, StringTable.bz(1010940145), null);
+					distributionGridView.SetRowCellValue(distributionGridView.FocusedRowHandle, StringTable.bz(1010940145), null);
 				}
 				return;
 			}
@@ -77,7 +77,7 @@ namespace Sto_Counting
 				return;
 			}
 			
-			CountData.Tables[CountTableName].Rows.RemoveAt(ItemsGridView.GetDataSourceRowIndex(ItemsGridView.FocusedRowHandle));
+			CountData.Tables[CountTableName].Rows.RemoveAt(distributionGridView.GetDataSourceRowIndex(distributionGridView.FocusedRowHandle));
 			
 			decimal tmpnumber=0;
 			foreach (DataRow dr in CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)>0"))
@@ -98,9 +98,9 @@ namespace Sto_Counting
 				dr[StringTable.bz(1010940038)] = TotalEdit.Value-tmpnumber;
 				CountData.Tables[CountTableName].Rows.Add(dr);
 			}
-			ItemsGridView.FocusedRowHandle = ItemsGridView.RowCount-1;
-			ItemsGridView.FocusedColumn = ItemsGridView.Columns[StringTable.bz(1010940145)];
-			ItemsGridView.ShowEditor();
+			distributionGridView.FocusedRowHandle = distributionGridView.RowCount-1;
+			distributionGridView.FocusedColumn = distributionGridView.Columns[StringTable.bz(1010940145)];
+			distributionGridView.ShowEditor();
 		}
 		#endregion
 		
@@ -388,7 +388,7 @@ namespace Sto_Counting
 				}
 				catch
 				{}
-				mainTabControl.SelectedTabPage = ErrorTabPage;
+				mainTabControl.SelectedTabPage = distributionTabPage;
 				SetOrShowErrMsg(msg);
 				flashTimer.Start();
 				return false;
@@ -396,7 +396,7 @@ namespace Sto_Counting
 			return true;
 		}
 		
-		void OnSaveClick2(object e, EventArgs sde)
+		void OnSaveDistributionClick(object e, EventArgs sde)
 		{
 			if (DefaultSettings.is_OF_DB && !ValidateCounts(null))
 			{
@@ -412,14 +412,14 @@ namespace Sto_Counting
 			if (flashCount > 8)
 			{
 				flashCount = 0;
-				contextPanel.BackColor = Color.White;
+				distributionPanel.BackColor = Color.White;
 				flashTimer.Stop();
 				return;
 			}
 
-			if (contextPanel.BackColor != Color.Yellow)
+			if (distributionPanel.BackColor != Color.Yellow)
 			{
-				contextPanel.BackColor = Color.Yellow;
+				distributionPanel.BackColor = Color.Yellow;
 			}
 		}
 		
@@ -430,7 +430,7 @@ namespace Sto_Counting
 
 		void OnExportClick(object e, EventArgs sde)
 		{
-			ToExcel("库存管理表_" + string.Format("{0:yyyy-MM-dd}", deDate.DateTime) + ".xls", DataGrid);
+			ToExcel("库存管理表_" + string.Format("{0:yyyy-MM-dd}", deDate.DateTime) + ".xls", excludedGrid);
 		}
 		
 		public Common_OutPut SqlCommandErrorHandler(Exception _ex, SqlConnection _ConnInner, SqlTransaction _Tran)

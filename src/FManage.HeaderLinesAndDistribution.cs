@@ -365,7 +365,7 @@ namespace Sto_Counting
         private void OpenProductUldHistory(object sender, EventArgs e)
         {
             string group_num = string.Empty;
-            if (this.mainTabControl.SelectedTabPage == linesTabPage)
+            if (this.mainTabControl.SelectedTabPage == countTabPage)
             {
                 try
                 {
@@ -376,7 +376,7 @@ namespace Sto_Counting
                     return;
                 }
             }
-            if (this.mainTabControl.SelectedTabPage == secondTabPage)
+            if (this.mainTabControl.SelectedTabPage == linesTabPage)
             {
                 try
                 {
@@ -415,7 +415,7 @@ namespace Sto_Counting
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter1, SqlDbType.Int)).Value = (object)this.bteWarehouse._choosed_id;
             FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_Fill, tLines);
-            this.secondGrid.DataSource = (object)this.CountData.Tables[tLines];
+            this.linesGrid.DataSource = (object)this.CountData.Tables[tLines];
 
             if (gvLines.RowCount > 0)
             {
@@ -489,7 +489,7 @@ namespace Sto_Counting
             this.LoadLines();
         }
         
-        private void OnGridMouseClick(object sender, MouseEventArgs e)
+        private void OnLinesDoubleClick(object sender, MouseEventArgs e)
         {
             if (!_static._MouseCheck(e, this.gvLines))
                 return;
@@ -501,9 +501,9 @@ namespace Sto_Counting
             this.LoadLines();
         }
 
-        private void ExportToExcel2(object sender, EventArgs e)
+        private void ExportLinesToExcel(object sender, EventArgs e)
         {
-            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel2, (object)secondGrid);
+            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel2, (object)linesGrid);
         }
 
         private void OpenCardWeightForm(object sender, EventArgs e)
@@ -558,7 +558,7 @@ namespace Sto_Counting
                 this.ItemEdit.Visible = true;
                 this.targetLabel.Visible = true;
                 this.LocationEdit.Visible = true;
-                this.contextPanel.Visible = true;
+                this.distributionPanel.Visible = true;
 
 
                 FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
@@ -598,7 +598,7 @@ namespace Sto_Counting
 
 
             FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes7, ItemTableName);
-            this.thirdLookUpRepository.DataSource = this.CountData.Tables[ItemTableName];
+            this.itemLookUpRepository.DataSource = this.CountData.Tables[ItemTableName];
 
 
             RecalculateTotals();
@@ -619,19 +619,19 @@ namespace Sto_Counting
             if (this.CountData.Tables[detailTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[detailTableName].Rows[0]["sto_pe_iid"]))
             {
                 DataRow dr = this.CountData.Tables[detailTableName].Rows[0];
-                this.amountEdit16.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes9], (object)0);
-                this.amountEdit15.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_sentDep], (object)0);
-                this.amountEdit12.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaam], (object)0);
-                this.amountEdit14.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaamP], (object)0);
-                this.amountEdit11.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerBruto], (object)0);
-                this.amountEdit9.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNeto], (object)0);
-                this.amountEdit8.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsimin], (object)0);
-                this.amountEdit13.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsiminP], (object)0);
-                this.amountEdit10.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNacha], (object)0);
-                this.amountEdit7.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTovala], (object)0);
-                this.amountEdit1.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTara], (object)0);
-                this.amountEdit3.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMishkal], (object)0);
-                this.fromDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsirMishkal], (object)0);
+                this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes9], (object)0);
+                this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_sentDep], (object)0);
+                this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaam], (object)0);
+                this.vatPercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaamP], (object)0);
+                this.grossEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerBruto], (object)0);
+                this.netEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNeto], (object)0);
+                this.feeEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsimin], (object)0);
+                this.feePercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsiminP], (object)0);
+                this.discountEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNacha], (object)0);
+                this.transportEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTovala], (object)0);
+                this.tareEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTara], (object)0);
+                this.weightEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMishkal], (object)0);
+                this.weightDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsirMishkal], (object)0);
             }
         }
 
@@ -658,7 +658,7 @@ namespace Sto_Counting
             {
                 this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
             }
-            this.thirdGrid.DataSource = this.CountData.Tables[CountTableName];
+            this.distributionGrid.DataSource = this.CountData.Tables[CountTableName];
         }
 
         private bool ExecuteWithRetry(SqlTransaction SqlTran)
@@ -692,38 +692,38 @@ namespace Sto_Counting
             return true;
         }
 
-        private void DeleteWithLoading(object sender, EventArgs e)
+        private void OnApproveBatchClick(object sender, EventArgs e)
         {
-            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(CheckPending), new PluginInterface.FLoadingForm.TheActionIfSucceed(ResetAndCheck), SQLRes.Sto_Counting__FManage_btn_seterSaver_Click_ShowLoading);
+            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(ApproveCount), new PluginInterface.FLoadingForm.TheActionIfSucceed(ReloadSummary), SQLRes.Sto_Counting__FManage_btn_seterSaver_Click_ShowLoading);
         }
 
-        private void OnRevenueFieldsChanged(object sender, EventArgs e)
+        private void OnTareChanged(object sender, EventArgs e)
         {
-            amountEdit6.Value = amountEdit1.Value + amountEdit3.Value;
-            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            tareAndWeightEdit.Value = tareEdit.Value + weightEdit.Value;
+            TotalEdit.Value = tareEdit.Value + weightEdit.Value - QuantityEdit.Value - AmountEdit.Value;
         }
 
-        private void OnRevenueFieldsEdited(object sender, EventArgs e)
+        private void OnWeightChanged(object sender, EventArgs e)
         {
-            amountEdit6.Value = amountEdit1.Value + amountEdit3.Value;
-            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            tareAndWeightEdit.Value = tareEdit.Value + weightEdit.Value;
+            TotalEdit.Value = tareEdit.Value + weightEdit.Value - QuantityEdit.Value - AmountEdit.Value;
         }
 
-        private void OnDueChanged(object sender, EventArgs e)
+        private void OnQuantityChanged(object sender, EventArgs e)
         {
-            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            TotalEdit.Value = tareEdit.Value + weightEdit.Value - QuantityEdit.Value - AmountEdit.Value;
             if (!this.isLoading)
                 RecalculateTotals();
         }
 
-        private void OnDiscountChanged(object sender, EventArgs e)
+        private void OnAmountChanged(object sender, EventArgs e)
         {
-            TotalEdit.Value = amountEdit1.Value + amountEdit3.Value - QuantityEdit.Value - AmountEdit.Value;
+            TotalEdit.Value = tareEdit.Value + weightEdit.Value - QuantityEdit.Value - AmountEdit.Value;
             if (!this.isLoading)
                 RecalculateTotals();
         }
 
-        private void OnOgValueChanged(object sender, EventArgs e)
+        private void OnCounterpartChanged(object sender, EventArgs e)
         {
             if (FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
                 return;
@@ -740,12 +740,12 @@ namespace Sto_Counting
         {
             decimal sumOfReducedCost = 0;
 
-            for (int i = 0; i < ItemsGridView.RowCount; i++)
+            for (int i = 0; i < distributionGridView.RowCount; i++)
             {
-                if (i == ItemsGridView.FocusedRowHandle)
+                if (i == distributionGridView.FocusedRowHandle)
                     continue;
 
-                DataRow eachRow = this.ItemsGridView.GetDataRow(i);
+                DataRow eachRow = this.distributionGridView.GetDataRow(i);
 
                 if (FormPlugin.NULL.Contains(eachRow["SET_ASMACHTA"]) || FormPlugin.NULL.Contains(eachRow["PRODUCT_PRICE_REDUCED"]))
                     continue;
@@ -771,7 +771,7 @@ namespace Sto_Counting
             newRow["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
             this.CountData.Tables[CountTableName].Rows.Add(newRow);
 
-            thirdGrid.Update();
+            distributionGrid.Update();
         }
         #endregion
         #endregion

@@ -109,7 +109,7 @@ INSERT INTO [dbo].[Doc_Stock_Category_Confine]
             else
             {
                 DBRes.Fill(CountData, StringTable.bz(1010918783) + full_id + StringTable.bz(1010903831), "Doc_Stock");
-                lblDocNumber.Text = CountData.Tables["Doc_Stock"].Rows[0][StringTable.bz(1010918869)].ToString();
+                statusLabel.Text = CountData.Tables["Doc_Stock"].Rows[0][StringTable.bz(1010918869)].ToString();
                 deDate.EditValue = CountData.Tables["Doc_Stock"].Rows[0]["date"];
                 bteWarehouse._choosed_id = Convert.ToInt32(CountData.Tables["Doc_Stock"].Rows[0]["warehouse_id"]);
                 if ((!NULL.Contains(bteWarehouse._GetColumnValue("is_afuyot")) && Convert.ToBoolean(bteWarehouse._GetColumnValue("is_afuyot")))
@@ -157,25 +157,25 @@ AND c.[is_stowise]<>0
                 }
             }
 
+            btnApplySeries.Enabled = isEditable;
+            btnDeleteDocument.Enabled = isEditable;
             btnAddLine.Enabled = isEditable;
-            addButton.Enabled = isEditable;
-            btnRemoveItems.Enabled = isEditable;
-            btnAddItems.Enabled = isEditable;
-            btnClearLines.Enabled = isEditable;
+            btnEditLine.Enabled = isEditable;
+            btnDeleteLine.Enabled = isEditable;
             chIsShowUldApp.Enabled = isEditable;
             chIsQtyHuvirah.Enabled = isEditable;
             deDate.Properties.ReadOnly = !isEditable;
-            btnDeleteLine.Enabled = isEditable;
+            btnImportExcel.Enabled = isEditable;
             btnApproveBatch.Enabled = isBatlah;
-            applyButton.Enabled = isBatlah;
+            btnSaveDistribution.Enabled = isBatlah;
 
             if (!is_use_series)
             {
                 bandSeries.Visible = false;
                 bandSeriesDetails.Visible = false;
             }
-            if (DefaultSettings.IsConnectedDM) btnSyncDm.Visible = true;
-            btnRefreshBatch.Enabled = isBatlah;
+            if (DefaultSettings.IsConnectedDM) btnCardWeight.Visible = true;
+            btnConfirm.Enabled = isBatlah;
 
             isLoading = false;
         }
@@ -241,7 +241,7 @@ AND c.[is_stowise]<>0
                     {
                         string vou_state_str = StringTable.bz(1010920130);
                         if (!NULL.Contains(dr["doc_occurance_date"])) vou_state_str = StringTable.bz(1010919711);
-                        if(!DeleteRowsByKey(_temp_Trans, dr["id"].ToString(), vou_state_str)) return;
+                        if(!AddUncountedProducts(_temp_Trans, dr["id"].ToString(), vou_state_str)) return;
                     }
                     if (!DeleteCountDetails(_temp_Trans)) return;
                 }

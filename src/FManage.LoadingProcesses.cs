@@ -50,7 +50,7 @@ namespace Sto_Counting
                         in_out = StringTable.bz(1010919711);
 
                     PluginInterface.FormPlugin.SetProcessMsg(StringTable.bz(1010952022));
-                    if (!UpdateFieldByKey(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
+                    if (!CopyCountHeader(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
                         return;
                 }
 
@@ -68,7 +68,7 @@ namespace Sto_Counting
         private void ShowConfirmPage()
         {
             is_confirmed = true;
-            mainTabControl.SelectedTabPage = ErrorTabPage;
+            mainTabControl.SelectedTabPage = distributionTabPage;
         }
 
         private void InsertSeriesRows()
@@ -143,12 +143,12 @@ namespace Sto_Counting
         {
             ReloadData();
         }
-        private void CheckPending()
+        private void ApproveCount()
         {
             ExecuteWithRetry(null);
         }
 
-        private void ResetAndCheck()
+        private void ReloadSummary()
         {
             LoadDefaultSummary();
             RecalculateTotals();
@@ -173,7 +173,7 @@ namespace Sto_Counting
                     if (!NULL.Contains(tmp_bat_lot_drw[StringTable.bz(1010919735)]))
                         in_out = StringTable.bz(1010919711);
 
-                    if (!DeleteRowsByKey(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
+                    if (!AddUncountedProducts(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
                         return;
                 }
                 if (!DeleteCountDetails(trans))
@@ -187,7 +187,7 @@ namespace Sto_Counting
                         in_out = StringTable.bz(1010919711);
 
                     PluginInterface.FormPlugin.SetProcessMsg(StringTable.bz(1010952022));
-                    if (!UpdateFieldByKey(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
+                    if (!CopyCountHeader(trans, tmp_bat_lot_drw[StringTable.bz(1010897478)].ToString(), in_out))
                         return;
                 }
 
@@ -214,7 +214,7 @@ namespace Sto_Counting
         }
         private void BindGrid()
         {
-            DataGrid.DataSource = CountData.Tables[listTableName];
+            excludedGrid.DataSource = CountData.Tables[listTableName];
         }
     }
 }

@@ -139,8 +139,8 @@ namespace Sto_Counting.Tests
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 8m);
             g.SetRowCellValue(g.FocusedRowHandle, "Warehouse_Data_Count", 9m);
             // The difference and cost columns show what the edit computed.
-            Assert.Equal(1m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "lotColumn"))));
-            Assert.Equal(18m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "batchColumn"))));
+            Assert.Equal(1m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "differenceColumn"))));
+            Assert.Equal(18m, Convert.ToDecimal(g.GetRowCellValue(g.FocusedRowHandle, Ui.Get<GridColumn>(f, "totalCostColumn"))));
             Assert.Equal("9 2", Ui.Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
             g.SetRowCellValue(g.FocusedRowHandle, "product_Price", 2.5m);
             Assert.Equal("9 2.5", Ui.Db("SELECT group_concat(Warehouse_Data_Count || ' ' || product_Price) FROM Storage_StockCount_Detail WHERE Storage_StockCount_Detail_id = @p0", f.full_id));
@@ -196,7 +196,7 @@ namespace Sto_Counting.Tests
             Assert.NotEmpty(FormPlugin.Messages);
             Assert.True(f.is_confirmed);
 
-            Try(() => Ui.Call(f, "DeleteWithLoading", null, EventArgs.Empty));
+            Try(() => Ui.Call(f, "OnApproveBatchClick", null, EventArgs.Empty));
             Assert.Equal(1L, Convert.ToInt64(Ui.Db("SELECT approver_id FROM Doc_Stock WHERE id = @p0", f.full_id)));
 
             Ui.Db("INSERT INTO Storage_StockCount_Detail (Storage_StockCount_Detail_id, product_id, Warehouse_Data_Count) VALUES (@p0, @p1, 1)", f.full_id, key + "1");
@@ -206,7 +206,7 @@ namespace Sto_Counting.Tests
 
             FormPlugin.Messages.Clear();
             f.IsDBChanged = false;
-            Ui.Call(f, "OnSaveClick2", null, EventArgs.Empty);
+            Ui.Call(f, "OnSaveDistributionClick", null, EventArgs.Empty);
             Assert.Contains(FormPlugin.Messages, m => m.StartsWith("无法保存清点信息"));
             Assert.True(f.IsDBChanged);
 

@@ -88,7 +88,7 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
 
             int id = Convert.ToInt32(Ui.Db("SELECT CountLineID FROM BrirorexCountLines WHERE CountID = " + fm.full_id + " AND SeriesNo = 'S42'"));
             Assert.Equal(2, fm.gvLines.RowCount); // the lines tab reloaded on save
-            Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "secondTabPage");
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(fm, "mainTabControl").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(fm, "linesTabPage");
             fm.SetFocusNewRow_OnGrid(fm.gvLines, fm.CountData.Tables[fm.tLines], id, "sto_pe_iid");
             f = ReadBarcode(fm, id);
             Assert.Equal(4m, Convert.ToDecimal(Ui.Get<DataSet>(f, "ds").Tables["UsedBarcode"].Rows[0]["qty"]));
