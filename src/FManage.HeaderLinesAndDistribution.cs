@@ -41,7 +41,7 @@ namespace Sto_Counting
             }
 
 
-            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_comm_CommandText, this.Conn);
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_SaveDocumentDate_comm_CommandText, this.Conn);
             DateTime now = DateTime.Now;
             DateTime datetime = now;
             if (this.cbIsFullDay.SelectedIndex == 0)
@@ -60,7 +60,7 @@ namespace Sto_Counting
             {
                 if (s111.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + s111.Message);
                 }
                 else
                 {
@@ -79,21 +79,21 @@ namespace Sto_Counting
                         }
                         catch (SqlException s112)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s112.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException2);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException2);
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s111.Message);
                         }
                     }
                     else
                     {
-                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException3);
                     }
                 }
                 comm.Dispose();
@@ -110,7 +110,7 @@ namespace Sto_Counting
         {
             if (isLoading) { return; }
 
-            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_CheckChanged_comm_CommandText, this.Conn);
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_comm_CommandText, this.Conn);
             comm.Parameters.Add("@is_Huvirah", SqlDbType.Bit).Value = (object)chIsQtyHuvirah.Checked;
             comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
             comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
@@ -123,7 +123,7 @@ namespace Sto_Counting
             {
                 if (s111.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException + s111.Message);
                 }
                 else
                 {
@@ -142,21 +142,21 @@ namespace Sto_Counting
                         }
                         catch (SqlException s112)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + s112.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException2);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException2);
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + s111.Message);
                         }
                     }
                     else
                     {
-                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_chIsQtyHuvirah_CheckedChanged_SqlException4);
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException4);
                     }
                 }
                 comm.Dispose();
@@ -283,7 +283,7 @@ namespace Sto_Counting
             {
                 if (s111.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + s111.Message);
                 }
                 else
                 {
@@ -302,21 +302,21 @@ namespace Sto_Counting
                         }
                         catch (SqlException s112)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s112.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException2);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException2);
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s111.Message);
                         }
                     }
                     else
                     {
-                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_deDate_DateTime_Change_Date_SqlException3);
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException3);
                     }
                 }
                 comm.Dispose();
@@ -348,10 +348,10 @@ namespace Sto_Counting
 
         private void ConfirmAndApply(object sender, EventArgs e)
         {
-            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow, SQLRes.Sto_Counting__FManage_DeleteLine_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            if (this.CountData.Tables[countTableName].Select(SQLRes.Sto_Counting__FManage_ConfirmAndApply_Select).Length != 0 && MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow1, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (this.CountData.Tables[countTableName].Select(SQLRes.Sto_Counting__FManage_ConfirmAndApply_Select).Length != 0 && MessageBox.Show(SQLRes.Sto_Counting__FManage_ConfirmAndApply_MessageBoxShow1, SQLRes.Sto_Counting__FManage_DeleteLine_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
             PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(InsertSeriesRows), new PluginInterface.FLoadingForm.TheActionIfSucceed(ReloadRecords), SQLRes.Sto_Counting__FManage_ConfirmAndApply_ShowLoading);
@@ -467,10 +467,10 @@ namespace Sto_Counting
                 return;
             }
 
-            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_MessageBoxShow, SQLRes.Sto_PE__FManage_abl4d_ItemClick_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(SQLRes.Sto_Counting__FManage_DeleteLine_MessageBoxShow, SQLRes.Sto_Counting__FManage_DeleteLine_MessageBoxShow1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_comm_CommandText + temp_sto_pe_iid.ToString(), this.Conn);
+            SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_DeleteLine_comm_CommandText + temp_sto_pe_iid.ToString(), this.Conn);
 
             try
             {
@@ -480,7 +480,7 @@ namespace Sto_Counting
             {
                 comm.Parameters.Clear();
                 comm.Dispose();
-                FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_abl4d_ItemClick_SqlException + s111.Message);
+                FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_DeleteLine_SqlException + s111.Message);
                 return;
             }
             comm.Dispose();
@@ -503,7 +503,7 @@ namespace Sto_Counting
 
         private void ExportLinesToExcel(object sender, EventArgs e)
         {
-            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_emptyBtn4_Click_FormPlugin_ToExcel2, (object)linesGrid);
+            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel2, (object)linesGrid);
         }
 
         private void OpenCardWeightForm(object sender, EventArgs e)
@@ -543,15 +543,15 @@ namespace Sto_Counting
         {
             if (FormPlugin.DefaultSettings.is_OF_DB)
             {
-                String strSeter = SQLRes.Sto_Counting__FManage_LoadSeter3_String;
+                String strSeter = SQLRes.Sto_Counting__FManage_LoadFormData_String;
                 FormPlugin.DBRes.Fill(this.CountData, strSeter, headerTableName);
-                this.ItemEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadSeter3_moduleName;
+                this.ItemEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadFormData_moduleName;
                 this.ItemEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
-                this.ItemEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadSeter3_sViewValue;
+                this.ItemEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadFormData_sViewValue;
                 this.ItemEdit._topmost += new _btnEdit.topmost(HideTopMost);
-                this.LocationEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadSeter3_moduleName;
+                this.LocationEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadFormData_moduleName;
                 this.LocationEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
-                this.LocationEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadSeter3_sViewValue;
+                this.LocationEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadFormData_sViewValue;
                 this.LocationEdit._topmost += new _btnEdit.topmost(HideTopMost);
 
                 this.sourceLabel.Visible = true;
@@ -561,29 +561,29 @@ namespace Sto_Counting
                 this.distributionPanel.Visible = true;
 
 
-                FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
-                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes_Fill, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes);
-                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]))
-                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]);
+                FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes_Fill, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes);
+                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]))
+                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]);
 
-                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes1, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes);
-                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]))
-                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][0]);
+                FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes1, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes);
+                if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]))
+                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]);
             }
 
             #region ztua_mamesh
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes1_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_FormPlugin_DBRes1_Fill, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes, CommandType.Text, false, this.Conn, (SqlTransaction)null);
-            if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows.Count > 0)
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_Fill, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows.Count > 0)
             {
-                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes2]))
-                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes2]);
-                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes3]))
-                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes3]);
+                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes2]))
+                    this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes2]);
+                if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes3]))
+                    this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes3]);
 
-                this.QuantityEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes4], (object)0);
+                this.QuantityEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes4], (object)0);
                 if (DefaultSettings.is_no_hasah_strict)
-                    this.AmountEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes6], (object)0);
+                    this.AmountEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes6], (object)0);
             }
 
             if (DefaultSettings.is_no_hasah_strict)
@@ -597,7 +597,7 @@ namespace Sto_Counting
             LoadDefaultSummary();
 
 
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes7, ItemTableName);
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes7, ItemTableName);
             this.itemLookUpRepository.DataSource = this.CountData.Tables[ItemTableName];
 
 
@@ -613,32 +613,32 @@ namespace Sto_Counting
 
         private void LoadSummaryByDate(object val)
         {
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_dtDate_source_Edit_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes5, SqlDbType.DateTime)).Value = val;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSummaryByDate_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes5, SqlDbType.DateTime)).Value = val;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, (SqlTransaction)null);
             if (this.CountData.Tables[detailTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[detailTableName].Rows[0]["sto_pe_iid"]))
             {
                 DataRow dr = this.CountData.Tables[detailTableName].Rows[0];
-                this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_SQLRes9], (object)0);
-                this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_sentDep], (object)0);
-                this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaam], (object)0);
-                this.vatPercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMaamP], (object)0);
-                this.grossEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerBruto], (object)0);
-                this.netEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNeto], (object)0);
-                this.feeEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsimin], (object)0);
-                this.feePercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsiminP], (object)0);
-                this.discountEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerNacha], (object)0);
-                this.transportEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTovala], (object)0);
-                this.tareEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerTara], (object)0);
-                this.weightEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerMishkal], (object)0);
-                this.weightDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadSeter3_selerAsirMishkal], (object)0);
+                this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes9], (object)0);
+                this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_sentDep], (object)0);
+                this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaam], (object)0);
+                this.vatPercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaamP], (object)0);
+                this.grossEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerBruto], (object)0);
+                this.netEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNeto], (object)0);
+                this.feeEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsimin], (object)0);
+                this.feePercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsiminP], (object)0);
+                this.discountEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNacha], (object)0);
+                this.transportEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTovala], (object)0);
+                this.tareEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTara], (object)0);
+                this.weightEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMishkal], (object)0);
+                this.weightDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsirMishkal], (object)0);
             }
         }
 
         private void RecalculateTotals()
         {
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSeter3_2_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadSeter3_2_Fill, CountTableName);
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_RecalculateTotals_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_RecalculateTotals_Fill, CountTableName);
 
             Decimal sumOfReducedCost = 0;
 
@@ -663,7 +663,7 @@ namespace Sto_Counting
 
         private bool ExecuteWithRetry(SqlTransaction SqlTran)
         {
-            SqlCommand comm = new SqlCommand(UiStrings.GetResourceManager().GetString(SQLRes.Sto_Counting__FManage_SaveSeter3_comm_CommandText, System.Globalization.CultureInfo.GetCultureInfo(SQLRes.Sto_Counting__FManage_SaveSeter3_CultureInfo)), this.Conn);
+            SqlCommand comm = new SqlCommand(UiStrings.GetResourceManager().GetString(SQLRes.Sto_Counting__FManage_ExecuteWithRetry_comm_CommandText, System.Globalization.CultureInfo.GetCultureInfo(SQLRes.Sto_Counting__FManage_ExecuteWithRetry_CultureInfo)), this.Conn);
             comm.Transaction = SqlTran;
             comm.CommandTimeout = 600;
             comm.Parameters.Add("@full_id", SqlDbType.NVarChar).Value = (object)this.full_id;
@@ -677,7 +677,7 @@ namespace Sto_Counting
                 }
                 catch (Exception s111)
                 {
-                    Common_OutPut commErr = SqlCommandErrorHandler(s111, this.Conn, SqlTran, SQLRes.Sto_Counting__FManage_SaveSeter3_Exception + s111.Message);
+                    Common_OutPut commErr = SqlCommandErrorHandler(s111, this.Conn, SqlTran, SQLRes.Sto_Counting__FManage_ExecuteWithRetry_Exception + s111.Message);
                     if (commErr.is_continue && try_int == 0) { continue; }
                     FormPlugin.SetOrShowErrMsg(commErr.msg);
                     comm.Parameters.Clear();
@@ -694,7 +694,7 @@ namespace Sto_Counting
 
         private void OnApproveBatchClick(object sender, EventArgs e)
         {
-            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(ApproveCount), new PluginInterface.FLoadingForm.TheActionIfSucceed(ReloadSummary), SQLRes.Sto_Counting__FManage_btn_seterSaver_Click_ShowLoading);
+            PluginInterface.FormPlugin.ShowLoading(new PluginInterface.FLoadingForm.TheProcess(ApproveCount), new PluginInterface.FLoadingForm.TheActionIfSucceed(ReloadSummary), SQLRes.Sto_Counting__FManage_OnApproveBatchClick_ShowLoading);
         }
 
         private void OnTareChanged(object sender, EventArgs e)
@@ -730,7 +730,7 @@ namespace Sto_Counting
             if (this.CountData.Tables.IndexOf(CountTableName) < 0)
                 return;
 
-            if (this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnOgValueChanged_Select).Length <= 1 && this.CountData.Tables[CountTableName].Rows.Count > 0)
+            if (this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnCounterpartChanged_Select).Length <= 1 && this.CountData.Tables[CountTableName].Rows.Count > 0)
             {
                 this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
             }
@@ -760,7 +760,7 @@ namespace Sto_Counting
             catch
             { }
 
-            var CheckForchange = this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_LoadSeter3_sentDepAll_CellValueChanged_CheckForchange);
+            var CheckForchange = this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnGridValueChanging_CheckForchange);
             if (CheckForchange.Length != 0)
             {
                 CheckForchange[0]["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
