@@ -11,9 +11,9 @@ namespace Sto_Counting
 {
 	public partial class FManage : PluginInterface.FormPlugin
 	{
-		void CloseEditorIfEmpty(object e, EventArgs sde)
+		void CloseEditorIfEmpty(object sender, EventArgs e)
 		{
-			GridView tmpbv = e as GridView;
+			GridView tmpbv = sender as GridView;
 			if (tmpbv.FocusedRowHandle < 0) return;
 			
 			if (tmpbv.FocusedColumn.FieldName == StringTable.bz(1010940038)
@@ -29,7 +29,7 @@ namespace Sto_Counting
 			distributionGridView.UpdateCurrentRow();
 		}
 		
-		void AddBalanceRow(object e, EventArgs sde)
+		void AddBalanceRow(object sender, EventArgs e)
 		{
 			decimal number=0;
 			DataRow tmp_dr;
@@ -56,7 +56,7 @@ namespace Sto_Counting
 			distributionGridView.ShowEditor();
 		}
 		
-		void OnDeleteRowClick(object e, EventArgs sde)
+		void OnDeleteRowClick(object sender, EventArgs e)
 		{
 			if (distributionGridView.FocusedRowHandle < 0)
 			{
@@ -396,7 +396,7 @@ namespace Sto_Counting
 			return true;
 		}
 		
-		void OnSaveDistributionClick(object e, EventArgs sde)
+		void OnSaveDistributionClick(object sender, EventArgs e)
 		{
 			if (DefaultSettings.is_OF_DB && !ValidateCounts(null))
 			{
@@ -405,7 +405,7 @@ namespace Sto_Counting
 			ShowLoading(SaveVerified, ActionIfSucceedForSave, StringTable.bz(1010925762));
 		}
 
-		void OnFlashTick(object e, System.EventArgs sde)
+		void OnFlashTick(object sender, System.EventArgs e)
 		{
 			flashCount ++;
 			
@@ -423,12 +423,12 @@ namespace Sto_Counting
 			}
 		}
 		
-		void OnLoadClick(object e, EventArgs sde)
+		void OnLoadClick(object sender, EventArgs e)
 		{
 			ShowLoading(LoadRecords, BindGrid);
 		}
 
-		void OnExportClick(object e, EventArgs sde)
+		void OnExportClick(object sender, EventArgs e)
 		{
 			ToExcel("库存管理表_" + string.Format("{0:yyyy-MM-dd}", deDate.DateTime) + ".xls", excludedGrid);
 		}

@@ -23,7 +23,7 @@ namespace Sto_Counting
 {
 	public partial class FManage : FormPlugin
     {
-        #region vajigeanai
+        #region Header and toolbar
 
         private void SaveDocumentDate(object sender, EventArgs e)
         {
@@ -48,19 +48,19 @@ namespace Sto_Counting
                 datetime = ReviseDateTime(temp, now, true);
             else
                 datetime = ReviseDateTime(temp, now, false);
-            comm.Parameters.Add("@datetime", SqlDbType.DateTime).Value = (object)datetime;
-            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
-            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+            comm.Parameters.Add("@datetime", SqlDbType.DateTime).Value = datetime;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = FormPlugin.UserID;
 
             try
             {
                 comm.ExecuteNonQuery();
             }
-            catch (SqlException s111)
+            catch (SqlException ex)
             {
-                if (s111.Number >= 0)
+                if (ex.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + ex.Message);
                 }
                 else
                 {
@@ -77,9 +77,9 @@ namespace Sto_Counting
                             this.Conn.Open();
                             FormPlugin.DBRes.conn = this.Conn;
                         }
-                        catch (SqlException s112)
+                        catch (SqlException reconnectEx)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + reconnectEx.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
@@ -88,7 +88,7 @@ namespace Sto_Counting
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + ex.Message);
                         }
                     }
                     else
@@ -111,19 +111,19 @@ namespace Sto_Counting
             if (isLoading) { return; }
 
             SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_comm_CommandText, this.Conn);
-            comm.Parameters.Add("@is_Huvirah", SqlDbType.Bit).Value = (object)chIsQtyHuvirah.Checked;
-            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
-            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+            comm.Parameters.Add("@is_Huvirah", SqlDbType.Bit).Value = chIsQtyHuvirah.Checked;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = FormPlugin.UserID;
 
             try
             {
                 comm.ExecuteNonQuery();
             }
-            catch (SqlException s111)
+            catch (SqlException ex)
             {
-                if (s111.Number >= 0)
+                if (ex.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException + ex.Message);
                 }
                 else
                 {
@@ -140,9 +140,9 @@ namespace Sto_Counting
                             this.Conn.Open();
                             FormPlugin.DBRes.conn = this.Conn;
                         }
-                        catch (SqlException s112)
+                        catch (SqlException reconnectEx)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + reconnectEx.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
@@ -151,7 +151,7 @@ namespace Sto_Counting
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveQtyHuvirahFlag_SqlException1 + ex.Message);
                         }
                     }
                     else
@@ -178,13 +178,13 @@ namespace Sto_Counting
                 SqlTransaction SqlTran = this.Conn.BeginTransaction();
                 comm.Transaction = SqlTran;
                 comm.CommandText = SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText;
-                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
 
                 try
                 {
                     comm.ExecuteNonQuery();
                 }
-                catch (SqlException s111)
+                catch (SqlException ex)
                 {
                     try
                     {
@@ -194,7 +194,7 @@ namespace Sto_Counting
                     comm.Parameters.Clear();
                     comm.Dispose();
                     form.Dispose();
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException + ex.Message);
                     return;
                 }
 
@@ -203,14 +203,14 @@ namespace Sto_Counting
                 foreach (DataRow chosenRow in form.ds.Tables[0].Select(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_Select))
                 {
                     comm.Parameters.Clear();
-                    comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+                    comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
                     comm.Parameters.Add(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlParameter, SqlDbType.Int).Value = chosenRow["sto_pe_iid"];
 
                     try
                     {
                         comm.ExecuteNonQuery();
                     }
-                    catch (SqlException s112)
+                    catch (SqlException ex)
                     {
                         try
                         {
@@ -220,20 +220,20 @@ namespace Sto_Counting
                         comm.Parameters.Clear();
                         comm.Dispose();
                         form.Dispose();
-                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 + s112.Message);
+                        FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException1 + ex.Message);
                         return;
                     }
                 }
 
                 comm.Parameters.Clear();
                 comm.CommandText = SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_comm_CommandText2;
-                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
+                comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
 
                 try
                 {
                     comm.ExecuteNonQuery();
                 }
-                catch (SqlException s113)
+                catch (SqlException ex)
                 {
                     try
                     {
@@ -243,7 +243,7 @@ namespace Sto_Counting
                     comm.Parameters.Clear();
                     comm.Dispose();
                     form.Dispose();
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + s113.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + ex.Message);
                     return;
                 }
 
@@ -252,11 +252,11 @@ namespace Sto_Counting
                 {
                     SqlTran.Commit();
                 }
-                catch (SqlException s114)
+                catch (SqlException ex)
                 {
                     comm.Dispose();
                     form.Dispose();
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + s114.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_ChooseAndCopyProduct_SqlException2 + ex.Message);
                     return;
                 }
                 comm.Dispose();
@@ -271,19 +271,19 @@ namespace Sto_Counting
             if (isLoading) { return; }
 
             SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_SaveShowUldAppFlag_comm_CommandText, this.Conn);
-            comm.Parameters.Add(SQLRes.Sto_Counting__FManage_SaveShowUldAppFlag_SqlParameter, SqlDbType.Bit).Value = (object)chIsShowUldApp.Checked;
-            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
-            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+            comm.Parameters.Add(SQLRes.Sto_Counting__FManage_SaveShowUldAppFlag_SqlParameter, SqlDbType.Bit).Value = chIsShowUldApp.Checked;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = FormPlugin.UserID;
 
             try
             {
                 comm.ExecuteNonQuery();
             }
-            catch (SqlException s111)
+            catch (SqlException ex)
             {
-                if (s111.Number >= 0)
+                if (ex.Number >= 0)
                 {
-                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + s111.Message);
+                    FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException + ex.Message);
                 }
                 else
                 {
@@ -300,9 +300,9 @@ namespace Sto_Counting
                             this.Conn.Open();
                             FormPlugin.DBRes.conn = this.Conn;
                         }
-                        catch (SqlException s112)
+                        catch (SqlException reconnectEx)
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s112.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + reconnectEx.Message);
                         }
 
                         if (this.Conn.State == ConnectionState.Open)
@@ -311,7 +311,7 @@ namespace Sto_Counting
                         }
                         else
                         {
-                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + s111.Message);
+                            FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_SaveDocumentDate_SqlException1 + ex.Message);
                         }
                     }
                     else
@@ -329,16 +329,16 @@ namespace Sto_Counting
         private void DeleteDocument(object sender, EventArgs e)
         {
             SqlCommand comm = new SqlCommand(SQLRes.Sto_Counting__FManage_DeleteDocument_comm_CommandText, this.Conn);
-            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = (object)this.full_id;
-            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)FormPlugin.UserID;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = FormPlugin.UserID;
 
             try
             {
                 comm.ExecuteNonQuery();
             }
-            catch (SqlException s111)
+            catch (SqlException ex)
             {
-                FormPlugin.SetOrShowErrMsg(s111.Message);
+                FormPlugin.SetOrShowErrMsg(ex.Message);
                 return;
             }
             comm.Dispose();
@@ -369,7 +369,7 @@ namespace Sto_Counting
             {
                 try
                 {
-                    group_num = (string)this.bandedGridView.GetFocusedDataRow()["PRODUCT_ID"].ToString();
+                    group_num = this.bandedGridView.GetFocusedDataRow()["PRODUCT_ID"].ToString();
                 }
                 catch
                 {
@@ -380,7 +380,7 @@ namespace Sto_Counting
             {
                 try
                 {
-                    group_num = (string)this.gvLines.GetFocusedDataRow()["PRODUCT_ID"].ToString();
+                    group_num = this.gvLines.GetFocusedDataRow()["PRODUCT_ID"].ToString();
                 }
                 catch
                 {
@@ -388,17 +388,17 @@ namespace Sto_Counting
                 }
             }
             PluginForms.FProductUldThruHistory form = new PluginForms.FProductUldThruHistory{group_num = group_num, Conn = this.Conn};
-            form.lueWarehouse.EditValue = (object)this.bteWarehouse._choosed_id;
+            form.lueWarehouse.EditValue = this.bteWarehouse._choosed_id;
             form.is_can_see_cost = this.is_can_see_cost;
-            form.deDateStart.EditValue = (object)this.deDate.DateTime.AddDays(-1.0);
-            form.deDateEnd.EditValue = (object)DateTime.Now;
+            form.deDateStart.EditValue = this.deDate.DateTime.AddDays(-1.0);
+            form.deDateEnd.EditValue = DateTime.Now;
             form.ShowDialog();
             form.Dispose();
         }
 
         private void OnUldHistoryClick(object sender, EventArgs e)
         {
-            this.OpenProductUldHistory((object)null, (EventArgs)null);
+            this.OpenProductUldHistory(null, null);
         }
 
         private void OpenHistory(object sender, EventArgs e)
@@ -408,14 +408,14 @@ namespace Sto_Counting
             form.Dispose();
         }
         #endregion
-        #region pe&pe_hasah
+        #region Lines tab
         public void LoadLines()
         {
             var oldFocusedRowHandle = gvLines.FocusedRowHandle;
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter1, SqlDbType.Int)).Value = (object)this.bteWarehouse._choosed_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter, SqlDbType.NVarChar, 50)).Value = this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_SqlParameter1, SqlDbType.Int)).Value = this.bteWarehouse._choosed_id;
             FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadLines_FormPlugin_DBRes2_Fill, tLines);
-            this.linesGrid.DataSource = (object)this.CountData.Tables[tLines];
+            this.linesGrid.DataSource = this.CountData.Tables[tLines];
 
             if (gvLines.RowCount > 0)
             {
@@ -476,11 +476,11 @@ namespace Sto_Counting
             {
                 comm.ExecuteNonQuery();
             }
-            catch (SqlException s111)
+            catch (SqlException ex)
             {
                 comm.Parameters.Clear();
                 comm.Dispose();
-                FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_DeleteLine_SqlException + s111.Message);
+                FormPlugin.SetOrShowErrMsg(SQLRes.Sto_Counting__FManage_DeleteLine_SqlException + ex.Message);
                 return;
             }
             comm.Dispose();
@@ -493,7 +493,7 @@ namespace Sto_Counting
         {
             if (!_static._MouseCheck(e, this.gvLines))
                 return;
-            this.EditLineBarcode((object)null, (EventArgs)null);
+            this.EditLineBarcode(null, null);
         }
 
         private void OnReloadClick(object sender, EventArgs e)
@@ -503,13 +503,13 @@ namespace Sto_Counting
 
         private void ExportLinesToExcel(object sender, EventArgs e)
         {
-            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel1, (object)this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel2, (object)linesGrid);
+            PluginInterface.FormPlugin.ToExcel(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel + string.Format(SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel1, this.deDate.DateTime) + SQLRes.Sto_Counting__FManage_ExportLinesToExcel_FormPlugin_ToExcel2, linesGrid);
         }
 
         private void OpenCardWeightForm(object sender, EventArgs e)
         {
             FReadDMCardWeight form = new FReadDMCardWeight{Conn = this.Conn, full_id = this.full_id, isEditable = this.isEditable};
-            DialogResult dr = form.ShowDialog();
+            form.ShowDialog();
             if (form.IsDBChanged)
                 this.LoadLines();
             form.Dispose();
@@ -531,14 +531,13 @@ namespace Sto_Counting
                 form.series_number = temp_row["series_number"].ToString();
             if (!FormPlugin.NULL.Contains(temp_row["price_avsan"]))
                 form.price_avsan = Convert.ToDecimal(temp_row["price_avsan"]);
-            form.is_use_series = this.is_use_series;
 
-            DialogResult dr = form.ShowDialog();
+            form.ShowDialog();
             form.Dispose();
         }
         #endregion
 
-        #region sleter_ktova
+        #region Distribution tab
         private void LoadFormData()
         {
             if (FormPlugin.DefaultSettings.is_OF_DB)
@@ -561,7 +560,7 @@ namespace Sto_Counting
                 this.distributionPanel.Visible = true;
 
 
-                FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+                FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = this.full_id;
                 FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes_Fill, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes);
                 if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]))
                     this.ItemEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]);
@@ -571,9 +570,9 @@ namespace Sto_Counting
                     this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][0]);
             }
 
-            #region ztua_mamesh
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_Fill, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            #region Count totals
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_SqlParameter, SqlDbType.NVarChar)).Value = this.full_id;
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_FormPlugin_DBRes1_Fill, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes, CommandType.Text, false, this.Conn, null);
             if (this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows.Count > 0)
             {
                 if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes2]))
@@ -581,9 +580,9 @@ namespace Sto_Counting
                 if (!FormPlugin.NULL.Contains(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes3]))
                     this.LocationEdit._choosed_id = Convert.ToInt32(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes3]);
 
-                this.QuantityEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes4], (object)0);
+                this.QuantityEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes4], 0);
                 if (DefaultSettings.is_no_hasah_strict)
-                    this.AmountEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes6], (object)0);
+                    this.AmountEdit.EditValue = FormPlugin.ISNULL(this.CountData.Tables[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes].Rows[0][SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes6], 0);
             }
 
             if (DefaultSettings.is_no_hasah_strict)
@@ -605,7 +604,7 @@ namespace Sto_Counting
         }
 
 
-        #region SeterSaver
+        #region Summary and totals
         private void LoadDefaultSummary()
         {
             LoadSummaryByDate(DBNull.Value);
@@ -613,31 +612,31 @@ namespace Sto_Counting
 
         private void LoadSummaryByDate(object val)
         {
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSummaryByDate_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = (object)this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSummaryByDate_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = this.full_id;
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes5, SqlDbType.DateTime)).Value = val;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, (SqlTransaction)null);
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, null);
             if (this.CountData.Tables[detailTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[detailTableName].Rows[0]["sto_pe_iid"]))
             {
                 DataRow dr = this.CountData.Tables[detailTableName].Rows[0];
-                this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes9], (object)0);
-                this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_sentDep], (object)0);
-                this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaam], (object)0);
-                this.vatPercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaamP], (object)0);
-                this.grossEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerBruto], (object)0);
-                this.netEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNeto], (object)0);
-                this.feeEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsimin], (object)0);
-                this.feePercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsiminP], (object)0);
-                this.discountEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNacha], (object)0);
-                this.transportEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTovala], (object)0);
-                this.tareEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTara], (object)0);
-                this.weightEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMishkal], (object)0);
-                this.weightDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsirMishkal], (object)0);
+                this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes9], 0);
+                this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_sentDep], 0);
+                this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaam], 0);
+                this.vatPercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaamP], 0);
+                this.grossEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerBruto], 0);
+                this.netEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNeto], 0);
+                this.feeEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsimin], 0);
+                this.feePercentEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsiminP], 0);
+                this.discountEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerNacha], 0);
+                this.transportEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTovala], 0);
+                this.tareEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerTara], 0);
+                this.weightEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMishkal], 0);
+                this.weightDateEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerAsirMishkal], 0);
             }
         }
 
         private void RecalculateTotals()
         {
-            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_RecalculateTotals_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = (object)this.full_id;
+            FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_RecalculateTotals_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = this.full_id;
             FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_RecalculateTotals_Fill, CountTableName);
 
             Decimal sumOfReducedCost = 0;
@@ -666,8 +665,8 @@ namespace Sto_Counting
             SqlCommand comm = new SqlCommand(UiStrings.GetResourceManager().GetString(SQLRes.Sto_Counting__FManage_ExecuteWithRetry_comm_CommandText, System.Globalization.CultureInfo.GetCultureInfo(SQLRes.Sto_Counting__FManage_ExecuteWithRetry_CultureInfo)), this.Conn);
             comm.Transaction = SqlTran;
             comm.CommandTimeout = 600;
-            comm.Parameters.Add("@full_id", SqlDbType.NVarChar).Value = (object)this.full_id;
-            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = (object)PluginInterface.FormPlugin.UserID;
+            comm.Parameters.Add("@full_id", SqlDbType.NVarChar).Value = this.full_id;
+            comm.Parameters.Add("@user_id", SqlDbType.Int).Value = PluginInterface.FormPlugin.UserID;
 
             for (int try_int = 0; try_int < 2; try_int++)
             {
@@ -675,9 +674,9 @@ namespace Sto_Counting
                 {
                     comm.ExecuteNonQuery();
                 }
-                catch (Exception s111)
+                catch (Exception ex)
                 {
-                    Common_OutPut commErr = SqlCommandErrorHandler(s111, this.Conn, SqlTran, SQLRes.Sto_Counting__FManage_ExecuteWithRetry_Exception + s111.Message);
+                    Common_OutPut commErr = SqlCommandErrorHandler(ex, this.Conn, SqlTran, SQLRes.Sto_Counting__FManage_ExecuteWithRetry_Exception + ex.Message);
                     if (commErr.is_continue && try_int == 0) { continue; }
                     FormPlugin.SetOrShowErrMsg(commErr.msg);
                     comm.Parameters.Clear();

@@ -80,8 +80,7 @@ namespace Sto_Counting
             cmd.CommandText = StringTable.bz(1010951764);
 
             DataRow[] ctnDrs = CountData.Tables[countTableName].Select(StringTable.bz(1010951351));
-            int tmpTotalNewCtn = ctnDrs.Length;
-            string totalNewCtn = tmpTotalNewCtn.ToString();
+            string totalNewCtn = ctnDrs.Length.ToString();
             int i = 0;
             foreach (DataRow drw in ctnDrs)
             {
