@@ -33,23 +33,23 @@ namespace Sto_Counting
 		{
 			decimal number=0;
 			DataRow tmp_dr;
-			foreach (DataRow d in CountData.Tables[CountTableName].Rows)
+			foreach (DataRow d in CountData.Tables[distributionTableName].Rows)
 			{
 				if (!FormPlugin.NULL.Contains(d[StringTable.bz(1010940038)]))
 				{
 					number += Convert.ToDecimal(d[StringTable.bz(1010940038)]);
 				}
 			}
-			tmp_dr = CountData.Tables[CountTableName].NewRow();
+			tmp_dr = CountData.Tables[distributionTableName].NewRow();
 			tmp_dr[StringTable.bz(1010940038)] = (TotalEdit.Value-number);
-			if (FormPlugin.NULL.Contains(CountData.Tables[CountTableName].Rows[CountData.Tables[CountTableName].Rows.Count-1][StringTable.bz(1010940145)]))
+			if (FormPlugin.NULL.Contains(CountData.Tables[distributionTableName].Rows[CountData.Tables[distributionTableName].Rows.Count-1][StringTable.bz(1010940145)]))
 			{
-				CountData.Tables[CountTableName].Rows.InsertAt(tmp_dr, distributionGridView.RowCount-1);
+				CountData.Tables[distributionTableName].Rows.InsertAt(tmp_dr, distributionGridView.RowCount-1);
 				distributionGridView.FocusedRowHandle = distributionGridView.RowCount-2;
 			}
 			else
 			{
-				CountData.Tables[CountTableName].Rows.Add(tmp_dr);
+				CountData.Tables[distributionTableName].Rows.Add(tmp_dr);
 				distributionGridView.FocusedRowHandle = distributionGridView.RowCount-1;
 			}
 			distributionGridView.FocusedColumn = distributionGridView.Columns[StringTable.bz(1010940145)];
@@ -77,26 +77,26 @@ namespace Sto_Counting
 				return;
 			}
 			
-			CountData.Tables[CountTableName].Rows.RemoveAt(distributionGridView.GetDataSourceRowIndex(distributionGridView.FocusedRowHandle));
+			CountData.Tables[distributionTableName].Rows.RemoveAt(distributionGridView.GetDataSourceRowIndex(distributionGridView.FocusedRowHandle));
 			
 			decimal tmpnumber=0;
-			foreach (DataRow dr in CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)>0"))
+			foreach (DataRow dr in CountData.Tables[distributionTableName].Select("ISNULL(slcM会计制单单产品,0)>0"))
 			{
 				if (!FormPlugin.NULL.Contains(dr[StringTable.bz(1010940038)]))
 				{
 					tmpnumber += Convert.ToDecimal(dr[StringTable.bz(1010940038)]);
 				}
 			}
-			DataRow[] tmpsdr = CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)=0");
+			DataRow[] tmpsdr = CountData.Tables[distributionTableName].Select("ISNULL(slcM会计制单单产品,0)=0");
 			if (tmpsdr.Length > 0)
 			{
 				tmpsdr[0][StringTable.bz(1010940038)] = TotalEdit.Value-tmpnumber;
 			}
 			else
 			{
-				DataRow dr = CountData.Tables[CountTableName].NewRow();
+				DataRow dr = CountData.Tables[distributionTableName].NewRow();
 				dr[StringTable.bz(1010940038)] = TotalEdit.Value-tmpnumber;
-				CountData.Tables[CountTableName].Rows.Add(dr);
+				CountData.Tables[distributionTableName].Rows.Add(dr);
 			}
 			distributionGridView.FocusedRowHandle = distributionGridView.RowCount-1;
 			distributionGridView.FocusedColumn = distributionGridView.Columns[StringTable.bz(1010940145)];
@@ -213,7 +213,7 @@ namespace Sto_Counting
 			}
 			
 			sqlCmd.CommandText = StringTable.bz(1010941022);
-			foreach (DataRow dr in CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)>0"))
+			foreach (DataRow dr in CountData.Tables[distributionTableName].Select("ISNULL(slcM会计制单单产品,0)>0"))
 			{
 				sqlCmd.Parameters.Clear();
 				sqlCmd.Parameters.Add("@idx",SqlDbType.NVarChar).Value = full_id;
@@ -249,13 +249,13 @@ namespace Sto_Counting
 		
 		bool DeleteCountHeader(SqlTransaction tran)
 		{
-			var re = false;
+			var isOuterTransaction = false;
 			if (tran != null && tran.Connection != null)
 			{
-				re = true;
+				isOuterTransaction = true;
 			}
 			SqlCommand sqlCmd = new SqlCommand(string.Empty, Conn);
-			if (!re)
+			if (!isOuterTransaction)
 			{
 				tran = Conn.BeginTransaction();
 			}
@@ -287,7 +287,7 @@ namespace Sto_Counting
 
 			sqlCmd.Dispose();
 			
-			if (!re)
+			if (!isOuterTransaction)
 			{
 				tran.Commit();
 			}
@@ -296,13 +296,13 @@ namespace Sto_Counting
 		
 		bool DeleteCountDetails(SqlTransaction tran)
 		{
-			var re = false;
+			var isOuterTransaction = false;
 			if (tran != null && tran.Connection != null)
 			{
-				re = true;
+				isOuterTransaction = true;
 			}
 			SqlCommand sqlCmd = new SqlCommand(string.Empty, Conn);
-			if (!re)
+			if (!isOuterTransaction)
 			{
 				tran = Conn.BeginTransaction();
 			}
@@ -333,7 +333,7 @@ namespace Sto_Counting
 				break;
 			}
 			sqlCmd.Dispose();
-			if (!re)
+			if (!isOuterTransaction)
 			{
 				tran.Commit();
 			}
@@ -350,7 +350,7 @@ namespace Sto_Counting
 			if (TotalEdit.Value > 0)
 			{
 				//查询是否含有重复产品
-				DataRow[] drs = CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)>0");
+				DataRow[] drs = CountData.Tables[distributionTableName].Select("ISNULL(slcM会计制单单产品,0)>0");
 				var blresult = false;
 				var drresult = String.Empty;
 				for (int m = 0; m < drs.Length; m++)
@@ -360,7 +360,7 @@ namespace Sto_Counting
 						if (Convert.ToInt32(drs[m][StringTable.bz(1010940145)]) == Convert.ToInt32(drs[n][StringTable.bz(1010940145)]))
 						{
 							blresult = true;
-							drresult = CountData.Tables[ItemTableName].Select("ID=" + drs[n][StringTable.bz(1010940145)].ToString())[0]["产品名称"].ToString();
+							drresult = CountData.Tables[itemTableName].Select("ID=" + drs[n][StringTable.bz(1010940145)].ToString())[0]["产品名称"].ToString();
 							msg += drresult + "再次出现重复产品,";
 							break;
 						}
@@ -371,7 +371,7 @@ namespace Sto_Counting
 					}
 				}
 				
-				foreach (DataRow d in CountData.Tables[CountTableName].Select("ISNULL(slcM会计制单单产品,0)=0"))
+				foreach (DataRow d in CountData.Tables[distributionTableName].Select("ISNULL(slcM会计制单单产品,0)=0"))
 				{
 					if (!NULL.Contains(d[StringTable.bz(1010940038)]) && Convert.ToDecimal(d[StringTable.bz(1010940038)]) >= Convert.ToDecimal(1))
 					{

@@ -543,13 +543,13 @@ namespace Sto_Counting
             if (FormPlugin.DefaultSettings.is_OF_DB)
             {
                 String strSeter = SQLRes.Sto_Counting__FManage_LoadFormData_String;
-                FormPlugin.DBRes.Fill(this.CountData, strSeter, headerTableName);
+                FormPlugin.DBRes.Fill(this.CountData, strSeter, folderTableName);
                 this.ItemEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadFormData_moduleName;
-                this.ItemEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
+                this.ItemEdit.SetWithoutLoad(this.CountData.Tables[folderTableName], strSeter);
                 this.ItemEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadFormData_sViewValue;
                 this.ItemEdit._topmost += new _btnEdit.topmost(HideTopMost);
                 this.LocationEdit._moduleName = SQLRes.Sto_Counting__FManage_LoadFormData_moduleName;
-                this.LocationEdit.SetWithoutLoad(this.CountData.Tables[headerTableName], strSeter);
+                this.LocationEdit.SetWithoutLoad(this.CountData.Tables[folderTableName], strSeter);
                 this.LocationEdit._sViewValue = SQLRes.Sto_Counting__FManage_LoadFormData_sViewValue;
                 this.LocationEdit._topmost += new _btnEdit.topmost(HideTopMost);
 
@@ -596,8 +596,8 @@ namespace Sto_Counting
             LoadDefaultSummary();
 
 
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes7, ItemTableName);
-            this.itemLookUpRepository.DataSource = this.CountData.Tables[ItemTableName];
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes7, itemTableName);
+            this.itemLookUpRepository.DataSource = this.CountData.Tables[itemTableName];
 
 
             RecalculateTotals();
@@ -614,10 +614,10 @@ namespace Sto_Counting
         {
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadSummaryByDate_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar)).Value = this.full_id;
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes5, SqlDbType.DateTime)).Value = val;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes8, detailTableName, CommandType.Text, false, this.Conn, null);
-            if (this.CountData.Tables[detailTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[detailTableName].Rows[0]["sto_pe_iid"]))
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes8, summaryTableName, CommandType.Text, false, this.Conn, null);
+            if (this.CountData.Tables[summaryTableName].Rows.Count > 0 && !FormPlugin.NULL.Contains(this.CountData.Tables[summaryTableName].Rows[0]["sto_pe_iid"]))
             {
-                DataRow dr = this.CountData.Tables[detailTableName].Rows[0];
+                DataRow dr = this.CountData.Tables[summaryTableName].Rows[0];
                 this.amountTotalEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_SQLRes9], 0);
                 this.amountDepEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_sentDep], 0);
                 this.vatEdit.EditValue = FormPlugin.ISNULL(dr[SQLRes.Sto_Counting__FManage_LoadFormData_selerMaam], 0);
@@ -637,11 +637,11 @@ namespace Sto_Counting
         private void RecalculateTotals()
         {
             FormPlugin.DBRes.AddParam(new SqlParameter(SQLRes.Sto_Counting__FManage_RecalculateTotals_FormPlugin_DBRes_SqlParameter, SqlDbType.NVarChar, 50)).Value = this.full_id;
-            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_RecalculateTotals_Fill, CountTableName);
+            FormPlugin.DBRes.Fill(this.CountData, SQLRes.Sto_Counting__FManage_RecalculateTotals_Fill, distributionTableName);
 
             Decimal sumOfReducedCost = 0;
 
-            foreach (DataRow eachRow in this.CountData.Tables[CountTableName].Rows)
+            foreach (DataRow eachRow in this.CountData.Tables[distributionTableName].Rows)
             {
                 if (FormPlugin.NULL.Contains(eachRow["PRODUCT_PRICE_REDUCED"]))
                     continue;
@@ -649,15 +649,15 @@ namespace Sto_Counting
                     sumOfReducedCost += Convert.ToDecimal(eachRow["PRODUCT_PRICE_REDUCED"]);
             }
 
-            DataRow newRow = this.CountData.Tables[CountTableName].NewRow();
+            DataRow newRow = this.CountData.Tables[distributionTableName].NewRow();
             newRow["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
-            this.CountData.Tables[CountTableName].Rows.Add(newRow);
+            this.CountData.Tables[distributionTableName].Rows.Add(newRow);
 
-            if (this.CountData.Tables[CountTableName].Rows.Count == 1 && FormPlugin.NULL.Contains(this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"]) && !FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
+            if (this.CountData.Tables[distributionTableName].Rows.Count == 1 && FormPlugin.NULL.Contains(this.CountData.Tables[distributionTableName].Rows[0]["SET_ASMACHTA"]) && !FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
             {
-                this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
+                this.CountData.Tables[distributionTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
             }
-            this.distributionGrid.DataSource = this.CountData.Tables[CountTableName];
+            this.distributionGrid.DataSource = this.CountData.Tables[distributionTableName];
         }
 
         private bool ExecuteWithRetry(SqlTransaction SqlTran)
@@ -726,12 +726,12 @@ namespace Sto_Counting
         {
             if (FormPlugin.NULL.Contains(this.lookUpCounterpart.EditValue))
                 return;
-            if (this.CountData.Tables.IndexOf(CountTableName) < 0)
+            if (this.CountData.Tables.IndexOf(distributionTableName) < 0)
                 return;
 
-            if (this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnCounterpartChanged_Select).Length <= 1 && this.CountData.Tables[CountTableName].Rows.Count > 0)
+            if (this.CountData.Tables[distributionTableName].Select(SQLRes.Sto_Counting__FManage_OnCounterpartChanged_Select).Length <= 1 && this.CountData.Tables[distributionTableName].Rows.Count > 0)
             {
-                this.CountData.Tables[CountTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
+                this.CountData.Tables[distributionTableName].Rows[0]["SET_ASMACHTA"] = this.lookUpCounterpart.EditValue;
             }
         }
 
@@ -759,16 +759,16 @@ namespace Sto_Counting
             catch
             { }
 
-            var CheckForchange = this.CountData.Tables[CountTableName].Select(SQLRes.Sto_Counting__FManage_OnGridValueChanging_CheckForchange);
+            var CheckForchange = this.CountData.Tables[distributionTableName].Select(SQLRes.Sto_Counting__FManage_OnGridValueChanging_CheckForchange);
             if (CheckForchange.Length != 0)
             {
                 CheckForchange[0]["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
                 return;
             }
 
-            DataRow newRow = this.CountData.Tables[CountTableName].NewRow();
+            DataRow newRow = this.CountData.Tables[distributionTableName].NewRow();
             newRow["PRODUCT_PRICE_REDUCED"] = this.TotalEdit.Value - sumOfReducedCost;
-            this.CountData.Tables[CountTableName].Rows.Add(newRow);
+            this.CountData.Tables[distributionTableName].Rows.Add(newRow);
 
             distributionGrid.Update();
         }

@@ -209,11 +209,11 @@ namespace Sto_Counting
         private void LoadRecords()
         {
             DBRes.AddParam(new SqlParameter(StringTable.bz(1010905679), SqlDbType.NVarChar)).Value = full_id;
-            DBRes.Fill(CountData, UiStrings.GetResourceManager().GetString(StringTable.bz(1010953148), CultureInfo.GetCultureInfo(StringTable.bz(1010908719))), listTableName, CommandType.Text, false, Conn, null);
+            DBRes.Fill(CountData, UiStrings.GetResourceManager().GetString(StringTable.bz(1010953148), CultureInfo.GetCultureInfo(StringTable.bz(1010908719))), excludedTableName, CommandType.Text, false, Conn, null);
         }
         private void BindGrid()
         {
-            excludedGrid.DataSource = CountData.Tables[listTableName];
+            excludedGrid.DataSource = CountData.Tables[excludedTableName];
         }
     }
 }

@@ -207,12 +207,12 @@ namespace Sto_Counting
         public string full_id = string.Empty;
         private string countTableName = "Head_Sto_Count";
         public string tLines = "Lines_Sto_Count";
-        private string listTableName = "Lines_Sto_Count_Quants";
+        private string excludedTableName = "Lines_Sto_Count_Quants";
         private bool isFirstLoad = true;
-        private string detailTableName = StringTable.bz(1010900073);
-        private string headerTableName = StringTable.bz(1010900050);
-        private string CountTableName = StringTable.bz(1010900034);
-        private string ItemTableName = StringTable.bz(1010900146);
+        private string summaryTableName = StringTable.bz(1010900073);
+        private string folderTableName = StringTable.bz(1010900050);
+        private string distributionTableName = StringTable.bz(1010900034);
+        private string itemTableName = StringTable.bz(1010900146);
 
 
         public FManage()
