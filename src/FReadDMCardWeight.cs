@@ -22,7 +22,7 @@ namespace Sto_Counting
 		private System.ComponentModel.IContainer components;
 		private PanelControl panelControl1;
 		private SimpleButton simpleButton1;
-		private SimpleButton btn_close;
+		private SimpleButton btn_save;
 		private LabelControl labelControl1;
 		private CalcEdit full_count;
 		private TextEdit full_weight;
@@ -108,7 +108,7 @@ namespace Sto_Counting
 		void FReadDMCardWeightLoad(object sender, EventArgs e)
 		{
 			read_ds();
-			if (!isEditable) btn_close.Enabled = false;
+			if (!isEditable) btn_save.Enabled = false;
 		}
 
 		void read_ds()
@@ -193,7 +193,7 @@ namespace Sto_Counting
 		}
 
 		/// <summary>
-		/// Обработчик события нажатия на кнопку btn_close.
+		/// Обработчик события нажатия на кнопку btn_save.
 		/// </summary>
 		void CreateClick(object sender, EventArgs e)
 		{
@@ -266,28 +266,28 @@ namespace Sto_Counting
 			/// <summary>
 		/// Обработчик события EditValueChanged для full_count.
 		/// </summary>
-		void FullMassValueChanged(object sender, EventArgs e)
+		void Full_countEditValueChanged(object sender, EventArgs e)
 		{
 			if (ds.Tables.IndexOf(DS_TableName) < 0) return;
 			foreach (DataRow row in ds.Tables[DS_TableName].Rows)
 			{
 				decimal dm_mass = 0;
-				decimal full_mass = 0;
+				decimal new_mass = 0;
 				
 				if (!(PluginInterface.FormPlugin.NULL).Contains(row["full_mass"]))
 					dm_mass =  Convert.ToDecimal(row["full_mass"]);
 				
 				if (!(PluginInterface.FormPlugin.NULL).Contains(row["mass"]))
-					full_mass =  (decimal)this.full_count.Value * dm_mass / 100;
+					new_mass =  (decimal)this.full_count.Value * dm_mass / 100;
 
-				row["mass"] = full_mass;
+				row["mass"] = new_mass;
 			}
 
 		}
 
 		void Full_countKeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return && btn_close.Enabled)
+			if (e.KeyCode == Keys.Return && btn_save.Enabled)
 				CreateClick(null, null);
 		}
 		
@@ -316,7 +316,7 @@ namespace Sto_Counting
 			this.components = new System.ComponentModel.Container();
 			this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
 			this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
-			this.btn_close = new DevExpress.XtraEditors.SimpleButton();
+			this.btn_save = new DevExpress.XtraEditors.SimpleButton();
 			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
 			this.full_count = new DevExpress.XtraEditors.CalcEdit();
 			this.full_weight = new DevExpress.XtraEditors.TextEdit();
@@ -339,7 +339,7 @@ namespace Sto_Counting
 			// panelControl1
 			// 
 			this.panelControl1.Controls.Add(this.simpleButton1);
-			this.panelControl1.Controls.Add(this.btn_close);
+			this.panelControl1.Controls.Add(this.btn_save);
 			this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panelControl1.Location = new System.Drawing.Point(0, 280);
 			this.panelControl1.Name = "panelControl1";
@@ -356,15 +356,15 @@ namespace Sto_Counting
 			this.simpleButton1.TabIndex = 1;
 			this.simpleButton1.Text = "Отмена";
 			// 
-			// btn_close
+			// btn_save
 			// 
-			this.btn_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btn_close.Location = new System.Drawing.Point(143, 8);
-			this.btn_close.Name = "btn_close";
-			this.btn_close.Size = new System.Drawing.Size(102, 23);
-			this.btn_close.TabIndex = 0;
-			this.btn_close.Text = "Записать";
-			this.btn_close.Click += new System.EventHandler(this.CreateClick);
+			this.btn_save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btn_save.Location = new System.Drawing.Point(143, 8);
+			this.btn_save.Name = "btn_close";
+			this.btn_save.Size = new System.Drawing.Size(102, 23);
+			this.btn_save.TabIndex = 0;
+			this.btn_save.Text = "Записать";
+			this.btn_save.Click += new System.EventHandler(this.CreateClick);
 			// 
 			// labelControl1
 			// 
@@ -387,7 +387,7 @@ namespace Sto_Counting
 			this.full_count.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;
 			this.full_count.Size = new System.Drawing.Size(117, 20);
 			this.full_count.TabIndex = 1;
-			this.full_count.EditValueChanged += new System.EventHandler(this.FullMassValueChanged);
+			this.full_count.EditValueChanged += new System.EventHandler(this.Full_countEditValueChanged);
 			this.full_count.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Full_countKeyDown);
 			// 
 			// full_weight
