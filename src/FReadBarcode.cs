@@ -35,7 +35,7 @@ namespace Sto_Counting
         /// The editor the user last came from (teBarcode, beName or beCode); after an add-mode
         /// save, focus goes back to it so the next item can be entered the same way.
         /// </summary>
-        private Control temporaryKey;
+        private Control entryControl;
 
         /// <summary>
         /// Holds every table this dialog fills: "Real", "UsedBarcode", "WarehousePosition",
@@ -54,13 +54,13 @@ namespace Sto_Counting
         /// Key code from the last KeyDown in teBarcode, read by teBarcode_KeyPress to rewrite digit
         /// characters.
         /// </summary>
-        private Keys ProductKey;
+        private Keys BarcodeKeyCode;
         /// <summary>
         /// Set by any change of the position editor and cleared after the barcode search fills the
         /// position itself. Save_WhSerialUsed inserts only while it is true, so only a position the
         /// user changed is recorded.
         /// </summary>
-        private bool CheckedDoneInTransaction;
+        private bool IsPositionChanged;
         private string _tReal = "Real";
         private string _tUsedBarcode = "UsedBarcode";
         /// <summary>
@@ -153,7 +153,7 @@ namespace Sto_Counting
             {
                 Text = "Edited";
 
-                temporaryKey = teBarcode;
+                entryControl = teBarcode;
                 // The line being edited is the focused row of the parent's grid; all field values
                 // below are copied from it.
                 DataRow row = parent_form.gvLines.GetFocusedDataRow();
@@ -188,7 +188,7 @@ namespace Sto_Counting
                 teQty.EditValue = row["Qty"];
                 deLineDate.EditValue = row["line_date"];
                 lueWarehouseCell.EditValue = row["wh_position_id"];
-                CheckedDoneInTransaction = false;
+                IsPositionChanged = false;
                 teSumCountQty.EditValue = row["PerSum"];
                 string _table_name = "BarcodeUsedQty";
                 
@@ -395,7 +395,7 @@ namespace Sto_Counting
                 comm.Dispose();
 
                 // Runs only when the position was changed by the user; see
-                // CheckedDoneInTransaction.
+                // IsPositionChanged.
                 Save_WhSerialUsed(null);
                 
                 IsDBChanged = true;
@@ -414,16 +414,16 @@ namespace Sto_Counting
 
                 teQty.Value = 1;
                 resetInvAssessWhSeries();
-                // temporaryKey is compared by name. When the item came by barcode, the barcode is
+                // entryControl is compared by name. When the item came by barcode, the barcode is
                 // selected so the next scan replaces it.
-                if (temporaryKey.Name == teBarcode.Name)
+                if (entryControl.Name == teBarcode.Name)
                 {
                     teBarcode.Select();
                     teBarcode.SelectAll();
                 }
                 else
                 {
-                    temporaryKey.Select();
+                    entryControl.Select();
                 }
                 AcceptButton = null;
             }
@@ -494,7 +494,7 @@ namespace Sto_Counting
         /// </summary>
         private bool Save_WhSerialUsed(SqlTransaction trans)
         {
-            if (!CheckedDoneInTransaction)
+            if (!IsPositionChanged)
                 return true;
 
             SqlCommand comm = new SqlCommand(@"BEGIN TRAN;
@@ -548,7 +548,7 @@ namespace Sto_Counting
                 return false;
             }
 
-            CheckedDoneInTransaction = false;
+            IsPositionChanged = false;
             return true;
         }
 
@@ -557,11 +557,11 @@ namespace Sto_Counting
             // Enter runs the barcode search at once, as a scanner does after its digits.
             if (e.KeyCode == Keys.Return)
             {
-                ProductKey = Keys.Return;
+                BarcodeKeyCode = Keys.Return;
                 btnSearch_Click(null, null);
                 return;
             }
-            ProductKey = e.KeyCode;
+            BarcodeKeyCode = e.KeyCode;
         }
 
         /// <summary>
@@ -570,8 +570,8 @@ namespace Sto_Counting
         /// </summary>
         private void teBarcode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (ProductKey >= Keys.D0 && ProductKey <= Keys.D9)
-                e.KeyChar = (char)('0' + ((int)ProductKey - (int)Keys.D0));
+            if (BarcodeKeyCode >= Keys.D0 && BarcodeKeyCode <= Keys.D9)
+                e.KeyChar = (char)('0' + ((int)BarcodeKeyCode - (int)Keys.D0));
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ namespace Sto_Counting
             if (!btnSearch.Enabled)
                 return;
 
-            temporaryKey = teBarcode;
+            entryControl = teBarcode;
             // Lots belong to the previous item, so they are dropped before the new lookup.
             resetInvAssessWhSeries();
             
@@ -601,7 +601,7 @@ namespace Sto_Counting
                 teQty.Value = 1;
                 teSumCountQty.EditValue = DBNull.Value;
                 lueWarehouseCell.EditValue = DBNull.Value;
-                CheckedDoneInTransaction = false;
+                IsPositionChanged = false;
 
                 // Clears the name and code choice with the guard off, so clearing does not run
                 // barcodeValidate and wipe the typed barcode.
@@ -617,7 +617,7 @@ namespace Sto_Counting
 
                 // Only a typed barcode that found nothing is reported; the text stays selected so
                 // the next scan overwrites it.
-                if (temporaryKey.Name == teBarcode.Name && teBarcode.Text.Trim().Length > 0)
+                if (entryControl.Name == teBarcode.Name && teBarcode.Text.Trim().Length > 0)
                 {
                     teBarcode.SelectAll();
                     FormPlugin.SetOrShowErrMsg("'" + teBarcode.Text.Trim() + "' too oldsongui baiz shalguulna uu.");
@@ -643,7 +643,7 @@ namespace Sto_Counting
                 lueWarehouseCell.EditValue = beName.ds.Tables[0].Select("name_id=" + beName._choosed_id.ToString())[0]["wh_position_id"];
                 // Cleared after the position is filled from the item, so this automatic change is
                 // not recorded by Save_WhSerialUsed.
-                CheckedDoneInTransaction = false;
+                IsPositionChanged = false;
                 teQty.Select();
                 teQty.SelectAll();
             }
@@ -666,7 +666,7 @@ namespace Sto_Counting
                 else
                     teGivePrice.EditValue = 0;
 
-                if (temporaryKey != teBarcode)
+                if (entryControl != teBarcode)
                 {
                     DataRow[] rows = ds.Tables[_tReal].Select("name_id=" + beName._choosed_id.ToString());
 
@@ -863,12 +863,12 @@ namespace Sto_Counting
         /// </summary>
         private void beName_Leave(object sender, EventArgs e)
         {
-            temporaryKey = beName;
+            entryControl = beName;
         }
 
         private void beCode_Leave(object sender, EventArgs e)
         {
-            temporaryKey = beCode;
+            entryControl = beCode;
         }
 
         /// <summary>
@@ -1023,7 +1023,7 @@ namespace Sto_Counting
         /// </summary>
         private void lueWarehouseCell_EditValueChanged(object sender, EventArgs e)
         {
-            CheckedDoneInTransaction = true;
+            IsPositionChanged = true;
         }
 
         //Calculator with F4 command
