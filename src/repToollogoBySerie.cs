@@ -93,10 +93,10 @@ namespace Sto_Counting {
         {
             dataSet1.Clear();
 
-            System.Data.DataSet geoDS = new System.Data.DataSet();
-            PluginInterface.FormPlugin.DBRes.Fill(geoDS, "", Sooraiavarlaga.TableName.CompanyName);
-            if(geoDS.Tables[Sooraiavarlaga.TableName.CompanyName].Rows.Count > 0)
-                lbCompanyName.Text = geoDS.Tables[Sooraiavarlaga.TableName.CompanyName].Rows[0][StringTable.bz(1010901915)].ToString();
+            System.Data.DataSet companyDS = new System.Data.DataSet();
+            PluginInterface.FormPlugin.DBRes.Fill(companyDS, "", Sooraiavarlaga.TableName.CompanyName);
+            if(companyDS.Tables[Sooraiavarlaga.TableName.CompanyName].Rows.Count > 0)
+                lbCompanyName.Text = companyDS.Tables[Sooraiavarlaga.TableName.CompanyName].Rows[0][StringTable.bz(1010901915)].ToString();
 
             System.Data.SqlClient.SqlDataAdapter adapter1 = new System.Data.SqlClient.SqlDataAdapter("SELECT * FROM [" + Sooraiavarlaga.TableName.produtTypes + "]", PluginInterface.FormPlugin.DBRes.conn);
             try
@@ -109,11 +109,11 @@ namespace Sto_Counting {
             adapter1.Dispose();
 
 		    foreach (DataRow dritem in dt.Rows) {
-                  if(dataSet1.category.Select("cID=" + ((@dritem[Sooraiavarlaga.FieldsName.productType].ToString() == String.Empty) ? "0" : @dritem[Sooraiavarlaga.FieldsName.productType].ToString())).Length == 0)
+                  if(dataSet1.category.Select("cID=" + ((dritem[Sooraiavarlaga.FieldsName.productType].ToString() == String.Empty) ? "0" : dritem[Sooraiavarlaga.FieldsName.productType].ToString())).Length == 0)
                        {
                            DataSet1.categoryRow drX = dataSet1.category.NewcategoryRow();
-                           if(!PluginInterface.FormPlugin.NULL.Contains(@dritem[Sooraiavarlaga.FieldsName.productType]) && @dritem[Sooraiavarlaga.FieldsName.productType].ToString() != String.Empty) drX["cID"] = @dritem[Sooraiavarlaga.FieldsName.productType]; else  drX["cID"] = 0; 
-                           drX[StringTable.bz(1010901915)] = @dritem["TYPENAME"];
+                           if(!PluginInterface.FormPlugin.NULL.Contains(dritem[Sooraiavarlaga.FieldsName.productType]) && dritem[Sooraiavarlaga.FieldsName.productType].ToString() != String.Empty) drX["cID"] = dritem[Sooraiavarlaga.FieldsName.productType]; else  drX["cID"] = 0; 
+                           drX[StringTable.bz(1010901915)] = dritem["TYPENAME"];
                            dataSet1.category.AddcategoryRow(drX);
                        }
             }
@@ -130,20 +130,20 @@ namespace Sto_Counting {
 
 		    foreach (DataRow dritem in dt.Rows) {
             DataSet1.productRow dr = dataSet1.product.NewproductRow();
-            dr["CatalogID"] = @dritem["CatalogID"];
-            dr["CatalogNomer"] = @dritem["CatalogNomer"];
-            if(!PluginInterface.FormPlugin.NULL.Contains(@dritem[Sooraiavarlaga.FieldsName.productType]) && @dritem[Sooraiavarlaga.FieldsName.productType].ToString() != String.Empty) dr[Sooraiavarlaga.FieldsName.productType] = @dritem[Sooraiavarlaga.FieldsName.productType]; else  dr[Sooraiavarlaga.FieldsName.productType] = 0; 
-            dr[StringTable.bz(1010901915)] = @dritem[StringTable.bz(1010901915)];
-            dr["hekenToo"] = @dritem["hekenToo"];
-            dr["HuweenToo"] = @dritem["HuweenToo"];
+            dr["CatalogID"] = dritem["CatalogID"];
+            dr["CatalogNomer"] = dritem["CatalogNomer"];
+            if(!PluginInterface.FormPlugin.NULL.Contains(dritem[Sooraiavarlaga.FieldsName.productType]) && dritem[Sooraiavarlaga.FieldsName.productType].ToString() != String.Empty) dr[Sooraiavarlaga.FieldsName.productType] = dritem[Sooraiavarlaga.FieldsName.productType]; else  dr[Sooraiavarlaga.FieldsName.productType] = 0; 
+            dr[StringTable.bz(1010901915)] = dritem[StringTable.bz(1010901915)];
+            dr["hekenToo"] = dritem["hekenToo"];
+            dr["HuweenToo"] = dritem["HuweenToo"];
             if(IsShowUldegdel) {
-                dr["UldegdelToo"] = @dritem["uldegdeltoo"];
-                dr["hekendun"] = @dritem["hekendun"];
-                dr["HuweenDun"] = @dritem["HuweenDun"];
+                dr["UldegdelToo"] = dritem["uldegdeltoo"];
+                dr["hekendun"] = dritem["hekendun"];
+                dr["HuweenDun"] = dritem["HuweenDun"];
             } 
-            dr["uriltQtn"] = @dritem["uriltQtn"];
-            dr["usediinTooPrice"] = @dritem["usediinTooPrice"];
-            dr[StringTable.bz(1010903234)] = @dritem[StringTable.bz(1010903234)];
+            dr["uriltQtn"] = dritem["uriltQtn"];
+            dr["usediinTooPrice"] = dritem["usediinTooPrice"];
+            dr[StringTable.bz(1010903234)] = dritem[StringTable.bz(1010903234)];
 dataSet1.product.AddproductRow(dr);
             }
 
