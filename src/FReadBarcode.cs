@@ -405,7 +405,7 @@ namespace Sto_Counting
                     // Reloads the parent's lines and focuses the new line by its "id" column
                     // before i_ID is reset.
                     parent_form.LoadLines();
-                    SetFocusNewRow_OnGrid(parent_form.gvLines as GridView, parent_form.CountData.Tables[parent_form.tLines], i_ID, "id");
+                    SetFocusNewRow_OnGrid(parent_form.gvLines, parent_form.CountData.Tables[parent_form.tLines], i_ID, "id");
                     parent_form.IsDBChanged = true;
                 }
                 

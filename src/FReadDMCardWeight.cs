@@ -131,8 +131,8 @@ namespace Sto_Counting
 			// Создаем параметры запроса read_dm_new
 			adapter.SelectCommand.Parameters.Add("@full_id", SqlDbType.NVarChar, 50).Value = this.full_weight.Text.Trim();
 
-			if ((decimal)this.full_count.Value > 0)
-				adapter.SelectCommand.Parameters.Add("@in_full_count", SqlDbType.Decimal).Value = (decimal)this.full_count.Value;
+			if (this.full_count.Value > 0)
+				adapter.SelectCommand.Parameters.Add("@in_full_count", SqlDbType.Decimal).Value = this.full_count.Value;
 			else
 				adapter.SelectCommand.Parameters.Add("@in_full_count", SqlDbType.Decimal).Value = DBNull.Value;
 
@@ -278,7 +278,7 @@ namespace Sto_Counting
 					dm_mass =  Convert.ToDecimal(row["full_mass"]);
 				
 				if (!(PluginInterface.FormPlugin.NULL).Contains(row["mass"]))
-					new_mass =  (decimal)this.full_count.Value * dm_mass / 100;
+					new_mass =  this.full_count.Value * dm_mass / 100;
 
 				row["mass"] = new_mass;
 			}
