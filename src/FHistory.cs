@@ -84,7 +84,7 @@ namespace Sto_Counting
 
         #region Методы
 
-        private string ToClipboardByLines(GridView e)
+        private string ToClipboardByLines(GridView gv)
         {
             string result;
             int rows_count, r_index;
@@ -93,15 +93,15 @@ namespace Sto_Counting
             result = string.Empty;
 
             // Строки
-            rows_count = e.SelectedRowsCount;
+            rows_count = gv.SelectedRowsCount;
             for (r_index = 0; r_index < rows_count; r_index++)
             {
                 // Считываем выделенные ячейки в строке
-                int rowHnd = e.GetSelectedRows()[r_index];
+                int rowHnd = gv.GetSelectedRows()[r_index];
                 current_row = string.Empty;
-                foreach (GridColumn col in e.GetSelectedCells(rowHnd))
+                foreach (GridColumn col in gv.GetSelectedCells(rowHnd))
                 {
-                    current_row = current_row + (current_row != string.Empty ? delimiter_column : string.Empty) + e.GetRowCellDisplayText(rowHnd, col);
+                    current_row = current_row + (current_row != string.Empty ? delimiter_column : string.Empty) + gv.GetRowCellDisplayText(rowHnd, col);
                 }
 
                 result = result + (result != string.Empty ? delimiter_row : string.Empty) + current_row;

@@ -29,7 +29,7 @@ namespace Sto_Counting
 		}
 
 		#region "FormEvent"
-		private void FImportToologo_Load(object e, EventArgs @as)
+		private void FImportToologo_Load(object sender, EventArgs e)
 		{
 			DBRes.AddParam(new SqlParameter("@sFullID", SqlDbType.NVarChar, 200)).Value = HostFullID;
 			DBRes.AddParam(new SqlParameter("@iWarehouseMaster", SqlDbType.Int)).Value = iWarehouseID;
@@ -37,7 +37,7 @@ namespace Sto_Counting
 			glueFileHead.Properties.DataSource = m_ds.Tables["Post_Desc"];
 		}
 
-		private void simpleButton1_Click(object e, EventArgs @as)
+		private void simpleButton1_Click(object sender, EventArgs e)
 		{
 			if (NULL.Contains(glueFileHead.EditValue))
 			{
