@@ -387,7 +387,7 @@ namespace Sto_Counting
         }
 
         // Переключение различия/всех месяцев в свидетельстве
-        private void rb_all_months_CheckedChanged(object sender, EventArgs e)
+        private void rb_diff_CheckedChanged(object sender, EventArgs e)
         {
             if (rb_diff.Checked)
             {
@@ -479,7 +479,7 @@ namespace Sto_Counting
 
         // Перерисовка гридов истории поверки
 
-        private void gv_mes_accs_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        private void gv_hstMkg_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
             GridView gv_s = sender as GridView;
             if (e.Column.FieldName == "numNumber" && e.ListSourceRowIndex >= 0)
@@ -941,7 +941,7 @@ namespace Sto_Counting
             this.rb_diff.TabIndex = 18;
             this.rb_diff.Text = StringTable.bz(1010894616);
             this.rb_diff.UseVisualStyleBackColor = true;
-            this.rb_diff.CheckedChanged += new System.EventHandler(this.rb_all_months_CheckedChanged);
+            this.rb_diff.CheckedChanged += new System.EventHandler(this.rb_diff_CheckedChanged);
             // 
             // lbl_legend
             // 
@@ -1431,7 +1431,7 @@ namespace Sto_Counting
             this.gv_hstMkg.OptionsView.ShowFooter = true;
             this.gv_hstMkg.OptionsView.ShowGroupPanel = false;
             this.gv_hstMkg.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gv_hstMkg_RowCellStyle);
-            this.gv_hstMkg.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gv_mes_accs_CustomColumnDisplayText);
+            this.gv_hstMkg.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gv_hstMkg_CustomColumnDisplayText);
             // 
             // gc_mkg_01
             // 

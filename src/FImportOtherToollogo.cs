@@ -29,7 +29,7 @@ namespace Sto_Counting
 		}
 
 		#region "FormEvent"
-		private void FImportToologo_Load(object sender, EventArgs e)
+		private void FImportOtherToollogo_Load(object sender, EventArgs e)
 		{
 			DBRes.AddParam(new SqlParameter("@sFullID", SqlDbType.NVarChar, 200)).Value = HostFullID;
 			DBRes.AddParam(new SqlParameter("@iWarehouseMaster", SqlDbType.Int)).Value = iWarehouseID;
@@ -37,7 +37,7 @@ namespace Sto_Counting
 			glueFileHead.Properties.DataSource = m_ds.Tables["Post_Desc"];
 		}
 
-		private void simpleButton1_Click(object sender, EventArgs e)
+		private void btn2_save_Click(object sender, EventArgs e)
 		{
 			if (NULL.Contains(glueFileHead.EditValue))
 			{
@@ -118,7 +118,7 @@ namespace Sto_Counting
 			btn2_save.Size = new System.Drawing.Size(88, 23);
 			btn2_save.TabIndex = 1;
 			btn2_save.Text = "ok";
-			btn2_save.Click += new System.EventHandler(simpleButton1_Click);
+			btn2_save.Click += new System.EventHandler(btn2_save_Click);
 			btn2_cancel.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
 			btn2_cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			btn2_cancel.Location = new System.Drawing.Point(208, 5);
@@ -153,7 +153,7 @@ namespace Sto_Counting
 			Name = "FImportOtherToollogo";
 			ShowIcon = false;
 			Text = "Import other toollogo head";
-			Load += new System.EventHandler(FImportToologo_Load);
+			Load += new System.EventHandler(FImportOtherToollogo_Load);
 			((System.ComponentModel.ISupportInitialize)panelControl2).EndInit();
 			panelControl2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)glueFileHead.Properties).EndInit();

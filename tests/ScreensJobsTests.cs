@@ -188,10 +188,10 @@ INSERT INTO Sto_CalibrationMonth (full_id, sto_accountDate, sto_order, sto_month
         {
             var f = Ui.Open<FImportOtherToollogo>("HostFullID=4101", "iWarehouseID=4101");
             var glue = Ui.Get<LookUpEdit>(f, "glueFileHead");
-            Assert.Equal("ss", Ui.Boxes(() => Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty)).Last());
+            Assert.Equal("ss", Ui.Boxes(() => Ui.Call(f, "btn2_save_Click", null, EventArgs.Empty)).Last());
             glue.EditValue = "4102";
             long before = Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101"));
-            Ui.Call(f, "simpleButton1_Click", null, EventArgs.Empty);
+            Ui.Call(f, "btn2_save_Click", null, EventArgs.Empty);
             Assert.Equal(before + 1, Convert.ToInt64(Ui.Db("SELECT count(*) FROM BrirorexCountLines WHERE CountID = 4101")));
             f.Close();
         }
