@@ -87,9 +87,9 @@ namespace Sto_Counting
 		#region "CodeDOM"
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && m_iMaster != null)
+			if (disposing && components != null)
 			{
-				m_iMaster.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -162,7 +162,7 @@ namespace Sto_Counting
 		}
 
 		#region Variables
-		private System.ComponentModel.IContainer m_iMaster;
+		private System.ComponentModel.IContainer components;
 		private PanelControl panelControl2;
 		private SimpleButton btn2_save;
 		private SimpleButton btn2_cancel;

@@ -5,7 +5,7 @@ namespace Sto_Counting
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components_fline_history = null;
+        private System.ComponentModel.IContainer components = null;
 
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_p1;
@@ -28,9 +28,9 @@ namespace Sto_Counting
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components_fline_history != null))
+            if (disposing && (components != null))
             {
-                components_fline_history.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -43,7 +43,7 @@ namespace Sto_Counting
         /// </summary>
         private void InitializeComponent()
         {
-             this.components_fline_history = new System.ComponentModel.Container();
+             this.components = new System.ComponentModel.Container();
              this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
              this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
              this.gridControl1 = new DevExpress.XtraGrid.GridControl();
