@@ -37,10 +37,10 @@ namespace Sto_Counting
             InitializeComponent();
 
             // назначение рисунков
-            btn_ins.Image = (Image)PluginInterface._static.rm.GetObject("save_ico");
+            btn_topPrint.Image = (Image)PluginInterface._static.rm.GetObject("save_ico");
             btn_topExcel.Image = (Image)PluginInterface._static.rm.GetObject("excel_ico");
 
-            this.btn_hstMkg_ins.Image = (Image)PluginInterface._static.rm.GetObject("save_ico");
+            this.btn_hstMkg_topPrint.Image = (Image)PluginInterface._static.rm.GetObject("save_ico");
             this.btn_hstMkg_topExcel.Image = (Image)PluginInterface._static.rm.GetObject("excel_ico");
 
             // Цвет выделенной ячейки
@@ -534,7 +534,7 @@ namespace Sto_Counting
             this.gc_mes_14 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.splitter_bottom = new System.Windows.Forms.Splitter();
             this.pnl_mes_top = new DevExpress.XtraEditors.PanelControl();
-            this.btn_ins = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_topPrint = new DevExpress.XtraEditors.SimpleButton();
             this.chk_diff = new DevExpress.XtraEditors.CheckEdit();
             this.rb_all_months = new System.Windows.Forms.RadioButton();
             this.rb_diff = new System.Windows.Forms.RadioButton();
@@ -587,7 +587,7 @@ namespace Sto_Counting
             this.gc_mkg_11 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gc_mkg_12 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.pnl_hstMkg_bottom = new DevExpress.XtraEditors.PanelControl();
-            this.btn_hstMkg_ins = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_hstMkg_topPrint = new DevExpress.XtraEditors.SimpleButton();
             this.lbl_hstMkg_legend = new DevExpress.XtraEditors.LabelControl();
             this.pnl_hstMkg_legend = new System.Windows.Forms.Panel();
             this.btn_hstMkg_topExcel = new DevExpress.XtraEditors.SimpleButton();
@@ -888,7 +888,7 @@ namespace Sto_Counting
             // pnl_mes_top
             // 
             this.pnl_mes_top.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pnl_mes_top.Controls.Add(this.btn_ins);
+            this.pnl_mes_top.Controls.Add(this.btn_topPrint);
             this.pnl_mes_top.Controls.Add(this.chk_diff);
             this.pnl_mes_top.Controls.Add(this.rb_all_months);
             this.pnl_mes_top.Controls.Add(this.rb_diff);
@@ -901,15 +901,15 @@ namespace Sto_Counting
             this.pnl_mes_top.Size = new System.Drawing.Size(790, 37);
             this.pnl_mes_top.TabIndex = 40;
             // 
-            // btn_ins
+            // btn_topPrint
             // 
-            this.btn_ins.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_ins.Location = new System.Drawing.Point(727, 7);
-            this.btn_ins.Name = StringTable.bz(1010892895);
-            this.btn_ins.Size = new System.Drawing.Size(25, 23);
-            this.btn_ins.TabIndex = 21;
-            this.btn_ins.ToolTip = StringTable.bz(1010892864);
-            this.btn_ins.Click += new System.EventHandler(this.btn_topPrint_Click);
+            this.btn_topPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_topPrint.Location = new System.Drawing.Point(727, 7);
+            this.btn_topPrint.Name = StringTable.bz(1010892895);
+            this.btn_topPrint.Size = new System.Drawing.Size(25, 23);
+            this.btn_topPrint.TabIndex = 21;
+            this.btn_topPrint.ToolTip = StringTable.bz(1010892864);
+            this.btn_topPrint.Click += new System.EventHandler(this.btn_topPrint_Click);
             // 
             // chk_diff
             // 
@@ -1596,7 +1596,7 @@ namespace Sto_Counting
             // pnl_hstMkg_bottom
             // 
             this.pnl_hstMkg_bottom.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pnl_hstMkg_bottom.Controls.Add(this.btn_hstMkg_ins);
+            this.pnl_hstMkg_bottom.Controls.Add(this.btn_hstMkg_topPrint);
             this.pnl_hstMkg_bottom.Controls.Add(this.lbl_hstMkg_legend);
             this.pnl_hstMkg_bottom.Controls.Add(this.pnl_hstMkg_legend);
             this.pnl_hstMkg_bottom.Controls.Add(this.btn_hstMkg_topExcel);
@@ -1606,16 +1606,16 @@ namespace Sto_Counting
             this.pnl_hstMkg_bottom.Size = new System.Drawing.Size(1088, 36);
             this.pnl_hstMkg_bottom.TabIndex = 34;
             // 
-            // btn_hstMkg_ins
+            // btn_hstMkg_topPrint
             // 
-            this.btn_hstMkg_ins.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_hstMkg_ins.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.btn_hstMkg_ins.Location = new System.Drawing.Point(1027, 6);
-            this.btn_hstMkg_ins.Name = StringTable.bz(1010896859);
-            this.btn_hstMkg_ins.Size = new System.Drawing.Size(25, 23);
-            this.btn_hstMkg_ins.TabIndex = 18;
-            this.btn_hstMkg_ins.ToolTip = StringTable.bz(1010892864);
-            this.btn_hstMkg_ins.Click += new System.EventHandler(this.btn_hstMkg_topPrint_Click);
+            this.btn_hstMkg_topPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_hstMkg_topPrint.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.btn_hstMkg_topPrint.Location = new System.Drawing.Point(1027, 6);
+            this.btn_hstMkg_topPrint.Name = StringTable.bz(1010896859);
+            this.btn_hstMkg_topPrint.Size = new System.Drawing.Size(25, 23);
+            this.btn_hstMkg_topPrint.TabIndex = 18;
+            this.btn_hstMkg_topPrint.ToolTip = StringTable.bz(1010892864);
+            this.btn_hstMkg_topPrint.Click += new System.EventHandler(this.btn_hstMkg_topPrint_Click);
             // 
             // lbl_hstMkg_legend
             // 
@@ -1727,7 +1727,7 @@ namespace Sto_Counting
         private DevExpress.XtraGrid.Columns.GridColumn gc_hst_04;
         private DevExpress.XtraGrid.Columns.GridColumn gc_hst_05;
         private DevExpress.XtraEditors.PanelControl pnl_mes_top;
-        private DevExpress.XtraEditors.SimpleButton btn_ins;
+        private DevExpress.XtraEditors.SimpleButton btn_topPrint;
         private DevExpress.XtraEditors.CheckEdit chk_diff;
         private System.Windows.Forms.RadioButton rb_all_months;
         private System.Windows.Forms.RadioButton rb_diff;
@@ -1751,7 +1751,7 @@ namespace Sto_Counting
         private DevExpress.XtraGrid.Columns.GridColumn gc_mes_13;
         private DevExpress.XtraGrid.Columns.GridColumn gc_mes_14;
         private DevExpress.XtraEditors.PanelControl pnl_hstMkg_bottom;
-        private DevExpress.XtraEditors.SimpleButton btn_hstMkg_ins;
+        private DevExpress.XtraEditors.SimpleButton btn_hstMkg_topPrint;
         private DevExpress.XtraEditors.LabelControl lbl_hstMkg_legend;
         private System.Windows.Forms.Panel pnl_hstMkg_legend;
         private DevExpress.XtraEditors.SimpleButton btn_hstMkg_topExcel;
