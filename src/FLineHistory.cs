@@ -24,7 +24,7 @@ namespace Sto_Counting
 
         DataSet DS = new DataSet();
 
-        string sql_table_query_0 = "LHTable";
+        string table_name = "LHTable";
 
         public FLineHistory()
         {
@@ -111,8 +111,8 @@ namespace Sto_Counting
             DBRes.AddParam(new SqlParameter("@SERIES_NUMBER", SqlDbType.NVarChar, 200)).Value = series_number;
             DBRes.AddParam(new SqlParameter("@PRICE_AVSAN", SqlDbType.Decimal)).Value = price_avsan;
 
-            DBRes.Fill(this.DS, "spH_2016_LineHistory", sql_table_query_0);
-            this.gridControl1.DataSource = DS.Tables[sql_table_query_0];
+            DBRes.Fill(this.DS, "spH_2016_LineHistory", table_name);
+            this.gridControl1.DataSource = DS.Tables[table_name];
         }
     }
 }
