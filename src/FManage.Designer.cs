@@ -179,7 +179,7 @@ namespace Sto_Counting
             this.chIsQtyHuvirah = new DevExpress.XtraEditors.CheckEdit();
             this.deDate = new DevExpress.XtraEditors.DateEdit();
             this.cbIsFullDay = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.dateLabel = new DevExpress.XtraEditors.LabelControl();
+            this.countTypeLabel = new DevExpress.XtraEditors.LabelControl();
             this.lookUpCounterpart = new DevExpress.XtraEditors.LookUpEdit();
             this.counterpartLabel = new DevExpress.XtraEditors.LabelControl();
             this.statusPanel = new DevExpress.XtraEditors.PanelControl();
@@ -2528,7 +2528,7 @@ namespace Sto_Counting
             this.headerPanel.Controls.Add(this.chIsQtyHuvirah);
             this.headerPanel.Controls.Add(this.deDate);
             this.headerPanel.Controls.Add(this.cbIsFullDay);
-            this.headerPanel.Controls.Add(this.dateLabel);
+            this.headerPanel.Controls.Add(this.countTypeLabel);
             this.headerPanel.Controls.Add(this.lookUpCounterpart);
             this.headerPanel.Controls.Add(this.counterpartLabel);
             this.headerPanel.Controls.Add(this.btnImportExcel);
@@ -2605,13 +2605,13 @@ namespace Sto_Counting
             this.cbIsFullDay.TabIndex = 58;
             this.cbIsFullDay.SelectedIndexChanged += OnFullDayChanged;
             // 
-            // dateLabel
+            // countTypeLabel
             // 
-            this.dateLabel.Location = new System.Drawing.Point(240, 15);
-            this.dateLabel.Name = "labelControl2";
-            this.dateLabel.Size = new System.Drawing.Size(38, 13);
-            this.dateLabel.TabIndex = 57;
-            this.dateLabel.Text = "סוג ספירה";
+            this.countTypeLabel.Location = new System.Drawing.Point(240, 15);
+            this.countTypeLabel.Name = "labelControl2";
+            this.countTypeLabel.Size = new System.Drawing.Size(38, 13);
+            this.countTypeLabel.TabIndex = 57;
+            this.countTypeLabel.Text = "סוג ספירה";
             // 
             // lookUpCounterpart
             // 

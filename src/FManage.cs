@@ -72,7 +72,7 @@ namespace Sto_Counting
         private BandedGridColumn responsibleColumn;
         public DateEdit deDate;
         public ComboBoxEdit cbIsFullDay;
-        private LabelControl dateLabel;
+        private LabelControl countTypeLabel;
         private XtraTabPage linesTabPage;
         private GridControl linesGrid;
         private Panel linesButtonPanel;
